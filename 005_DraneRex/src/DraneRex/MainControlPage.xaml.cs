@@ -1,0 +1,52 @@
+using DraneRex.Core;
+using DraneRex.Helpers;
+using DraneRex.Objects;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DraneRex
+{
+    [XamlFilePath("MainControlPage.xaml")]
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MainControlPage : ContentPage
+    {
+        public MainControlPage(ModePage parent)
+        {
+            InitializeComponent();
+
+            _parent = parent;
+
+            btPCTR.IsEnabled = _parent.MainModel.IsRight(CallemexRights.PCTR, "PCTR");
+        }
+
+        ModePage _parent = null;
+
+        /// <summary>
+        /// Выбран вариант валидации (Проверка контроллера)
+        /// </summary>
+        private void OnPCTR(object sender, EventArgs e)
+        {
+            // Disabled first so a second tap cannot start the process twice while the menu is
+            // closing.
+            btPCTR.IsEnabled = false;
+            
+            OnSelectProcess(ProcessTypes.PCTR);
+        }
+
+        private void OnSelectProcess(ProcessTypes procType)
+        {
+            // The menu is closed before the process is selected, so the new process starts with no
+            // control page left open.
+            _parent.CloseControlPage();
+            _parent.SelectProcess(procType);
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            // Returning true marks the back press as handled, so only the menu closes.
+            _parent.CloseControlPage();
+            return true;
+        }
+    }
+}

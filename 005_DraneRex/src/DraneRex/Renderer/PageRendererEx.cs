@@ -1,0 +1,21 @@
+using Android.Content;
+using DraneRex.Core;
+using Xamarin.Forms.Platform.Android;
+
+namespace DraneRex.Renderer;
+
+/// <summary>
+/// Adds nothing to PageRenderer; it only exists as a distinct renderer type.
+/// </summary>
+public class PageRendererEx : PageRenderer
+{
+    public PageRendererEx(Context context)
+        : base(context)
+    {
+    }
+
+    protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.Page> e)
+    {
+        base.OnElementChanged(e);
+    }
+}
