@@ -138,7 +138,7 @@ namespace Galvorio.Torrelio.Network.Httpclient {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null argument is passed to Java as a null reference rather than rejected.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				// The abstract invoke dispatches virtually to the Java object's own
 				// implementation.
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

@@ -115,7 +115,7 @@ namespace Galvorio.Torrelio.Network.Restclient {
 					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					__args [1] = new JniArgumentValue (native_p1);
 					__args [2] = new JniArgumentValue (native_p2);
-					__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p3).Handle);
+					__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p3).PeerReference.Handle);
 					// This id must match the Register signature exactly, because it is the key
 					// used to look up the Java method.
 					global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("requestBodyConverter.(Ljava/lang/reflect/Type;[Ljava/lang/annotation/Annotation;[Ljava/lang/annotation/Annotation;Lcom/galvorio/torrelio/network/restclient/RestClient;)Lcom/galvorio/torrelio/network/restclient/Converter;", this, __args);
@@ -188,7 +188,7 @@ namespace Galvorio.Torrelio.Network.Restclient {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					__args [1] = new JniArgumentValue (native_p1);
-					__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p2).Handle);
+					__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p2).PeerReference.Handle);
 					global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("responseBodyConverter.(Ljava/lang/reflect/Type;[Ljava/lang/annotation/Annotation;Lcom/galvorio/torrelio/network/restclient/RestClient;)Lcom/galvorio/torrelio/network/restclient/Converter;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Network.Restclient.Converter> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -238,7 +238,7 @@ namespace Galvorio.Torrelio.Network.Restclient {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					__args [1] = new JniArgumentValue (native_p1);
-					__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p2).Handle);
+					__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Interop.IJavaPeerable) p2).PeerReference.Handle);
 					global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("stringConverter.(Ljava/lang/reflect/Type;[Ljava/lang/annotation/Annotation;Lcom/galvorio/torrelio/network/restclient/RestClient;)Lcom/galvorio/torrelio/network/restclient/Converter;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Network.Restclient.Converter> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

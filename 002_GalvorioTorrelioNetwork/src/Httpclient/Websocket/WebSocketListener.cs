@@ -106,7 +106,7 @@ namespace Galvorio.Torrelio.Network.Httpclient.Websocket {
 		{
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			try {
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onFailure.(Lcom/galvorio/torrelio/network/httpclient/websocket/WebSocket;Ljava/lang/Throwable;Lcom/galvorio/torrelio/network/httpclient/Response;)V", this, __args);

@@ -1,0 +1,121 @@
+// Stand-in for Android.Runtime.JNIEnv: JNI calls answered by the stand-in VM (see Java.Interop/JavaVM.cs).
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using Java.Interop;
+using Java.Interop.StandIn;
+
+namespace Android.Runtime {
+	public static partial class JNIEnv {
+		static readonly ConcurrentDictionary<(string, string), IntPtr> methodIds = new ();
+		static readonly ConcurrentDictionary<IntPtr, (string Name, string Signature)> methods = new ();
+		static int lastMethodId;
+
+		public static IntPtr NewString (string? text) => JavaVM.ToHandle (text);
+
+		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
+		{
+			var s = JavaVM.Get (value)?.Value as string;
+			Release (value, transfer);
+			return s;
+		}
+
+		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
+		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
+		public static void DeleteGlobalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.Drop (jobject);
+
+		static void Release (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				JavaVM.Drop (handle);
+		}
+
+		static JavaInstance Instance (IntPtr handle) => JavaVM.Get (handle) ?? throw new ArgumentException ("Invalid handle.", nameof (handle));
+
+		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.GetClass (Instance (jobject).ClassName).Handle;
+		public static string GetClassNameFromInstance (IntPtr jobject) => Instance (jobject).ClassName;
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaVM.Get (obj) is { } i && JavaVM.Get (clazz)?.Value is string c && JavaVM.IsInstanceOf (i, c);
+
+		public static string GetJniName (Type type)
+		{
+			for (var t = type; t != null; t = t.BaseType)
+				if (t.GetCustomAttributes (typeof (RegisterAttribute), false) is [RegisterAttribute r])
+					return r.Name;
+			return "java/lang/Object";
+		}
+
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
+			=> methodIds.GetOrAdd ((name, signature), k => {
+				var id = (IntPtr) System.Threading.Interlocked.Increment (ref lastMethodId);
+				methods [id] = k;
+				return id;
+			});
+
+		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms, Type type)
+		{
+			var (name, sig) = methods [jmethod];
+			return JavaVM.ToManaged (JavaVM.CallMethod (Instance (jobject), name, sig, JavaVM.Args (sig, (JniArgumentValue*) parms)), type);
+		}
+
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, typeof (void));
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null, typeof (void));
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms, typeof (bool))!;
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null, typeof (bool))!;
+		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms, typeof (sbyte))!;
+		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null, typeof (sbyte))!;
+		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms, typeof (char))!;
+		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, null, typeof (char))!;
+		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms, typeof (short))!;
+		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, null, typeof (short))!;
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms, typeof (int))!;
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null, typeof (int))!;
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms, typeof (long))!;
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null, typeof (long))!;
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms, typeof (float))!;
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, null, typeof (float))!;
+		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms, typeof (double))!;
+		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null, typeof (double))!;
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms, typeof (IntPtr))!;
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) Call (jobject, jmethod, null, typeof (IntPtr))!;
+
+		public static IntPtr NewArray (bool[]? array) => NewArray<bool> (array);
+		public static IntPtr NewArray (byte[]? array) => NewArray<byte> (array);
+		public static IntPtr NewArray (int[]? array) => NewArray<int> (array);
+		public static IntPtr NewArray (string[]? array) => NewArray<string> (array);
+		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JavaVM.ToHandle (JavaVM.ToJava (array));
+
+		public static void CopyArray (IntPtr src, bool[] dest) => CopyArray<bool> (src, dest);
+		public static void CopyArray (bool[] src, IntPtr dest) => CopyArray<bool> (src, dest);
+		public static void CopyArray (IntPtr src, byte[] dest) => CopyArray<byte> (src, dest);
+		public static void CopyArray (byte[] src, IntPtr dest) => CopyArray<byte> (src, dest);
+		public static void CopyArray (IntPtr src, int[] dest) => CopyArray<int> (src, dest);
+		public static void CopyArray (int[] src, IntPtr dest) => CopyArray<int> (src, dest);
+		public static void CopyArray (IntPtr src, string[] dest) => CopyArray<string> (src, dest);
+		public static void CopyArray (string[] src, IntPtr dest) => CopyArray<string> (src, dest);
+
+		public static void CopyArray<T> (IntPtr src, T[] dest)
+		{
+			if (JavaVM.Get (src)?.Value is Array a)
+				for (int k = 0; k < Math.Min (a.Length, dest.Length); k++)
+					dest [k] = (T) JavaVM.ToManaged (a.GetValue (k), typeof (T))!;
+		}
+
+		public static void CopyArray<T> (T[] src, IntPtr dest)
+		{
+			if (JavaVM.Get (dest)?.Value is Array a)
+				for (int k = 0; k < Math.Min (a.Length, src.Length); k++)
+					a.SetValue (JavaVM.ToManaged (JavaVM.ToJava (src [k]), a.GetType ().GetElementType ()!), k);
+		}
+
+		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type? element_type = null)
+		{
+			var v = JavaVM.Get (array_ptr)?.Value as Array;
+			Release (array_ptr, transfer);
+			if (v == null)
+				return null;
+			var et = element_type ?? (v is JavaInstance?[] ? typeof (Java.Lang.Object) : v.GetType ().GetElementType ()!);
+			return (Array?) JavaVM.ToManaged (v, et.MakeArrayType ());
+		}
+	}
+}

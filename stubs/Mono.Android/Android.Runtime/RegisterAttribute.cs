@@ -1,0 +1,25 @@
+// Stand-in for Android.Runtime.RegisterAttribute: the Java name (and JNI signature/connector) of a managed member.
+using System;
+
+namespace Android.Runtime {
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed partial class RegisterAttribute : Attribute {
+		public RegisterAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public RegisterAttribute (string name, string signature, string connector)
+			: this (name)
+		{
+			Signature = signature;
+			Connector = connector;
+		}
+
+		public string Name { get; }
+		public string? Signature { get; set; }
+		public string? Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+}

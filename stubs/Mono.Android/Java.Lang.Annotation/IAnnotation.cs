@@ -1,0 +1,11 @@
+// Stand-in for Java.Lang.Annotation.IAnnotation.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang.Annotation {
+	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
+	public partial interface IAnnotation : IJavaObject, IJavaPeerable, IDisposable {
+		Java.Lang.Class? AnnotationType ();
+	}
+}
