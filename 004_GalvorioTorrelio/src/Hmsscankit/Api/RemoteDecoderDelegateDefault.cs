@@ -57,7 +57,7 @@ namespace Galvorio.Torrelio.Hmsscankit.Api
         }
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public RemoteDecoderDelegateDefault()
+        public unsafe RemoteDecoderDelegateDefault()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java peer is already bound. Returning here stops a second

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
-using Galvorio.Torrelio.MLSDKCommon;
-using Galvorio.Torrelio.Utils;
+using Galvorio.Torrelio.Mlsdk.Common;
 using Java.Interop;
 using Java.Lang;
 using Java.Util;
@@ -13,8 +12,11 @@ namespace Galvorio.Torrelio.Ml.Scan
 {
     public partial class TorrelioScan : TorrelioScanBase
     {
+       [Android.Runtime.Register("com/galvorio/torrelio/ml/scan/TorrelioScan$ContactDetail", DoNotGenerateAcw = true)]
        public partial class ContactDetail : Java.Lang.Object, Android.OS.IParcelable
        {
+           private static Delegate cb_getTelPhoneNumbers, cb_getTitle, cb_describeContents, cb_getContactLinks, cb_writeToParcel_Landroid_os_Parcel_I;
+           protected ContactDetail(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {}
            /// <summary>
            /// The nested Java class is bound by its JNI name, which uses '$'. Every call below
            /// looks its method up in this table by a "name.signature" key, so a key that does not
@@ -605,6 +607,32 @@ namespace Galvorio.Torrelio.Ml.Scan
            private static Delegate cb_getZipCode;
            private static Delegate cb_describeContents;
            private static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
+
+           static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ml/scan/TorrelioScan$DriverInfo", typeof (DriverInfo));
+
+           static Delegate GetDescribeContentsHandler () => cb_describeContents ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_DescribeContents));
+
+           static int n_DescribeContents (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<DriverInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.DescribeContents ();
+
+           [Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+           public virtual unsafe int DescribeContents () => _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
+
+           static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler () => cb_writeToParcel_Landroid_os_Parcel_I ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_WriteToParcel_Landroid_os_Parcel_I));
+
+           static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1) => global::Java.Lang.Object.GetObject<DriverInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.WriteToParcel (global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer)!, (global::Android.OS.ParcelableWriteFlags) native_p1);
+
+           [Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+           public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+           {
+               try {
+                   JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                   __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                   __args [1] = new JniArgumentValue ((int) p1);
+                   _members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+               } finally {
+                   global::System.GC.KeepAlive (p0);
+               }
+           }
 
        }
 

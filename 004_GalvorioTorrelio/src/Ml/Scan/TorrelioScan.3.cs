@@ -6,8 +6,10 @@ namespace Galvorio.Torrelio.Ml.Scan
 {
     public partial class TorrelioScan : global::Galvorio.Torrelio.Ml.Scan.TorrelioScanBase
     {
+        [global::Android.Runtime.Register("com/galvorio/torrelio/ml/scan/TorrelioScan$EventInfo", DoNotGenerateAcw=true)]
         public partial class EventInfo : global::Java.Lang.Object, global::Android.OS.IParcelable
         {
+            static global::System.Delegate? cb_getAbstractInfo, cb_getBeginTime, cb_getCloseTime, cb_getCondition, cb_getPlaceInfo, cb_getSponsor, cb_getTheme, cb_describeContents, cb_writeToParcel_Landroid_os_Parcel_I;
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -673,6 +675,13 @@ namespace Galvorio.Torrelio.Ml.Scan
                     cb_getSeconds = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetSeconds));
                 return cb_getSeconds;
             }
+
+            static int n_GetSeconds (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ml.Scan.TorrelioScan.EventTime> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Seconds;
+
+            public virtual unsafe int Seconds {
+                [global::Android.Runtime.Register("getSeconds", "()I", "GetGetSecondsHandler")]
+                get { return _members.InstanceMethods.InvokeVirtualInt32Method ("getSeconds.()I", this, null); }
+            }
 #pragma warning restore 0169
 
             static global::System.Delegate? cb_getYear;
@@ -694,6 +703,32 @@ namespace Galvorio.Torrelio.Ml.Scan
             static global::System.Delegate? cb_describeContents;
 
             static global::System.Delegate? cb_writeToParcel_Landroid_os_Parcel_I;
+
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ml/scan/TorrelioScan$EventTime", typeof (EventTime));
+
+            static Delegate GetDescribeContentsHandler () => cb_describeContents ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_DescribeContents));
+
+            static int n_DescribeContents (IntPtr jnienv, IntPtr native__this) => global::Java.Lang.Object.GetObject<EventTime> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.DescribeContents ();
+
+            [Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+            public virtual unsafe int DescribeContents () => _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
+
+            static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler () => cb_writeToParcel_Landroid_os_Parcel_I ??= JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_WriteToParcel_Landroid_os_Parcel_I));
+
+            static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1) => global::Java.Lang.Object.GetObject<EventTime> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.WriteToParcel (global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer)!, (global::Android.OS.ParcelableWriteFlags) native_p1);
+
+            [Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+            public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+            {
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JniArgumentValue ((int) p1);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+                } finally {
+                    global::System.GC.KeepAlive (p0);
+                }
+            }
 
             /// <summary>
             /// This hides the base member, so code in this type gets the jclass handle of EventTime

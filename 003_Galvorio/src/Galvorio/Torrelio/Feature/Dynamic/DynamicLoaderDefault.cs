@@ -58,7 +58,7 @@ namespace Galvorio.Torrelio.Feature.Dynamic
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public DynamicLoaderDefault() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DynamicLoaderDefault() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set means the Java object exists, for example when Java created it,
             // so no second Java instance is made.
