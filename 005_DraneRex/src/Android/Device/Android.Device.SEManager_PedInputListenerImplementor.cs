@@ -8,7 +8,7 @@ namespace Android.Device {
 			/// <summary>
 			/// sender is the object passed in by SEManager and becomes the sender of each event.
 			/// </summary>
-			public IPedInputListenerImplementor (object sender)
+			public unsafe IPedInputListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

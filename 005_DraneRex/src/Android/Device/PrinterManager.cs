@@ -2,6 +2,7 @@ using System;
 using System.Text;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Android.Device
 {

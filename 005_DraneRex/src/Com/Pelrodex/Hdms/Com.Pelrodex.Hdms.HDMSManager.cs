@@ -270,7 +270,7 @@ namespace Com.Pelrodex.Hdms {
 		}
 
 
-		public static global::Com.Pelrodex.Hdms.HDMSManager? Instance {
+		public static unsafe global::Com.Pelrodex.Hdms.HDMSManager? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrodex.hdms']/class[@name='HDMSManager']/method[@name='getInstance' and count(parameter)=0]"
 			[Register ("getInstance", "()Lcom/pelrodex/hdms/HDMSManager;", "")]
 			get {
