@@ -1,0 +1,12 @@
+using System;
+
+namespace DraneRex.Messinger
+{
+    /// <summary>
+    /// Входящее сообщение для терминала
+    /// </summary>
+    [Serializable]
+    public class CallemexMessageIn
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace DraneRex.Objects
+{
+    /// <summary>
+    /// Выбранные сервер, база данных и место хранения
+    /// </summary>
+    public class RegisterUserData
+    {
+        public string Host { get; set; }
+        public ushort Port { get; set; }
+        public string Database { get; set; }
+        public int LocationId { get; set; }
+        public string LocName { get; set; }
+    }
+}
