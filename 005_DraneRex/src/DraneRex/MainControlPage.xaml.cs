@@ -1,5 +1,4 @@
 using DraneRex.Core;
-using DraneRex.Helpers;
 using DraneRex.Objects;
 using System;
 using Xamarin.Forms;
@@ -7,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DraneRex
 {
-    [XamlFilePath("MainControlPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MainControlPage : ContentPage
     {

@@ -29,7 +29,7 @@ namespace DraneRex
                 resComplHdr(this, new Tuple<bool, string>(true, string.Empty));
                 return;
             }
-            ModalWorker.Run("Проверка марки ", UserData.MarkURL, (sndr, ev) =>
+            ModalWorker.Run<string, Tuple<bool, string>>("Проверка марки ", UserData.MarkURL, (sndr, ev) =>
             {
                 try
                 {
@@ -292,7 +292,7 @@ namespace DraneRex
             LastException = null;
             try
             {
-                ModalWorker.Run(
+                ModalWorker.Run<string, object[]>(
                     string.Format("Чтение изображения товара по артикулу \"{0}\"", article),
                     article,
                     (sndr, ev) =>
@@ -375,7 +375,7 @@ namespace DraneRex
                 if (notSendedDocs != null && notSendedDocs.Count() > 0)
                 {
                     List<ListItem> notSended = notSendedDocs.ToList();
-                    ModalWorker.RunProgress(
+                    ModalWorker.RunProgress<List<ListItem>, object[]>(
                         "Передача вложенных документов",
                         notSended,
                         (sndr, ev) => {
@@ -785,7 +785,7 @@ namespace DraneRex
                     object[] res = null;
                     string errorMessage = "Ошибка чтения остатка артикула";
                     LastException = null;
-                    ModalWorker.Run(
+                    ModalWorker.Run<string, CallemexLayoutRemain>(
                         "Чтение остатка",
                         article, (sndr, ev) =>
                         {
@@ -885,7 +885,7 @@ namespace DraneRex
             LastException = null;
             try
             {
-                ModalWorker.RunProgress(
+                ModalWorker.RunProgress<object, object[]>(
                     "Чтение мест хранения",
                     null,
                     (sndr, ev) =>

@@ -1,7 +1,10 @@
-// Stand-in for Android.Content.Context (the type the bindings name).
+// Stand-in for Android.Content.Context: its system services (layout inflater, input method) and framework resources.
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Android.Content.Res;
+using Android.Views;
+using Android.Views.InputMethods;
 
 namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -14,5 +17,19 @@ namespace Android.Content {
 		public Context () { }
 
 		public Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public const string InputMethodService = "input_method";
+		public const string LayoutInflaterService = "layout_inflater";
+
+		static readonly InputMethodManager inputMethod = new InputMethodManager ();
+		static readonly Resources resources = new Resources ();
+
+		public virtual Resources Resources => resources;
+
+		public virtual Java.Lang.Object? GetSystemService (string name) => name switch {
+			LayoutInflaterService => LayoutInflater.From (this),
+			InputMethodService => inputMethod,
+			_ => null,
+		};
 	}
 }

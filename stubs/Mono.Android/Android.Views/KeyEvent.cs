@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.KeyEvent (the type the bindings name).
+// Stand-in for Android.Views.KeyEvent: a key press of the terminal's keys.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -12,5 +12,15 @@ namespace Android.Views {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public KeyEvent ([GeneratedEnum] KeyEventActions action, [GeneratedEnum] Keycode code)
+		{
+			Action = action;
+			KeyCode = code;
+		}
+
+		public KeyEventActions Action { get; }
+		public Keycode KeyCode { get; }
+		public int RepeatCount => 0;
 	}
 }

@@ -11,6 +11,8 @@ namespace Android.Views {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
+		public LayoutInflaterInvoker () { }
+
 		public LayoutInflaterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

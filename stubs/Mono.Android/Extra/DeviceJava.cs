@@ -11,6 +11,8 @@ namespace Java.Interop.StandIn {
 		public override bool TryInvoke (JavaInstance? self, string name, string signature, object?[] args, out object? result)
 		{
 			result = 0;
+			if (ReadListeners (self!, name, args))
+				return true;
 			if (name is not ("setPropertyStrings" or "getPropertyStrings" or "setPropertyInts" or "getPropertyInts"))
 				return false;
 			var store = (Dictionary<int, object?>) self!.Value!;

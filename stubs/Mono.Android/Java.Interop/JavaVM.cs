@@ -157,9 +157,9 @@ namespace Java.Interop.StandIn {
 
 		static void Scan ()
 		{
-			if (!dirty)
-				return;
 			lock (scanned) {
+				if (!dirty)
+					return;
 				dirty = false;
 				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 					if (a.IsDynamic || !scanned.Add (a) || (a != typeof (JavaVM).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))

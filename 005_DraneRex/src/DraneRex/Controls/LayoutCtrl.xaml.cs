@@ -28,7 +28,7 @@ namespace DraneRex.Controls
         {
             // If this version check fails, only the plain text is shown and the quantity rows stay
             // hidden.
-            if (!MainActivity.Instance.MainModel.IsValidZentemexVersion("1.55"))
+            if (!MainActivity.Instance.MainModel.IsValidSupermagVersion("1.55"))
             {
                 SetText(info);
                 return;

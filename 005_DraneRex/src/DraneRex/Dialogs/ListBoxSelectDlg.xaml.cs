@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Plugin.Permissions.Abstractions;
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Objects;

@@ -2,8 +2,6 @@ using Android.App;
 using Android.Views;
 using Android.Widget;
 using DraneRex.Core;
-using DraneRex.ImageP;
-using DraneRex.Resources;
 using System;
 using Xamarin.Forms.Platform.Android;
 using static Android.Views.View;

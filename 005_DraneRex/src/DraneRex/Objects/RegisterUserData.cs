@@ -10,5 +10,9 @@ namespace DraneRex.Objects
         public string Database { get; set; }
         public int LocationId { get; set; }
         public string LocName { get; set; }
+        public string Login { get; set; }
+        public string SmVersion { get; set; }
+        public int ServPack { get; set; }
+        public string MarkURL { get; set; }
     }
 }

@@ -4,6 +4,8 @@ using Android.Widget;
 using DraneRex.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::DraneRex.Controls.CheckBoxEx), typeof(global::DraneRex.Renderer.CheckBoxRender))]
+
 namespace DraneRex.Renderer
 {
     /// <summary>
@@ -15,6 +17,19 @@ namespace DraneRex.Renderer
         public CheckBoxRender(Context context) : base(context)
         {
 
+        }
+        protected override void OnElementChanged(ElementChangedEventArgs<CheckBoxEx> e)
+        {
+            base.OnElementChanged(e);
+            if (e.OldElement != null)
+                e.OldElement.PropertyChanged -= ElementOnPropertyChanged;
+            if (e.NewElement == null)
+                return;
+            if (Control == null)
+                CreateCheckBox(Context);
+            Control.Text = e.NewElement.Text;
+            Control.Checked = e.NewElement.Checked;
+            e.NewElement.PropertyChanged += ElementOnPropertyChanged;
         }
 
         void CreateCheckBox(Context context)

@@ -2,6 +2,8 @@ using Android.Content;
 using Android.Content.Res;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.DatePicker), typeof(global::DraneRex.Renderer.DatePickerRendererEx))]
+
 namespace DraneRex.Renderer
 {
    /// <summary>

@@ -7,6 +7,8 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.Editor), typeof(global::DraneRex.Renderer.EditorRendererEx))]
+
 namespace DraneRex.Renderer
 {
     /// <summary>

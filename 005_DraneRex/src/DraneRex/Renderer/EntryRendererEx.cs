@@ -15,6 +15,8 @@ using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
 using Entry = Xamarin.Forms.Entry;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.Entry), typeof(global::DraneRex.Renderer.EntryRendererEx))]
+
 namespace DraneRex.Renderer;
 
 public class EntryRendererEx : EntryRenderer

@@ -5,6 +5,8 @@ using DraneRex.Controls;
 using System;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.Frame), typeof(global::DraneRex.Renderer.FrameRendererEx))]
+
 namespace DraneRex.Renderer;
 
 public class FrameRendererEx : FrameRenderer

@@ -5,6 +5,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::DraneRex.Controls.OKCancelDatePicker), typeof(global::DraneRex.Renderer.OKCancelDatePickerRenderer))]
+
 namespace DraneRex.Renderer;
 
 public class OKCancelDatePickerRenderer : DatePickerRenderer

@@ -2,6 +2,8 @@ using Android.Content;
 using DraneRex.Core;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.Page), typeof(global::DraneRex.Renderer.PageRendererEx))]
+
 namespace DraneRex.Renderer;
 
 /// <summary>

@@ -7,6 +7,8 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::DraneRex.Controls.RadioButtonEx), typeof(global::DraneRex.Renderer.RadioButtonRenderer))]
+
 namespace DraneRex.Renderer;
 
 public class RadioButtonRenderer : ViewRenderer<RadioButtonEx, Android.Widget.RadioButton>
@@ -14,6 +16,21 @@ public class RadioButtonRenderer : ViewRenderer<RadioButtonEx, Android.Widget.Ra
     public RadioButtonRenderer(Context context)
         : base(context)
     {
+    }
+
+    protected override void OnElementChanged(ElementChangedEventArgs<RadioButtonEx> e)
+    {
+        base.OnElementChanged(e);
+        if (e.OldElement != null)
+            e.OldElement.PropertyChanged -= ElementOnPropertyChanged;
+        if (e.NewElement == null)
+            return;
+        if (Control == null)
+            CreateRadioButton(Context, e.NewElement.HeightRequest);
+        Control.Text = e.NewElement.Text;
+        Control.Checked = e.NewElement.Checked;
+        Control.Enabled = e.NewElement.Enabled;
+        e.NewElement.PropertyChanged += ElementOnPropertyChanged;
     }
 
     private void CreateRadioButton(Context context)

@@ -4,6 +4,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.ScrollView), typeof(global::DraneRex.Renderer.ScrollViewRendererEx))]
+
 namespace DraneRex.Renderer;
 
 internal class ScrollViewRendererEx : ScrollViewRenderer

@@ -7,6 +7,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using TextView = Android.Widget.TextView;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(global::Xamarin.Forms.TimePicker), typeof(global::DraneRex.Renderer.TimePickerRendererEx))]
+
 namespace DraneRex.Renderer;
 
 public class TimePickerRendererEx : TimePickerRenderer

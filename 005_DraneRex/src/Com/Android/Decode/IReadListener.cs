@@ -5,6 +5,8 @@ using Java.Interop;
 namespace Com.Android.Decode {
 	[global::Android.Runtime.Register ("com/android/decode/ReadListener", DoNotGenerateAcw=true)]
 	public interface IReadListener : IJavaObject, IJavaPeerable {
+		[Register ("onRead", "(Lcom/android/decode/DecodeResult;)V", "GetOnRead_Lcom_android_decode_DecodeResult_Handler:Com.Android.Decode.IReadListenerInvoker, DraneRex")]
+		void OnRead (global::Com.Android.Decode.IDecodeResult? p0);
 	}
 
 	[global::Android.Runtime.Register ("com/android/decode/ReadListener", DoNotGenerateAcw=true)]
@@ -56,6 +58,33 @@ namespace Com.Android.Decode {
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onRead_Lcom_android_decode_DecodeResult_;
+#pragma warning disable 0169
+		static Delegate GetOnRead_Lcom_android_decode_DecodeResult_Handler ()
+		{
+			if (cb_onRead_Lcom_android_decode_DecodeResult_ == null)
+				cb_onRead_Lcom_android_decode_DecodeResult_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRead_Lcom_android_decode_DecodeResult_);
+			return cb_onRead_Lcom_android_decode_DecodeResult_;
+		}
+
+		static void n_OnRead_Lcom_android_decode_DecodeResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Android.Decode.IReadListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Android.Decode.IDecodeResult> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnRead (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onRead_Lcom_android_decode_DecodeResult_;
+		public unsafe void OnRead (global::Com.Android.Decode.IDecodeResult? p0)
+		{
+			if (id_onRead_Lcom_android_decode_DecodeResult_ == IntPtr.Zero)
+				id_onRead_Lcom_android_decode_DecodeResult_ = JNIEnv.GetMethodID (class_ref, "onRead", "(Lcom/android/decode/DecodeResult;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onRead_Lcom_android_decode_DecodeResult_, __args);
 		}
 	}
 }

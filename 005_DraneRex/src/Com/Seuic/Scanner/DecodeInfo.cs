@@ -32,5 +32,14 @@ namespace Com.Seuic.Scanner {
 		protected DecodeInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("barcode")]
+		public string? Barcode {
+			get {
+				const string __id = "barcode.Ljava/lang/String;";
+				var __v = _members.InstanceFields.GetObjectValue (__id, this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -1,0 +1,19 @@
+using Xamarin.Forms;
+
+namespace DraneRex.Controls
+{
+    /// <summary>
+    /// Multi-line edit field.
+    /// </summary>
+    public class EditBoxMS : Editor
+    {
+        public EditBoxMS()
+        {
+            TextColor = BaseControl.TextColor;
+            BackgroundColor = BaseControl.EditColor;
+            FontSize = MainActivity.BaseControl.TextHeight;
+            AutoSize = EditorAutoSizeOption.TextChanges;
+            MinimumHeightRequest = MainActivity.BaseControl.MinSizeEdit;
+        }
+    }
+}

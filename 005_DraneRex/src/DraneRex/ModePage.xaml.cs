@@ -1,0 +1,79 @@
+using System;
+using DraneRex.Core;
+using DraneRex.Dialogs;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DraneRex
+{
+    /// <summary>
+    /// Main page: the process groups. A group page is shown over it until the group page closes itself.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ModePage : ContentPage
+    {
+        private Page _groupPage;
+
+        public ModePage()
+        {
+            InitializeComponent();
+        }
+
+        public MainModel MainModel => MainActivity.Instance.MainModel;
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            SMVersion.Text = MainModel.GetVersionTxt();
+        }
+
+        private void OnInventory(object sender, EventArgs e) => OpenGroupPage(new MainInventoryPage(this));
+
+        private void OnCounting(object sender, EventArgs e) => OpenGroupPage(new MainCountingPage(this));
+
+        private void OnPicking(object sender, EventArgs e) => OpenGroupPage(new MainPickingPage(this));
+
+        private void OnControl(object sender, EventArgs e) => OpenGroupPage(new MainControlPage(this));
+
+        private void OpenGroupPage(Page page)
+        {
+            // One group page at a time: a second tap while one is open does nothing.
+            if (_groupPage == null)
+            {
+                _groupPage = page;
+                Navigation.PushModalAsync(page);
+            }
+        }
+
+        private void CloseGroupPage<T>() where T : Page
+        {
+            if (_groupPage is T)
+            {
+                _groupPage = null;
+                Navigation.PopModalAsync();
+            }
+        }
+
+        public void CloseInventoryPage() => CloseGroupPage<MainInventoryPage>();
+
+        public void CloseCountingPage() => CloseGroupPage<MainCountingPage>();
+
+        public void ClosePickingPage() => CloseGroupPage<MainPickingPage>();
+
+        public void CloseControlPage() => CloseGroupPage<MainControlPage>();
+
+        /// <summary>
+        /// Starts the chosen process through its model.
+        /// </summary>
+        public void SelectProcess(ProcessTypes procType)
+        {
+            switch (procType)
+            {
+                // Each process model (PROCModel family) is created and started here as it joins the build.
+                default:
+                    MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    break;
+            }
+        }
+    }
+}

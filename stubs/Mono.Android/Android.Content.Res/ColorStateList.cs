@@ -1,0 +1,30 @@
+// Stand-in for Android.Content.Res.ColorStateList: colours by view state.
+using System;
+using Android.Runtime;
+using Java.Interop;
+using Android.Graphics;
+
+namespace Android.Content.Res {
+	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
+	public partial class ColorStateList : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/res/ColorStateList", typeof (ColorStateList));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		readonly int[][] states;
+		readonly int[] colors;
+
+		public ColorStateList (int[][] states, int[] colors)
+		{
+			this.states = states;
+			this.colors = colors;
+		}
+
+		public ColorStateList (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static ColorStateList ValueOf (Color color) => new ColorStateList (new [] { Array.Empty<int> () }, new [] { (int) color });
+
+		public int DefaultColor => colors.Length > 0 ? colors [0] : 0;
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for Android.Content.DialogClickEventArgs: which dialog button was clicked.
+using System;
+
+namespace Android.Content {
+	public partial class DialogClickEventArgs : EventArgs {
+		public DialogClickEventArgs (int which)
+		{
+			Which = which;
+		}
+
+		public int Which { get; }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for Android.Views.InputMethods.ShowFlags.
+using System;
+
+namespace Android.Views.InputMethods {
+	[Flags]
+	public enum ShowFlags {
+		Implicit = 1,
+		Forced = 2,
+	}
+}
