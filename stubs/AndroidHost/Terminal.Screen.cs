@@ -27,6 +27,8 @@ namespace AndroidHost {
 		static Page Leaf (Page page) => page is IPageContainer<Page> { CurrentPage: { } current } ? Leaf (current) : page;
 
 		// the top page appears and its elements get their renderers; true when something changed
+		static readonly System.Reflection.PropertyInfo platformEnabled = typeof (VisualElement).GetProperty ("IsPlatformEnabled", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+
 		bool Show ()
 		{
 			bool changed = false;
@@ -46,6 +48,8 @@ namespace AndroidHost {
 			foreach (var e in Elements (root).ToList ())
 				if (!rendered.TryGetValue (e, out _)) {
 					rendered.Add (e, e);
+					// a shown element is on the platform: Forms then sends what it held back, such as DisplayAlert
+					platformEnabled.SetValue (e, true);
 					if (Platform.GetRenderer (e) == null && Platform.CreateRendererWithContext (e, activity) != null)
 						changed = true;
 				}

@@ -16,14 +16,14 @@ namespace AppServer
     /// <summary>
     /// One JSON request {session, bo, method, args} and one JSON reply {results} or {error} per TCP connection
     /// </summary>
-    public sealed class Server
+    public sealed partial class Server
     {
         private const int BatchSize = 2;
         private readonly object _lock = new object();
         private readonly Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
         private TcpListener _listener;
         private string _dataDir;
-        private JArray _databases, _users, _cards, _layouts, _images;
+        private JArray _databases, _users, _cards, _layouts, _images, _printers;
 
         public int Port { get; private set; }
 
@@ -35,6 +35,7 @@ namespace AppServer
             _cards = Load("cards.json");
             _layouts = Load("layouts.json");
             _images = Load("images.json");
+            _printers = Load("printers.json");
             _listener = new TcpListener(IPAddress.Loopback, port);
             _listener.Start();
             Port = ((IPEndPoint)_listener.LocalEndpoint).Port;
@@ -104,6 +105,8 @@ namespace AppServer
                         .Select(l => new JObject { ["DatabaseName"] = db["Name"], ["LocationId"] = l["ID"], ["LocationName"] = l["Name"] }))) };
                 case "Login":
                     return Login(s, Arg<string>(args, 0), Arg<int>(args, 1), Arg<string>(args, 2), Arg<string>(args, 3));
+                case "GetNetPrinters":
+                    return new object[] { _printers };
                 case "SendKey":
                     return new object[] { false };
                 case "LoadLicense":
@@ -133,7 +136,7 @@ namespace AppServer
                 case "ReadLayoutNext":
                     return Next(s, method.Substring(4, method.Length - 8));
                 default:
-                    throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
+                    return CallProcess(s, bo, method, args);
             }
         }
 
@@ -163,7 +166,7 @@ namespace AppServer
             s.Database = db;
             s.LocationId = locationId;
             s.Login = (string)user["Login"];
-            return new object[] { user["Rights"], db["SmVersion"], db["ServPack"] };
+            return new object[] { user["Rights"], db["SmVersion"], db["ServPack"], db["MarkURL"] };
         }
 
         private static JArray Locations(Session s) =>

@@ -16,6 +16,9 @@ namespace DraneRex
             _parent = parent;
 
             btPCTR.IsEnabled = _parent.MainModel.IsRight(CallemexRights.PCTR, "PCTR");
+            btVELRELIA.IsEnabled = _parent.MainModel.IsRight(CallemexRights.VELRELIA, "VELRELIA");
+            btHCTR.IsEnabled = _parent.MainModel.IsRight(CallemexRights.HCTR, "HCTR");
+            btDISC.IsEnabled = _parent.MainModel.IsRight(CallemexRights.DISC, "DISC");
         }
 
         ModePage _parent = null;
@@ -32,8 +35,15 @@ namespace DraneRex
             OnSelectProcess(ProcessTypes.PCTR);
         }
 
+        private void OnVELRELIA(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.VELRELIA);
+
+        private void OnHCTR(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.HCTR);
+
+        private void OnDISC(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.DISC);
+
         private void OnSelectProcess(ProcessTypes procType)
         {
+            BodyStack.IsEnabled = false;
             // The menu is closed before the process is selected, so the new process starts with no
             // control page left open.
             _parent.CloseControlPage();

@@ -24,6 +24,8 @@ public partial class MainInventoryPage : ContentPage
 
         ciINVT.IsEnabled = _parent.MainModel.IsRight(CallemexRights.INVT, "INVT");
         ciOINV.IsEnabled = _parent.MainModel.IsRight(CallemexRights.OINV, "OINV");
+        // Inventory by files works without the server, in the file-work mode.
+        ciINVTF.IsEnabled = MainActivity.Instance.IsFileWork;
 
         SMVersion.Text = parent.MainModel.GetVersionTxt();
     }
@@ -44,8 +46,11 @@ public partial class MainInventoryPage : ContentPage
         OnSelectProcess(ProcessTypes.OINV);
     }
 
+    void OnFileInventory(System.Object sender, System.EventArgs e) => OnSelectProcess(ProcessTypes.INVTF);
+
     void OnSelectProcess(ProcessTypes procType)
     {
+        BodyStack.IsEnabled = false;
         // The page is closed before the chosen process is handed to the parent.
         _parent.CloseInventoryPage();
         _parent.SelectProcess(procType);

@@ -23,6 +23,10 @@ namespace DraneRex
             // Each command is enabled only when the user holds the matching right.
             ciOCPI.IsEnabled = _parent.MainModel.IsRight(Objects.CallemexRights.OCPI, "OCPI");
             ciSWPI.IsEnabled = _parent.MainModel.IsRight(Objects.CallemexRights.SWPI, "SWPI");
+            ciIWTO.IsEnabled = _parent.MainModel.IsRight(Objects.CallemexRights.IWTO, "IWTO");
+            ciORSH.IsEnabled = _parent.MainModel.IsRight(Objects.CallemexRights.ORSH, "ORSH");
+            ciORSH_IWTO.IsEnabled = ciIWTO.IsEnabled && ciORSH.IsEnabled;
+            ciPORD.IsEnabled = _parent.MainModel.IsRight(Objects.CallemexRights.PORD, "PORD");
 
             SMVersion.Text = parent.MainModel.GetVersionTxt();
         }
@@ -45,8 +49,17 @@ namespace DraneRex
             OnSelectProcess(ProcessTypes.SWPI);
         }
 
+        private void OnShippingIW(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.IWTO);
+
+        private void OnShippingOR(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.ORSH);
+
+        private void OnShippingORIW(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.ORSH_IWTO);
+
+        private void OnPreOrder(object sender, EventArgs e) => OnSelectProcess(ProcessTypes.PORD);
+
         private void OnSelectProcess(ProcessTypes procType)
         {
+            BodyStack.IsEnabled = false;
             // The picking page is closed before the process is selected.
             _parent.ClosePickingPage();
             _parent.SelectProcess(procType);

@@ -13,6 +13,7 @@ namespace DraneRex
     public partial class ModePage : ContentPage
     {
         private Page _groupPage;
+        private bool _isLoggedIn;
 
         public ModePage()
         {
@@ -25,9 +26,35 @@ namespace DraneRex
         {
             base.OnAppearing();
             SMVersion.Text = MainModel.GetVersionTxt();
+            // The start: with no server chosen, its choice first; then the log-in.
+            if (!_isLoggedIn && _groupPage == null)
+            {
+                if (MainModel.IsServerChosen)
+                    ShowLogin();
+                else
+                    OpenGroupPage(new SelectServerDlg(MainModel.UserData, (s, data) =>
+                    {
+                        CloseStartPage();
+                        if (data != null)
+                            MainModel.UserData = data;
+                        ShowLogin();
+                    }));
+            }
+        }
+
+        private void ShowLogin() => OpenGroupPage(new LoginPage(MainModel, (s, ok) => { _isLoggedIn = true; CloseStartPage(); }));
+
+        private void OnSetup(object sender, EventArgs e) => OpenGroupPage(new SetupDlg(MainModel, (s, ok) => CloseStartPage()));
+
+        private void CloseStartPage()
+        {
+            _groupPage = null;
+            Navigation.PopModalAsync();
         }
 
         private void OnInventory(object sender, EventArgs e) => OpenGroupPage(new MainInventoryPage(this));
+
+        private void OnReceiving(object sender, EventArgs e) => OpenGroupPage(new MainReceivingPage(this));
 
         private void OnCounting(object sender, EventArgs e) => OpenGroupPage(new MainCountingPage(this));
 
@@ -56,6 +83,8 @@ namespace DraneRex
 
         public void CloseInventoryPage() => CloseGroupPage<MainInventoryPage>();
 
+        public void CloseReceivingPage() => CloseGroupPage<MainReceivingPage>();
+
         public void CloseCountingPage() => CloseGroupPage<MainCountingPage>();
 
         public void ClosePickingPage() => CloseGroupPage<MainPickingPage>();
@@ -70,6 +99,9 @@ namespace DraneRex
             switch (procType)
             {
                 // Each process model (PROCModel family) is created and started here as it joins the build.
+                case ProcessTypes.IWTO:
+                    new IWTO.IWTOModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -75,7 +75,7 @@ namespace DraneRex.Tests.App
             var cancelled = RunJob(ev => { ev.Sleep(10000); ev.Result = "late"; }, null, w => w.Abort());
             Assert.True(cancelled.Cancelled);
             Assert.Null(cancelled.Error);
-            Assert.Null(cancelled.Result);
+            Assert.Throws<InvalidOperationException>(() => cancelled.Result);
         }
 
         [Fact]

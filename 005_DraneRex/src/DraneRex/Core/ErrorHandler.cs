@@ -18,7 +18,7 @@ namespace DraneRex.Core
         }
 
         /// <summary>
-        /// onClose получает OK, когда пользователь закрыл сообщение (сразу, если показать его негде).
+        /// onClose получает ответ, когда пользователь закрыл сообщение (сразу OK, если показать его негде).
         /// </summary>
         public static void Report(Exception exc, EventHandler<DialogResult> onClose)
         {
@@ -31,17 +31,12 @@ namespace DraneRex.Core
             catch (Exception)
             {
             }
-            var page = Application.Current?.MainPage;
-            if (page == null)
+            if (MainActivity.Instance == null)
             {
                 onClose?.Invoke(null, DialogResult.OK);
                 return;
             }
-            Device.BeginInvokeOnMainThread(async () =>
-            {
-                await page.DisplayAlert("Ошибка", text, "ОК");
-                onClose?.Invoke(null, DialogResult.OK);
-            });
+            Device.BeginInvokeOnMainThread(() => MessageBox.Show(text, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand, onClose));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.ExceptionServices;
 
 namespace DraneRex.Core
 {
@@ -7,13 +8,28 @@ namespace DraneRex.Core
     /// </summary>
     public class RunWorkerCompletedEventArgs<TResult> : EventArgs
     {
-        public TResult Result { get; }
+        private readonly TResult _result;
+
+        /// <summary>
+        /// Результат задания; при ошибке задания бросает её, при отмене - InvalidOperationException
+        /// </summary>
+        public TResult Result
+        {
+            get
+            {
+                if (Error != null)
+                    ExceptionDispatchInfo.Capture(Error).Throw();
+                if (Cancelled)
+                    throw new InvalidOperationException("Задание отменено");
+                return _result;
+            }
+        }
         public Exception Error { get; }
         public bool Cancelled { get; }
 
         public RunWorkerCompletedEventArgs(TResult result, Exception error, bool cancelled)
         {
-            Result = result;
+            _result = result;
             Error = error;
             Cancelled = cancelled;
         }

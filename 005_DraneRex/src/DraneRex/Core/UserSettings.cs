@@ -56,6 +56,7 @@ namespace DraneRex.Core
         public static int GetFileWorkType() => GetInt("FileWorkType");
         public static void SetFileWorkType(int type) => Set("FileWorkType", type);
         public static bool GetIsFileWork() => GetBool("IsFileWork");
+        public static void SetIsFileWork(bool isFileWork) => Set("IsFileWork", isFileWork);
 
         public static string GetFindDocMode() => Get("FindDocMode");
         public static void SetFindDocMode(string mode) => Set("FindDocMode", mode);
@@ -73,6 +74,7 @@ namespace DraneRex.Core
         }
 
         public static void SetLastData(RegisterUserData data) => Set("LastData", JsonConvert.SerializeObject(data));
+        public static RegisterUserData GetLastData() => JsonConvert.DeserializeObject<RegisterUserData>(Get("LastData"));
 
         public static void GetTestNetValues(out bool isTestWIFI, out bool isPing)
         {
@@ -102,6 +104,7 @@ namespace DraneRex.Core
         /// Префикс, сохранённый в настройках
         /// </summary>
         public static string RefreshPrefix() => Get("Prefix");
+        public static void SetPrefix(string prefix) => Set("Prefix", prefix);
 
         public static string GetSpecSort(int processType) => Get("SpecSort" + processType);
         public static void SetSpecSort(string sort, int processType) => Set("SpecSort" + processType, sort);

@@ -11,6 +11,13 @@ namespace DraneRex.Dialogs
 	{
 		EventHandler<string> _onSelectHandler;
 
+		public SelectPrefixDlg(EventHandler<string> onSelectHandler)
+		{
+			_onSelectHandler = onSelectHandler;
+			InitializeComponent();
+			PrefixEx.Text = UserSettings.RefreshPrefix();
+		}
+
 		private void OnSizeChanged(object sender, EventArgs e)
 		{
 			btOK.WidthRequest = MainStack.Width * 0.4;

@@ -19,6 +19,18 @@ namespace DraneRex.Dialogs
         private Callemex_Location _currentLocation;
         private string _curIp;
 
+        public SelectServerDlg(RegisterUserData userData, EventHandler<RegisterUserData> onSelectHandler)
+        {
+            InitializeComponent();
+            _userData = userData ?? new RegisterUserData();
+            _onSelectHandler = onSelectHandler;
+            _locationMap = new Dictionary<string, List<LoginLocationRecord>>();
+            FillData();
+            IPAdress.IsEnabled = true;
+            StoreLoc.IsEnabled = !String.IsNullOrEmpty(_userData.Database);
+            SetTestResult(TestResult.None, 0);
+        }
+
         #region Events Handlers
 
         private void OnTest(object sender, EventArgs e)

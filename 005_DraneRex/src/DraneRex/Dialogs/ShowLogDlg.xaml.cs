@@ -15,6 +15,14 @@ namespace DraneRex.Dialogs
         private SetupDlg _parent = null;
         private EventHandler<bool> _onExit = null;
 
+        public ShowLogDlg(SetupDlg parent, EventHandler<bool> onExit)
+        {
+            _parent = parent;
+            _onExit = onExit;
+            InitializeComponent();
+            ShowLog();
+        }
+
         private void OnSizeChanged(object sender, EventArgs e)
         {
             // Scrolls to the bottom of the log so the newest entries are visible after a resize.

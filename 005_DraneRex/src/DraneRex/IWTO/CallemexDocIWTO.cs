@@ -1,5 +1,4 @@
 using DraneRex.Core;
-using DraneRex.Core.NetObjects;
 using DraneRex.Objects;
 using System;
 

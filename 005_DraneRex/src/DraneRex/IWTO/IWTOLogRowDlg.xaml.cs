@@ -3,9 +3,6 @@ using System.Globalization;
 using Android.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using DraneRex.Constants;
-using DraneRex.Resx;
-using SkiaSharp;
 using DraneRex.Controls;
 using DraneRex.Objects;
 

@@ -1,10 +1,9 @@
 using System;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.HTTP;
 using DraneRex.Objects;
 using Xamarin.Forms;
-using MainModel = DraneRex.Objects.MainModel;
+using MainModel = DraneRex.MainModel;
 
 namespace DraneRex.IWTO
 {

@@ -5,8 +5,6 @@ using Xamarin.Forms.Xaml;
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Extensions;
-using DraneRex.DS;
 using System.Collections.Generic;
 
 namespace DraneRex.IWTO

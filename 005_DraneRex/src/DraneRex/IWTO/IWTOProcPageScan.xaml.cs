@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
-using DraneRex.Extensions;
 
 namespace DraneRex.IWTO
 {
@@ -12,6 +11,10 @@ namespace DraneRex.IWTO
     {
         private IWTOProcModel _model;
         public IWTOProcDlg ParentDlg => (IWTOProcDlg)Parent;
+        public IWTOProcPageScan()
+        {
+            InitializeComponent();
+        }
         // изменение размера формы
         void OnSizeChanged(object sender, EventArgs e)
         {

@@ -2,7 +2,6 @@ using Android.Views;
 using Android.Widget;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
-using DraneRex.Extensions;
 using DraneRex.Objects;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,13 @@
+namespace DraneRex.Dialogs
+{
+    /// <summary>
+    /// Режим диалога упаковочного листа.
+    /// </summary>
+    public enum ModePKDlg
+    {
+        Show,
+        Add,
+        Delete,
+        AddNotConfirmation
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DraneRex.Core;
+using DraneRex.Objects;
+using DraneRex.Scanner;
+
+namespace DraneRex
+{
+    /// <summary>
+    /// Process members: local cards and barcodes, weight barcodes, packing lists.
+    /// </summary>
+    public partial class MainModel
+    {
+        private const string BCDataSql = "SELECT U.Barcode, C.Article, C.SubArticle, C.ShortName, IFNULL(U.Quantity, 1) AS QuantityBarcode, C.Price, " +
+            "C.MeasurementId, C.IsWeight, C.IsMarked, C.CardType FROM STCard C LEFT OUTER JOIN STStoreUnits U ON U.Article = C.Article ";
+
+        public List<CallemexBCParam> BarcodeWeigthPrefixs { get; private set; } = new List<CallemexBCParam>();
+
+        public bool[] AdditionalTypesWeightBC { get; } = new bool[0];
+
+        public void GetWeightBCPrefsBD()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                BarcodeWeigthPrefixs = conn.Query<CallemexBCParam>("SELECT Prefix, CodeLength, WeightLength FROM STWeightBCPrefix");
+        }
+
+        private CallemexBCParam GetWeightPrefix(string barcode)
+        {
+            return BarcodeWeigthPrefixs.FirstOrDefault(p => barcode != null && barcode.Length == 13 && barcode.All(char.IsDigit) && barcode.StartsWith(p.Prefix));
+        }
+
+        /// <summary>
+        /// A weight barcode by its prefix; with isKey, a barcode (key) of a weight card.
+        /// </summary>
+        public bool IsWeight(string barcode, bool isKey = false)
+        {
+            if (!isKey)
+                return GetWeightPrefix(barcode) != null;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STCard C JOIN STStoreUnits U ON U.Article = C.Article WHERE U.Barcode = ? AND C.IsWeight = 1", barcode) > 0;
+        }
+
+        /// <summary>
+        /// The key barcode a scanned code is kept under: weight barcodes lose their weight (the quantity, in kg),
+        /// marks give their GTIN; otherwise the code itself with its pack quantity.
+        /// </summary>
+        public string GetArticleByBarcodeDB(string barcode, out decimal quantity)
+        {
+            quantity = decimal.One;
+            CallemexBCParam weight = GetWeightPrefix(barcode);
+            if (weight != null)
+            {
+                int len = weight.Prefix.Length + weight.CodeLength;
+                quantity = decimal.Parse(barcode.Substring(len, weight.WeightLength)) / 1000m;
+                return barcode.Substring(0, len);
+            }
+            SMBarcodeType type = new BarcodeRecognizer().ClassifyBarcode(barcode, BarcodeWeigthPrefixs, AdditionalTypesWeightBC);
+            if (type == SMBarcodeType.GS1 || type == SMBarcodeType.TobaccoBlock)
+                return barcode.Substring(2, 14).TrimStart('0');
+            if (type == SMBarcodeType.TobaccoItem)
+                return barcode.Substring(0, 14).TrimStart('0');
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                decimal qty = conn.ExecuteScalar<decimal>("SELECT IFNULL(MAX(Quantity), 1) FROM STStoreUnits WHERE Barcode = ?", barcode);
+                quantity = qty > decimal.Zero ? qty : decimal.One;
+            }
+            return barcode;
+        }
+
+        public string GetBCArticleKey(string barcode)
+        {
+            return GetArticleByBarcodeDB(barcode, out _);
+        }
+
+        public string GetArticleByBarcodeBD(string barcode)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<string>("SELECT IFNULL(MAX(Article), '') FROM STStoreUnits WHERE Barcode = ?", barcode);
+        }
+
+        /// <summary>
+        /// Card data by a key barcode or by the article itself; null when the local cards do not know it.
+        /// </summary>
+        public CallemexBarCodeData GetBCDataDB(string barcode)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                CallemexBarCodeData data = conn.Query<CallemexBarCodeData>(BCDataSql + "WHERE U.Barcode = ? LIMIT 1", barcode).FirstOrDefault()
+                    ?? conn.Query<CallemexBarCodeData>(BCDataSql + "WHERE C.Article = ? ORDER BY U.Quantity LIMIT 1", barcode).FirstOrDefault();
+                if (data != null && data.Barcode == null)
+                    data.Barcode = barcode;
+                return data;
+            }
+        }
+
+        public List<Callemex_Barcode> GetArticleBarcodesBD(string article, string subArticle, bool withArticle)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                List<Callemex_Barcode> list = conn.Query<Callemex_Barcode>("SELECT U.Barcode, IFNULL(U.Quantity, 1) AS Quantity, C.IsWeight FROM STStoreUnits U " +
+                    "JOIN STCard C ON C.Article = U.Article WHERE U.Article = ? AND (? = '' OR IFNULL(U.SubArticle, '') = ?) ORDER BY U.Barcode",
+                    article, SafeString.AvoidNull(subArticle), SafeString.AvoidNull(subArticle));
+                if (withArticle)
+                    list.Insert(0, new Callemex_Barcode { Type = 0, Barcode = article, Quantity = decimal.One });
+                return list;
+            }
+        }
+
+        #region Packing lists
+
+        /// <summary>
+        /// Packing-list barcodes: "PK|number".
+        /// </summary>
+        public bool IsBarcodePK(string barcode)
+        {
+            return barcode != null && barcode.StartsWith("PK|", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public List<Callemex_DocPK> GetProcPK(string procID, string procType)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_DocPK>("SELECT * FROM STDocPK WHERE ProcID = ? AND ProcType = ? ORDER BY CreatedAt", procID, procType);
+        }
+
+        public bool IsPersistPKInProc(string procID, string procType)
+        {
+            return GetProcPK(procID, procType).Count > 0;
+        }
+
+        public List<Callemex_SpecPK> GetSpecPKDB(string docID)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_SpecPK>("SELECT * FROM STSpecPK WHERE DocID = ? ORDER BY SpecItem", docID);
+        }
+
+        public List<Callemex_MarkPK> GetMarkPKDB(string docID)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_MarkPK>("SELECT * FROM STMarkPK WHERE DocID = ? ORDER BY SpecItem", docID);
+        }
+
+        public Callemex_DocPK ToDocPK(CallemexDocPK doc, string procID, string procType)
+        {
+            return new Callemex_DocPK
+            {
+                ID = doc.ID, ProcID = procID, ProcType = procType, DocState = doc.DocState, CreatedAt = doc.CreatedAt,
+                LocationName = doc.LocationName, LocationFirstDestToName = doc.LocationFirstDestToName
+            };
+        }
+
+        public void SavePKDB(CallemexDocPK doc, string procID, string procType)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                Callemex_DocPK pk = ToDocPK(doc, procID, procType);
+                conn.Execute("INSERT INTO STDocPK (ID, ProcID, ProcType, DocState, CreatedAt, LocationName, LocationFirstDestToName) VALUES (?, ?, ?, ?, ?, ?, ?)",
+                    pk.ID, pk.ProcID, pk.ProcType, pk.DocState, pk.CreatedAt, pk.LocationName, pk.LocationFirstDestToName);
+                foreach (Callemex_SpecPK s in doc.Specification ?? new Callemex_SpecPK[0])
+                    conn.Execute("INSERT INTO STSpecPK (DocID, SpecItem, Barcode, Article, ShortName, Quantity, IsMarked, IsAlcohol) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                        doc.ID, s.SpecItem, s.Barcode, s.Article, s.ShortName, s.Quantity, s.IsMarked, s.IsAlcohol);
+                foreach (Callemex_MarkPK m in doc.Marks ?? new Callemex_MarkPK[0])
+                    conn.Execute("INSERT INTO STMarkPK (DocID, SpecItem, Mark) VALUES (?, ?, ?)", doc.ID, m.SpecItem, m.Mark);
+                conn.Commit();
+            }
+        }
+
+        public void DeletePKDB(SQLiteConn conn, string docID)
+        {
+            conn.Execute("DELETE FROM STMarkPK WHERE DocID = ?", docID);
+            conn.Execute("DELETE FROM STSpecPK WHERE DocID = ?", docID);
+            conn.Execute("DELETE FROM STDocPK WHERE ID = ?", docID);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using System.Linq;
+using AndroidHost;
+using DraneRex.Core;
+using DraneRex.Objects;
+using Java.Interop.StandIn;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace DraneRex.Tests.App
+{
+    /// <summary>
+    /// IWTO (shipping a transfer against a warehouse requisition) on a terminal with a scanner, against the stand-in server.
+    /// </summary>
+    [Collection("AppData")]
+    public class IwtoTests : IDisposable
+    {
+        readonly string _dir = Directory.CreateTempSubdirectory("drx-iwto").FullName;
+        readonly string _srv;
+        readonly AppServer.Server _server = new AppServer.Server();
+        Terminal _t;
+
+        public IwtoTests()
+        {
+            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
+            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
+            _server.Start(0, _srv);
+        }
+
+        public void Dispose()
+        {
+            _server.Stop();
+            Directory.Delete(_dir, true);
+        }
+
+        string Run(Action action)
+        {
+            MainLoop.Post(action);
+            MainLoop.RunUntilIdle(TimeSpan.FromSeconds(10));
+            return _t.Screen();
+        }
+
+        /// <summary>
+        /// The terminal started on its storage, logged in as admin at store 1, and IWTO chosen from the main page
+        /// </summary>
+        string StartIwto()
+        {
+            string term = Path.Combine(_dir, "term");
+            Directory.CreateDirectory(term);
+            Environment.SetEnvironmentVariable("HOME", term);
+            string address = "127.0.0.1:" + _server.Port;
+            UserSettings.SetIpAdresses(new[] { address }, address);
+            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
+            _t = new Terminal();
+            _t.Start(term, "SEUIC");
+            var model = MainActivity.Instance.MainModel;
+            bool? logged = null;
+            Run(() => model.Login("admin", "1", (s, ok) => logged = ok));
+            Assert.True(logged, _t.Screen());
+            return Run(() => ((ModePage)Xamarin.Forms.Application.Current.MainPage).SelectProcess(ProcessTypes.IWTO));
+        }
+
+        [Fact]
+        public void ShipsScannedGoodsAgainstARequisitionAndTheServerHoldsTheProcess()
+        {
+            Assert.Contains("SO-000102", StartIwto());
+            Assert.Contains("Приступить к отгрузке перемещения?", _t.Execute("pick DocsView 0"));
+            Assert.Contains("BarCodeEB", _t.Execute("tap btYes"));
+            Assert.Contains("Молоко", _t.Execute("scan 4600000000015"));
+            Assert.Contains("QtyEB]: 2", _t.Execute("scan 4600000000015"));
+            _t.Execute("scan 4600000000022");
+            Assert.Contains("Неизвестный штрихкод", _t.Execute("scan 4699999999999"));
+            _t.Execute("tap btInput");
+            _t.Execute("tap btFinish");
+            _t.Execute("tap btSend");
+
+            var sent = JObject.Parse(File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(_srv, "processes", "IWTO")))));
+            Assert.Equal("SO-000101", (string)sent["DocID"]);
+            var qty = sent["Specification"].GroupBy(l => (string)l["Barcode"]).Select(g => (g.Key, g.Sum(l => (decimal)l["QuantityBarcode"] * (decimal)l["QuantityScan"])));
+            Assert.Equal(new[] { ("4600000000015", 2m), ("4600000000022", 1m), ("4699999999999", 1m) }, qty.OrderBy(x => x.Key));
+            using var conn = new SQLiteConn(new DataBase.DBase().DBPath);
+            Assert.Equal(1, conn.ExecuteScalar<int>("SELECT IsSended FROM STJobIWTO"));
+        }
+
+        [Fact]
+        public void ASavedShipmentContinuesAfterARestart()
+        {
+            StartIwto();
+            _t.Execute("pick DocsView 1");
+            _t.Execute("tap btYes");
+            _t.Execute("scan 4600000000046");
+            _t.Execute("tap btInput");
+            _t.Execute("quit");
+
+            string screen = StartIwto();
+            Assert.Contains("SO-000102", screen);
+            Assert.Contains("Приступить к отгрузке перемещения?", screen);
+            _t.Execute("tap btYes");
+            Assert.Contains("SumQtyLB]: 1", _t.Execute("scan 4600000000046"));
+        }
+    }
+}
