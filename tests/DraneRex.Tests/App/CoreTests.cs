@@ -135,14 +135,14 @@ namespace DraneRex.Tests.App
         [Fact]
         public void SettingsAreKeptInTheTerminalStorage()
         {
-            UserSettings.SetIpAdresses(new[] { "10.0.0.1:63405", "srv" }, "srv");
+            UserSettings.SetIpAdresses(new[] { "127.0.0.1:63405", "srv" }, "srv");
             UserSettings.HCTR.SetLoadSettings(Objects.SmJobBase.ByPG, true, false);
 
             Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory("drx-other").FullName);
             Assert.Empty(UserSettings.GetIpAdresess(out _));
 
             Environment.SetEnvironmentVariable("HOME", _home);
-            Assert.Equal(new[] { "10.0.0.1:63405", "srv" }, UserSettings.GetIpAdresess(out string cur));
+            Assert.Equal(new[] { "127.0.0.1:63405", "srv" }, UserSettings.GetIpAdresess(out string cur));
             Assert.Equal("srv", cur);
             Assert.Equal(Objects.SmJobBase.ByPG, UserSettings.HCTR.GetLoadSettings(out bool image, out bool byPG));
             Assert.True(image && !byPG);
