@@ -1,4 +1,4 @@
-// Stand-in for the application server: the process methods (requisitions, packing lists, the processes terminals send).
+// Stand-in for the application server: the process methods (requisitions, packing lists, classifiers and planograms, the processes terminals send).
 using System;
 using System.IO;
 using System.Linq;
@@ -9,12 +9,15 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _requisitions, _packingLists;
+        private JArray _requisitions, _packingLists, _classifiers, _matrices, _planograms;
 
         private object[] CallProcess(Session s, string bo, string method, JArray args)
         {
             _requisitions ??= Load("requisitions.json");
             _packingLists ??= Load("packinglists.json");
+            _classifiers ??= Load("classifiers.json");
+            _matrices ??= Load("matrices.json");
+            _planograms ??= Load("planograms.json");
             switch (method)
             {
                 case "GetDocsIWTO":
@@ -36,6 +39,16 @@ namespace AppServer
                     return new object[] { Processes("IWTO").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
                 case "CreateProcessIWTO":
                     return new object[] { SaveProcess("IWTO", Arg<JObject>(args, 0)) };
+                case "GetClassifs":
+                    return new object[] { _classifiers };
+                case "GetMatrixs":
+                    return new object[] { _matrices };
+                case "GetPGId":
+                    return new object[] { (string)_planograms.FirstOrDefault(p => (int)p["LocID"] == Arg<int>(args, 0))?["ID"] };
+                case "GetPGUnits":
+                    return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Units"].Select(id => new JObject { ["ID"] = id })) };
+                case "GetPGInvZones":
+                    return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
                     throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
@@ -61,6 +74,9 @@ namespace AppServer
                 })) : null
             };
         }
+
+        private JToken Planogram(string id) =>
+            _planograms.FirstOrDefault(p => (string)p["ID"] == id) ?? throw new InvalidOperationException($"Планограмма {id} не найдена");
 
         private JObject[] Processes(string procType)
         {

@@ -174,8 +174,7 @@ namespace DraneRex
         private void ShowSrvError(Exception error, Action onClose)
         {
             LastException = error;
-            File.AppendAllText(LogFile.FormatLogFileName(License.GetTempPath(), "SmErrorLog"), $"{DateTime.Now:dd.MM.yyyy HH:mm:ss} {error}{Environment.NewLine}");
-            MessageBox.Show(error.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Hand, (s, r) => onClose());
+            ErrorHandler.Report(error, (s, r) => onClose());
         }
 
         /// <summary>

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DraneRex.Controls;
 using DraneRex.Core;
+using DraneRex.Dialogs;
 using DraneRex.Objects;
 using DraneRex.Scanner;
+using DraneRex.Server;
 
 namespace DraneRex
 {
@@ -172,6 +175,116 @@ namespace DraneRex
             conn.Execute("DELETE FROM STSpecPK WHERE DocID = ?", docID);
             conn.Execute("DELETE FROM STDocPK WHERE ID = ?", docID);
         }
+
+        #endregion
+
+        #region Process bases: classifiers, matrices, planogram
+
+        /// <summary>
+        /// Reads from the server in a modal worker; the handler learns the outcome from IsDataReaded and LastException
+        /// (a cancel leaves both unset)
+        /// </summary>
+        private void ReadSRV<T>(string operation, Func<T> read, EventHandler<T> onDone)
+        {
+            IsDataReaded = false;
+            LastException = null;
+            ModalWorker.Run<object, T>(operation, null, (sndr, ev) => ev.Result = read(), (sndr, ev) =>
+            {
+                LastException = ev.Error;
+                IsDataReaded = ev.Error == null && !ev.Cancelled;
+                onDone(this, IsDataReaded ? ev.Result : default(T));
+            });
+        }
+
+        private void GetClassifsSRV(string typeBO, string method, string table, EventHandler onDone)
+        {
+            ReadSRV("Чтение классификаторов", () =>
+            {
+                CallemexClassif[] rows = (CallemexClassif[])TerminalNetConnector.ExecuteBO(typeBO, method, new[] { typeof(CallemexClassif[]) })[0];
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                {
+                    conn.BeginTransaction();
+                    conn.Execute("DELETE FROM " + table);
+                    foreach (CallemexClassif c in rows ?? new CallemexClassif[0])
+                        conn.Execute("INSERT INTO " + table + " (ID, Tree, Name) VALUES (?, ?, ?)", c.ID, c.Tree, c.Name);
+                    conn.Commit();
+                }
+                return true;
+            }, (sndr, ok) => onDone(sndr, EventArgs.Empty));
+        }
+
+        public void GetClassifsSRV(string typeBO, EventHandler onDone) => GetClassifsSRV(typeBO, "GetClassifs", "STCardClass", onDone);
+
+        public void GetMatrixsSRV(string typeBO, EventHandler onDone) => GetClassifsSRV(typeBO, "GetMatrixs", "STMatrixClass", onDone);
+
+        /// <summary>
+        /// The planogram in force at the user's location; empty when there is none
+        /// </summary>
+        public void GetPGIdSRV(string typeBO, EventHandler<string> onDone)
+        {
+            ReadSRV("Чтение планограммы", () => (string)TerminalNetConnector.ExecuteBO(typeBO, "GetPGId", new[] { typeof(string) }, UserData.LocationId)[0], onDone);
+        }
+
+        public void GetPGUnitsSRV(string typeBO, string pgID, EventHandler<CallemexPlanogrammaUnit[]> onDone)
+        {
+            ReadSRV("Чтение элементов планограммы", () => (CallemexPlanogrammaUnit[])TerminalNetConnector.ExecuteBO(typeBO, "GetPGUnits", new[] { typeof(CallemexPlanogrammaUnit[]) }, pgID)[0], onDone);
+        }
+
+        public void GetPGInvZSRV(string typeBO, string pgID, EventHandler<CallemexInventoryZone[]> onDone)
+        {
+            ReadSRV("Чтение зон инвентаризации", () => (CallemexInventoryZone[])TerminalNetConnector.ExecuteBO(typeBO, "GetPGInvZones", new[] { typeof(CallemexInventoryZone[]) }, pgID)[0], onDone);
+        }
+
+        private List<ClassifierTreeNode> GetClassifsDB(bool isMatrix, bool onlyProc)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<CallemexClassif>("SELECT C.ID, C.Tree, C.Name FROM " + (isMatrix ? "STMatrixClass" : "STCardClass") + " C" +
+                    (onlyProc ? " JOIN STProcessClassif P ON P.ID = C.ID" : "") + " ORDER BY C.Tree")
+                    .Select(c => new ClassifierTreeNode(c.ID, c.Name, c.Tree, false)).ToList();
+        }
+
+        /// <summary>
+        /// The classifiers (or matrices) last read from the server
+        /// </summary>
+        public List<ClassifierTreeNode> GetClassifsDB(bool isMatrix) => GetClassifsDB(isMatrix, false);
+
+        /// <summary>
+        /// The classifiers (isClassif) or matrices the current process was chosen by
+        /// </summary>
+        public List<ClassifierTreeNode> GetProcClassifOrMatrixs(bool isClassif) => GetClassifsDB(!isClassif, true);
+
+        public CallemexPlanogrammaUnit[] GetPGUnits()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<CallemexPlanogrammaUnit>("SELECT ID FROM STProcessPGUnit").ToArray();
+        }
+
+        public CallemexInventoryZone[] GetPGInvZones()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<CallemexInventoryZone>("SELECT ZoneID FROM STProcessInvZone").ToArray();
+        }
+
+        /// <summary>
+        /// Replaces the chosen IDs of the current process in the table; null leaves it empty
+        /// </summary>
+        private void InsertProcIDs(string table, string column, IEnumerable<int> ids)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                conn.Execute("DELETE FROM " + table);
+                foreach (int id in ids ?? Enumerable.Empty<int>())
+                    conn.Execute("INSERT INTO " + table + " (" + column + ") VALUES (?)", id);
+                conn.Commit();
+            }
+        }
+
+        public void InsertProcClassifOrMatrixs(List<ClassifierTreeNode> nodes) => InsertProcIDs("STProcessClassif", "ID", nodes?.Select(n => n.ID));
+
+        public void InsertPGUnits(CallemexPlanogrammaUnit[] units) => InsertProcIDs("STProcessPGUnit", "ID", units?.Select(u => u.ID));
+
+        public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
 
         #endregion
     }

@@ -4,7 +4,6 @@ using System.Linq;
 using AndroidHost;
 using DraneRex.Core;
 using DraneRex.Objects;
-using Java.Interop.StandIn;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -35,15 +34,8 @@ namespace DraneRex.Tests.App
             Directory.Delete(_dir, true);
         }
 
-        string Run(Action action)
-        {
-            MainLoop.Post(action);
-            MainLoop.RunUntilIdle(TimeSpan.FromSeconds(10));
-            return _t.Screen();
-        }
-
         /// <summary>
-        /// The terminal started on its storage, logged in as admin at store 1, and IWTO chosen from the main page
+        /// The terminal started on its storage, logged in as admin at store 1, and IWTO chosen from the picking menu
         /// </summary>
         string StartIwto()
         {
@@ -55,11 +47,8 @@ namespace DraneRex.Tests.App
             UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
             _t = new Terminal();
             _t.Start(term, "SEUIC");
-            var model = MainActivity.Instance.MainModel;
-            bool? logged = null;
-            Run(() => model.Login("admin", "1", (s, ok) => logged = ok));
-            Assert.True(logged, _t.Screen());
-            return Run(() => ((ModePage)Xamarin.Forms.Application.Current.MainPage).SelectProcess(ProcessTypes.IWTO));
+            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
+            return LoginTests.Run(_t, "tap btPicking", "tap ciIWTO");
         }
 
         [Fact]

@@ -8,7 +8,6 @@ using DraneRex.Controls;
 
 using DraneRex.Core;
 using DraneRex.Objects; 
-using DraneRex.Service;
 using DraneRex.Scanner;
 
 namespace DraneRex.Dialogs
@@ -21,6 +20,17 @@ namespace DraneRex.Dialogs
 
         IAddDoc _addDoc;
         EventHandler<string> _onSelectHandler;
+
+        /// <summary>
+        /// The handler gets the found document id, an empty string when none was found, or null on back.
+        /// </summary>
+        public AddDocDlg(IAddDoc addDoc, EventHandler<string> onSelectHandler)
+        {
+            _addDoc = addDoc;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            FillModes();
+        }
 
         /// <summary>
         /// Any unknown or empty mode falls back to "содержит", so a bad saved value still gives a

@@ -12,6 +12,15 @@ namespace DraneRex.Dialogs
         private EventHandler<bool> _onSelectHandler;
 
         /// <summary>
+        /// The handler gets true to start (continue) the process, false to exit it.
+        /// </summary>
+        public PROCExitDlg(EventHandler<bool> onSelectHandler)
+        {
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Header is sized from the stack width, e.g. a width of 500 gives 80 high and 240 wide; in
         /// landscape it is collapsed to zero height.
         /// </summary>

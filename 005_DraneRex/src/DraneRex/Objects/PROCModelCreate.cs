@@ -5,7 +5,6 @@ using DraneRex.Controls;
 using DraneRex.DataBase;
 using DraneRex.Dialogs;
 using DraneRex.Interfaces;
-using DraneRex.PageModels;
 using DraneRex.Scanner;
 using Xamarin.Forms;
 using Application = Android.App.Application;

@@ -31,6 +31,8 @@ namespace DraneRex.Objects
 
         OnLine,
 
-        ByDocsCQ
+        ByDocsCQ,
+
+        ByPrices
     }
 }

@@ -105,19 +105,19 @@ namespace DraneRex.PCTR
                 // загрузим данные процесса
                 if (
                     ProcData.JobBase == (int)Objects.SmJobBase.ByClassifs ||
-                    ProcData.JobBase == (int)Objects.SmJobBase.ByMatrixs)
+                    ProcData.JobBase == (int)Objects.SmJobBase.ByMatrixClassifs)
                 {
                     ProcData.Classifs = MainModel.GetProcClassifOrMatrixs(ProcData.JobBase == (int)Objects.SmJobBase.ByClassifs);
                 }
                 else
                 {
-                    if (ProcData.JobBase == (int)Objects.SmJobBase.ByInvZones)
+                    if (ProcData.JobBase == (int)Objects.SmJobBase.ByInventoryZones)
                     {
                         ProcData.InvZones = MainModel.GetPGInvZones();
                     }
                     else
                     {
-                        if (ProcData.JobBase == (int)Objects.SmJobBase.ByUnitsAssort)
+                        if (ProcData.JobBase == (int)Objects.SmJobBase.ByPGUnits)
                         {
                             ProcData.PgUnits = MainModel.GetPGUnits();
                         }

@@ -66,7 +66,7 @@ namespace DraneRex.SWPI
 
             if (string.IsNullOrEmpty(txt))
             {
-                DraneRex.Dialogs.MessageBox.Show("Не задан номер документа.", "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DraneRex.Dialogs.MessageBox.Show("Не задан номер документа.", "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -100,7 +100,7 @@ namespace DraneRex.SWPI
                 if (docs.Length == 1)
                 {
                     DraneRex.Dialogs.MessageBox.Show(string.Format("Найдено требование на отбор № {0}", docs[0].Item1), "Внимание!",
-                        MessageBoxButtons.OK, MessageBoxIcon.Information, (sndr1, ev1) =>
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk, (sndr1, ev1) =>
                     {
                         OnSelectDoc(docs[0].Item1, docs[0].Item2);
                     });
@@ -129,7 +129,7 @@ namespace DraneRex.SWPI
                 }
             }
 
-            DraneRex.Dialogs.MessageBox.Show("Документы не найдены", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            DraneRex.Dialogs.MessageBox.Show("Документы не найдены", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             // Empty id and type tell the caller that no document was chosen.
             OnSelectDoc(string.Empty, string.Empty);
         }
@@ -208,7 +208,7 @@ namespace DraneRex.SWPI
                 // The prefix check ignores case, so "sw|" is also accepted.
                 if (bc.Substring(0, 3).ToUpper() != "SW|")
                 {
-                    DraneRex.Dialogs.MessageBox.Show("Штрихкод \"" + bc + "\" не соответствует документу \"Требование на отбор\"", "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DraneRex.Dialogs.MessageBox.Show("Штрихкод \"" + bc + "\" не соответствует документу \"Требование на отбор\"", "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return (true);
                 }
 
