@@ -16,19 +16,15 @@ using Java.Interop.StandIn;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
-using Application = Xamarin.Forms.Application;
 
 namespace AndroidHost {
 	public sealed partial class Terminal {
 		Activity activity;
 
-		// the terminal's scanner: scan BARCODE hands the barcode to it
-		public static Action<string> ScanHandler { get; set; } = ScannerHardware.Scan;
-
 		public TimeSpan IdleTimeout { get; set; } = TimeSpan.FromSeconds (10);
 		public bool Finished => activity == null || activity.IsFinishing;
 
-		public string Start (string dataDir, string device = null, Assembly app = null)
+		public string Start (string dataDir, string device = null)
 		{
 			var data = Path.GetFullPath (dataDir ?? "terminal");
 			Directory.CreateDirectory (data);
@@ -41,7 +37,7 @@ namespace AndroidHost {
 				props ["ro.product.manufacturer"] = device;
 			MainLoop.Attach ();
 			Java.Interop.StandIn.Screen.Dialogs.Clear ();
-			app ??= Assembly.Load ("DraneRex");
+			var app = Assembly.Load ("DraneRex");
 			Type[] types;
 			try {
 				types = app.GetTypes ();
@@ -69,7 +65,7 @@ namespace AndroidHost {
 				"tap" => Step (() => Tap (arg)),
 				"type" => Step (() => Type (Before (arg), After (arg))),
 				"pick" => Step (() => Pick (Before (arg), int.Parse (After (arg)))),
-				"scan" => Step (() => (ScanHandler ?? throw new InvalidOperationException ("no scanner on this terminal")) (arg)),
+				"scan" => Step (() => ScannerHardware.Scan (arg)),
 				"key" => Step (() => Key (int.TryParse (arg, out var k) ? (Keycode) k : Enum.Parse<Keycode> (arg, true))),
 				"back" => Step (() => Key (Keycode.Back)),
 				"dialog" => Step (() => Click (arg)),

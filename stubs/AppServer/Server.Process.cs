@@ -13,11 +13,6 @@ namespace AppServer
 
         private object[] CallProcess(Session s, string bo, string method, JArray args)
         {
-            _requisitions ??= Load("requisitions.json");
-            _packingLists ??= Load("packinglists.json");
-            _classifiers ??= Load("classifiers.json");
-            _matrices ??= Load("matrices.json");
-            _planograms ??= Load("planograms.json");
             switch (method)
             {
                 case "GetDocsIWTO":

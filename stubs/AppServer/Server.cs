@@ -36,6 +36,11 @@ namespace AppServer
             _layouts = Load("layouts.json");
             _images = Load("images.json");
             _printers = Load("printers.json");
+            _requisitions = Load("requisitions.json");
+            _packingLists = Load("packinglists.json");
+            _classifiers = Load("classifiers.json");
+            _matrices = Load("matrices.json");
+            _planograms = Load("planograms.json");
             _listener = new TcpListener(IPAddress.Loopback, port);
             _listener.Start();
             Port = ((IPEndPoint)_listener.LocalEndpoint).Port;
@@ -165,7 +170,6 @@ namespace AppServer
             }
             s.Database = db;
             s.LocationId = locationId;
-            s.Login = (string)user["Login"];
             return new object[] { user["Rights"], db["SmVersion"], db["ServPack"], db["MarkURL"] };
         }
 

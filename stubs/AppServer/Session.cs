@@ -11,7 +11,6 @@ namespace AppServer
     {
         public JObject Database;
         public int LocationId;
-        public string Login;
         public readonly Dictionary<string, Queue<JToken>> Cursors = new Dictionary<string, Queue<JToken>>();
     }
 }

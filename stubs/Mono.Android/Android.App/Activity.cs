@@ -29,14 +29,6 @@ namespace Android.App {
 
 		protected virtual void OnResume () { }
 
-		public void RunOnUiThread (Action action)
-		{
-			if (MainLoop.IsMainThread)
-				action ();
-			else
-				MainLoop.Post (action);
-		}
-
 		// the focused view first, then the activity
 		public virtual bool DispatchKeyEvent (KeyEvent? e)
 			=> e != null && (View.Focused?.DispatchKeyEvent (e) == true || (e.Action == KeyEventActions.Down ? OnKeyDown (e.KeyCode, e) : OnKeyUp (e.KeyCode, e)));

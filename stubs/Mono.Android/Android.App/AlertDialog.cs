@@ -35,13 +35,11 @@ namespace Android.App {
 		{
 			var b = new Button (Context) { Text = text, Id = 16908312 - whichButton };
 			b.Click += (s, e) => {
-				handler?.Invoke (this, new DialogClickEventArgs (whichButton));
+				handler?.Invoke (this, new DialogClickEventArgs ());
 				Dismiss ();
 			};
 			buttons [whichButton] = b;
 		}
-
-		public Button? GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 
 		protected override void OnCreate (Bundle? savedInstanceState)
 		{

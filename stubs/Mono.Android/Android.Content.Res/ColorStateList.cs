@@ -1,4 +1,4 @@
-// Stand-in for Android.Content.Res.ColorStateList: colours by view state.
+// Stand-in for Android.Content.Res.ColorStateList (its colours are not shown).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -12,19 +12,10 @@ namespace Android.Content.Res {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		readonly int[][] states;
-		readonly int[] colors;
-
-		public ColorStateList (int[][] states, int[] colors)
-		{
-			this.states = states;
-			this.colors = colors;
-		}
+		public ColorStateList (int[][] states, int[] colors) { }
 
 		public ColorStateList (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static ColorStateList ValueOf (Color color) => new ColorStateList (new [] { Array.Empty<int> () }, new [] { (int) color });
-
-		public int DefaultColor => colors.Length > 0 ? colors [0] : 0;
 	}
 }

@@ -1,13 +1,7 @@
-// Stand-in for Android.Content.DialogClickEventArgs: which dialog button was clicked.
+// Stand-in for Android.Content.DialogClickEventArgs: a dialog button was clicked.
 using System;
 
 namespace Android.Content {
 	public partial class DialogClickEventArgs : EventArgs {
-		public DialogClickEventArgs (int which)
-		{
-			Which = which;
-		}
-
-		public int Which { get; }
 	}
 }

@@ -12,13 +12,8 @@ namespace Android.Graphics.Drawables {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public ColorDrawable (Color color)
-		{
-			Color = color;
-		}
+		public ColorDrawable (Color color) { }
 
 		public ColorDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Color Color { get; set; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Graphics.Drawables.Drawable: keeps its colour filter.
+// Stand-in for Android.Graphics.Drawables.Drawable (its colour filter is not shown).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,10 +16,8 @@ namespace Android.Graphics.Drawables {
 
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual ColorFilter? ColorFilter { get; private set; }
+		public virtual void SetColorFilter (ColorFilter? colorFilter) { }
 
-		public virtual void SetColorFilter (ColorFilter? colorFilter) => ColorFilter = colorFilter;
-
-		public void SetColorFilter (Color color, PorterDuff.Mode mode) => ColorFilter = new ColorFilter ();
+		public void SetColorFilter (Color color, PorterDuff.Mode mode) { }
 	}
 }

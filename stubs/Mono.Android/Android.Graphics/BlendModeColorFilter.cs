@@ -11,13 +11,6 @@ namespace Android.Graphics {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		public BlendModeColorFilter (Color color, BlendMode mode)
-		{
-			Color = color;
-			Mode = mode;
-		}
-
-		public Color Color { get; }
-		public BlendMode Mode { get; }
+		public BlendModeColorFilter (Color color, BlendMode mode) { }
 	}
 }

@@ -20,8 +20,6 @@ namespace Android.Graphics {
 		public static Color Transparent => new Color (0);
 		public static Color OliveDrab => new Color (unchecked ((int) 0xFF6B8E23));
 
-		public int ToArgb () => argb;
-
 		public static explicit operator int (Color color) => color.argb;
 
 		public static implicit operator Color (int argb) => new Color (argb);

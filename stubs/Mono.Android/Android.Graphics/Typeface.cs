@@ -1,4 +1,4 @@
-// Stand-in for Android.Graphics.Typeface (bold or normal).
+// Stand-in for Android.Graphics.Typeface (normal or bold; the font is not shown).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,15 +11,11 @@ namespace Android.Graphics {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
-		Typeface (bool bold)
-		{
-			IsBold = bold;
-		}
+		Typeface () { }
 
 		public Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public static Typeface Default { get; } = new Typeface (false);
-		public static Typeface DefaultBold { get; } = new Typeface (true);
-		public bool IsBold { get; }
+		public static Typeface Default { get; } = new Typeface ();
+		public static Typeface DefaultBold { get; } = new Typeface ();
 	}
 }

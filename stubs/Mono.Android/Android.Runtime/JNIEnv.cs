@@ -59,40 +59,11 @@ namespace Android.Runtime {
 		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, typeof (void));
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null, typeof (void));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms, typeof (bool))!;
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null, typeof (bool))!;
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms, typeof (sbyte))!;
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, null, typeof (sbyte))!;
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms, typeof (char))!;
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, null, typeof (char))!;
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms, typeof (short))!;
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, null, typeof (short))!;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms, typeof (int))!;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null, typeof (int))!;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms, typeof (long))!;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null, typeof (long))!;
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms, typeof (float))!;
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, null, typeof (float))!;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms, typeof (double))!;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null, typeof (double))!;
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms, typeof (IntPtr))!;
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) Call (jobject, jmethod, null, typeof (IntPtr))!;
 
-		public static IntPtr NewArray (bool[]? array) => NewArray<bool> (array);
-		public static IntPtr NewArray (byte[]? array) => NewArray<byte> (array);
-		public static IntPtr NewArray (int[]? array) => NewArray<int> (array);
-		public static IntPtr NewArray (string[]? array) => NewArray<string> (array);
 		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JavaVM.ToHandle (JavaVM.ToJava (array));
-
-		public static void CopyArray (IntPtr src, bool[] dest) => CopyArray<bool> (src, dest);
-		public static void CopyArray (bool[] src, IntPtr dest) => CopyArray<bool> (src, dest);
-		public static void CopyArray (IntPtr src, byte[] dest) => CopyArray<byte> (src, dest);
-		public static void CopyArray (byte[] src, IntPtr dest) => CopyArray<byte> (src, dest);
-		public static void CopyArray (IntPtr src, int[] dest) => CopyArray<int> (src, dest);
-		public static void CopyArray (int[] src, IntPtr dest) => CopyArray<int> (src, dest);
-		public static void CopyArray (IntPtr src, string[] dest) => CopyArray<string> (src, dest);
-		public static void CopyArray (string[] src, IntPtr dest) => CopyArray<string> (src, dest);
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{

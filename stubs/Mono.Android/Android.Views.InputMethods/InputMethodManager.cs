@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.InputMethods.InputMethodManager: whether the soft keyboard is up.
+// Stand-in for Android.Views.InputMethods.InputMethodManager: the terminal has no soft keyboard to show or hide.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,18 +16,8 @@ namespace Android.Views.InputMethods {
 
 		public InputMethodManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public bool IsAcceptingText { get; private set; }
+		public bool HideSoftInputFromWindow (IBinder? windowToken, [GeneratedEnum] HideSoftInputFlags flags) => true;
 
-		public bool HideSoftInputFromWindow (IBinder? windowToken, [GeneratedEnum] HideSoftInputFlags flags)
-		{
-			IsAcceptingText = false;
-			return true;
-		}
-
-		public bool ShowSoftInput (Android.Views.View? view, [GeneratedEnum] ShowFlags flags)
-		{
-			IsAcceptingText = true;
-			return true;
-		}
+		public bool ShowSoftInput (Android.Views.View? view, [GeneratedEnum] ShowFlags flags) => true;
 	}
 }

@@ -4,7 +4,6 @@ using System;
 namespace Android.Views.InputMethods {
 	[Flags]
 	public enum ShowFlags {
-		Implicit = 1,
 		Forced = 2,
 	}
 }

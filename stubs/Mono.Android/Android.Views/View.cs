@@ -34,7 +34,7 @@ namespace Android.Views {
 		public virtual Drawable? Background { get; set; } = new ColorDrawable (Color.Transparent);
 		public virtual ColorStateList? BackgroundTintList { get; set; }
 		public IViewParent? Parent { get; internal set; }
-		public virtual bool HasFocus { get; private set; }
+		public virtual bool HasFocus => focused == this;
 		public IBinder? WindowToken => null;
 		public bool IsShown => Visibility == ViewStates.Visible && (Parent is not View p || p.IsShown);
 
@@ -53,11 +53,9 @@ namespace Android.Views {
 
 		public bool RequestFocus ()
 		{
-			if (focused != this)
+			if (focused != this) {
 				focused?.ClearFocus ();
-			focused = this;
-			if (!HasFocus) {
-				HasFocus = true;
+				focused = this;
 				FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
 			}
 			return true;
@@ -65,12 +63,10 @@ namespace Android.Views {
 
 		public void ClearFocus ()
 		{
-			if (focused == this)
-				focused = null;
-			if (HasFocus) {
-				HasFocus = false;
-				FocusChange?.Invoke (this, new FocusChangeEventArgs (false));
-			}
+			if (focused != this)
+				return;
+			focused = null;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (false));
 		}
 
 		public virtual bool OnTouchEvent (MotionEvent e) => false;

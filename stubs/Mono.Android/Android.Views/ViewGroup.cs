@@ -67,15 +67,7 @@ namespace Android.Views {
 		public partial class MarginLayoutParams : LayoutParams {
 			public MarginLayoutParams (int width, int height) : base (width, height) { }
 
-			public int LeftMargin { get; set; }
-			public int TopMargin { get; set; }
-			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
-
-			public void SetMargins (int left, int top, int right, int bottom)
-			{
-				(LeftMargin, TopMargin, RightMargin, BottomMargin) = (left, top, right, bottom);
-			}
+			public void SetMargins (int left, int top, int right, int bottom) { }
 		}
 	}
 }

@@ -22,9 +22,7 @@ namespace Android.Views {
 		public Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public View DecorView { get; }
-		public WindowManagerFlags Flags { get; private set; }
-
-		public void SetFlags ([GeneratedEnum] WindowManagerFlags flags, [GeneratedEnum] WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+		public void SetFlags ([GeneratedEnum] WindowManagerFlags flags, [GeneratedEnum] WindowManagerFlags mask) { }
 
 		public void SetLayout (int width, int height) => DecorView.LayoutParameters = new ViewGroup.LayoutParams (width, height);
 

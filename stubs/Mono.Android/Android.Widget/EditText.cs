@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget.EditText: an editable TextView with a cursor.
+// Stand-in for Android.Widget.EditText: an editable TextView.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,8 +16,6 @@ namespace Android.Widget {
 
 		public EditText (Context? context) : base (context) { }
 
-		public int SelectionStart { get; private set; }
-
-		public void SetSelection (int index) => SelectionStart = Math.Clamp (index, 0, Text?.Length ?? 0);
+		public void SetSelection (int index) { }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget.ImageView: keeps the drawable resource it shows.
+// Stand-in for Android.Widget.ImageView: (its image is not shown).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -16,8 +16,6 @@ namespace Android.Widget {
 
 		public ImageView (Context? context) : base (context) { }
 
-		public int ImageResource { get; private set; }
-
-		public void SetImageResource (int resId) => ImageResource = resId;
+		public void SetImageResource (int resId) { }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget.TextView: text, size, colour and input settings kept as set.
+// Stand-in for Android.Widget.TextView: text and input settings kept as set (size and colour are not shown).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -9,7 +9,6 @@ using Android.Graphics.Drawables;
 using Android.Text.Method;
 using Android.Util;
 using Android.Views;
-using Android.Views.InputMethods;
 
 namespace Android.Widget {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
@@ -24,17 +23,15 @@ namespace Android.Widget {
 		public TextView (Context? context) : base (context) { }
 
 		public virtual string? Text { get; set; } = string.Empty;
-		public float TextSize { get; private set; } = 14;
-		public ColorStateList? TextColors { get; private set; }
 		public virtual Typeface? Typeface { get; set; } = Typeface.Default;
 		public virtual IKeyListener? KeyListener { get; set; }
 		public bool ShowSoftInputOnFocus { get; set; } = true;
 
-		public void SetTextSize ([GeneratedEnum] ComplexUnitType unit, float size) => TextSize = size;
+		public void SetTextSize ([GeneratedEnum] ComplexUnitType unit, float size) { }
 
-		public void SetTextColor (Color color) => TextColors = ColorStateList.ValueOf (color);
+		public void SetTextColor (Color color) { }
 
-		public void SetTextColor (ColorStateList? colors) => TextColors = colors;
+		public void SetTextColor (ColorStateList? colors) { }
 
 		public void SetHeight (int pixels) => LayoutParameters = new Android.Views.ViewGroup.LayoutParams (LayoutParameters?.Width ?? -2, pixels);
 
@@ -47,19 +44,17 @@ namespace Android.Widget {
 		{
 			if (this is not EditText || e.KeyCode != Keycode.Enter || e.Action != KeyEventActions.Down || EditorAction == null)
 				return false;
-			var args = new EditorActionEventArgs (ImeAction.Done, e, true);
+			var args = new EditorActionEventArgs (true);
 			EditorAction (this, args);
 			return args.Handled;
 		}
 
 		public partial class EditorActionEventArgs : EventArgs {
-			public EditorActionEventArgs (ImeAction actionId, KeyEvent? e, bool handled)
+			public EditorActionEventArgs (bool handled)
 			{
-				(ActionId, Event, Handled) = (actionId, e, handled);
+				Handled = handled;
 			}
 
-			public ImeAction ActionId { get; }
-			public KeyEvent? Event { get; }
 			public bool Handled { get; set; }
 		}
 	}

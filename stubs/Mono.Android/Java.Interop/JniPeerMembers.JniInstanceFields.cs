@@ -13,12 +13,8 @@ namespace Java.Interop {
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => m.GetField<bool> (encodedMember, self);
 			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => m.GetField<sbyte> (encodedMember, self);
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => m.GetField<char> (encodedMember, self);
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) => m.GetField<short> (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => m.GetField<int> (encodedMember, self);
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => m.GetField<long> (encodedMember, self);
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => m.GetField<float> (encodedMember, self);
-			public double GetDoubleValue (string encodedMember, IJavaPeerable self) => m.GetField<double> (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => m.GetField<JniObjectReference> (encodedMember, self);
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => m.SetField (encodedMember, self, value);

@@ -12,13 +12,7 @@ namespace Java.Interop {
 			}
 
 			public bool GetBooleanValue (string encodedMember) => m.GetField<bool> (encodedMember, null);
-			public sbyte GetSByteValue (string encodedMember) => m.GetField<sbyte> (encodedMember, null);
-			public char GetCharValue (string encodedMember) => m.GetField<char> (encodedMember, null);
-			public short GetInt16Value (string encodedMember) => m.GetField<short> (encodedMember, null);
 			public int GetInt32Value (string encodedMember) => m.GetField<int> (encodedMember, null);
-			public long GetInt64Value (string encodedMember) => m.GetField<long> (encodedMember, null);
-			public float GetSingleValue (string encodedMember) => m.GetField<float> (encodedMember, null);
-			public double GetDoubleValue (string encodedMember) => m.GetField<double> (encodedMember, null);
 			public JniObjectReference GetObjectValue (string encodedMember) => m.GetField<JniObjectReference> (encodedMember, null);
 
 			public void SetValue (string encodedMember, bool value) => m.SetField (encodedMember, null, value);

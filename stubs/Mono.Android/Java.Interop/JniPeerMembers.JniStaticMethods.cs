@@ -15,11 +15,7 @@ namespace Java.Interop {
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<bool> (encodedMember, null, parameters);
 			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<sbyte> (encodedMember, null, parameters);
 			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<char> (encodedMember, null, parameters);
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => m.Invoke<short> (encodedMember, null, parameters);
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => m.Invoke<int> (encodedMember, null, parameters);
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => m.Invoke<long> (encodedMember, null, parameters);
-			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<float> (encodedMember, null, parameters);
-			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<double> (encodedMember, null, parameters);
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => m.Invoke<JniObjectReference> (encodedMember, null, parameters);
 		}
 	}

@@ -12,15 +12,11 @@ namespace Java.Lang {
 
 		public Object ()
 		{
-			if (handle != IntPtr.Zero)
-				return;
 			SetHandle (JavaVM.New (JNIEnv.GetJniName (GetType ()), "()V", Array.Empty<object?> (), true).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (this.handle != IntPtr.Zero)
-				return;
 			SetHandle (handle, transfer);
 		}
 

@@ -5,7 +5,5 @@ namespace Xamarin.Forms {
 	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
 	public sealed partial class ExportRendererAttribute : HandlerAttribute {
 		public ExportRendererAttribute (Type handler, Type target) : base (handler, target) { }
-
-		public ExportRendererAttribute (Type handler, Type target, Type[] supportedVisuals) : base (handler, target, supportedVisuals) { }
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using DraneRex.Core;
 using DraneRex.DataBase;
 using DraneRex.DataFile;
@@ -37,45 +36,6 @@ namespace DraneRex.Tests.App
             conn.Execute("CREATE TABLE T (D TEXT)");
             conn.Execute(SqlText.Format("INSERT INTO T (D) VALUES ({0:T})", when));
             Assert.Equal(when, conn.Query<DateRow>("SELECT D FROM T")[0].D);
-        }
-
-        static RunWorkerCompletedEventArgs<string> RunJob(Action<TaskWorkEventArgs<int, string, ModalWorkerProgress>> job, List<int> progress, Action<TaskWorkerBase> whileRunning = null)
-        {
-            RunWorkerCompletedEventArgs<string> done = null;
-            var finished = new ManualResetEventSlim();
-            var worker = TaskWorker<int, string, ModalWorkerProgress>.Run(null, 3, (s, ev) => job(ev),
-                (s, e) => { done = e; finished.Set(); },
-                (s, e) => progress?.Add(e.UserState.CurValue));
-            whileRunning?.Invoke(worker);
-            Assert.True(finished.Wait(5000));
-            return done;
-        }
-
-        [Fact]
-        public void WorkerJobReportsProgressAndReturnsItsResult()
-        {
-            var progress = new List<int>();
-            var done = RunJob(ev =>
-            {
-                ev.ReportProgress(new ModalWorkerProgress("step") { CurValue = ev.Argument });
-                SpinWait.SpinUntil(() => progress.Count > 0, 5000);
-                ev.Result = "done " + ev.Argument;
-            }, progress);
-            Assert.Equal(new[] { 3 }, progress);
-            Assert.False(done.Cancelled);
-            Assert.Null(done.Error);
-            Assert.Equal("done 3", done.Result);
-        }
-
-        [Fact]
-        public void WorkerJobErrorAndAbortReachTheCompletion()
-        {
-            var failed = RunJob(ev => throw new BaseException("no server"), null);
-            Assert.Equal("no server", failed.Error.Message);
-            var cancelled = RunJob(ev => { ev.Sleep(10000); ev.Result = "late"; }, null, w => w.Abort());
-            Assert.True(cancelled.Cancelled);
-            Assert.Null(cancelled.Error);
-            Assert.Throws<InvalidOperationException>(() => cancelled.Result);
         }
 
         [Fact]

@@ -5,14 +5,13 @@ using System.Threading;
 using AndroidHost;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Objects;
 using Java.Interop.StandIn;
 using Xunit;
 
 namespace DraneRex.Tests.App
 {
     /// <summary>
-    /// The app's start and its shared dialogs, through the stand-in terminal; each test has its own terminal storage.
+    /// The app's shared dialogs, through the stand-in terminal; each test has its own terminal storage.
     /// </summary>
     [Collection("AppData")]
     public class StartTests : IDisposable
@@ -20,12 +19,10 @@ namespace DraneRex.Tests.App
         readonly string _data = Directory.CreateTempSubdirectory("drx-start").FullName;
         readonly string _oldHome = Environment.GetEnvironmentVariable("HOME");
         readonly Terminal _term = new Terminal();
-        AppServer.Server _server;
 
         public void Dispose()
         {
             _term.Execute("quit");
-            _server?.Stop();
             Environment.SetEnvironmentVariable("HOME", _oldHome);
             Directory.Delete(_data, true);
         }
@@ -36,35 +33,6 @@ namespace DraneRex.Tests.App
             MainLoop.Post(action);
             MainLoop.RunUntilIdle(_term.IdleTimeout);
             return _term.Screen();
-        }
-
-        [Fact]
-        public void StartLogsInToTheChosenServerShowsTheMainPageAndAGroupPageClosesWithBack()
-        {
-            string srv = Directory.CreateDirectory(Path.Combine(_data, "srv")).FullName;
-            File.WriteAllText(Path.Combine(srv, "databases.json"), """[{"Name":"A","SmVersion":"1.57.1","ServPack":2,"Locations":[{"ID":1,"Name":"Shop","IsLocal":true}]}]""");
-            File.WriteAllText(Path.Combine(srv, "users.json"), """[{"Login":"ann","Password":"pw","Databases":["A"],"Rights":["ORCV"]}]""");
-            _server = new AppServer.Server();
-            _server.Start(0, srv);
-            Environment.SetEnvironmentVariable("HOME", _data);
-            UserSettings.SetIpAdresses(new[] { "127.0.0.1:" + _server.Port }, "127.0.0.1:" + _server.Port);
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "A", LocationId = 1, LocName = "Shop", Login = "ann" });
-
-            Assert.Contains("(LoginPage)", _term.Start(_data));
-            _term.Execute("type Password pw");
-            string main = _term.Execute("tap btOK");
-            Assert.Contains("(ModePage)", main);
-            Assert.Contains("Супермаг+ 1.57.1 сп 2", main);
-            foreach (string group in new[] { "btInventory", "btReceiving", "btCounting", "btPicking", "btControl" })
-                Assert.Contains("button[" + group + "]", main);
-
-            string receiving = _term.Execute("tap btReceiving");
-            Assert.Contains("(MainReceivingPage)", receiving);
-            Assert.Contains("tap[ciORCV]", receiving);
-            Assert.DoesNotContain("tap[ciORCV] (disabled)", receiving);
-            Assert.Contains("tap[ciIWFR] (disabled)", receiving);
-            Assert.Contains("tap[ciORCV_IWFR] (disabled)", receiving);
-            Assert.Contains("(ModePage)", _term.Execute("back"));
         }
 
         [Fact]

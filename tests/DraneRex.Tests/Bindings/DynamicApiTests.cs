@@ -26,7 +26,6 @@ namespace DraneRex.Tests.Bindings {
 
 			Assert.Same (context, loaded);
 			Assert.Equal (("scankit", 3), (loader.Module, loader.Version));
-			Assert.Null (new DynamicLoaderDefault ().Load (null, "scankit", 3, null));
 		}
 	}
 }

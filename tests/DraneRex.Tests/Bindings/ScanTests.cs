@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Android.Runtime;
 using Galvorio.Torrelio.Hmsscankit.Api;
 using Galvorio.Torrelio.Ml.Scan;
 using Java.Interop.StandIn;
@@ -20,19 +19,9 @@ namespace DraneRex.Tests.Bindings {
 			var callback = new ResultCallback ();
 			view.SetOnResultCallback (callback);
 			var scan = new TorrelioScan ("4006381333931", 32, "4006381333931", TorrelioScan.ArticleNumberForm, new byte [] { 4, 0, 6 }, null, null);
-			var wifi = Java.Lang.Object.GetObject<TorrelioScan.WiFiConnectionInfo> (JavaVM.NewObject ("com/galvorio/torrelio/ml/scan/TorrelioScan$WiFiConnectionInfo").Handle, JniHandleOwnership.DoNotTransfer);
-			scan.WifiConnectionInfo = wifi;
-
-			Assert.Same (scan, scan.SetZoomValue (2.5));
 			ScanViewJava.Show (JavaVM.Get (view.Handle)!, JavaVM.Get (scan.Handle)!);
 
 			Assert.Same (scan, Assert.Single (callback.Results));
-			Assert.Same (wifi, scan.WifiConnectionInfo);
-			var java = JavaVM.Get (scan.Handle)!.Fields;
-			Assert.Equal ("4006381333931", java ["originalValue"]);
-			Assert.Equal (1001, java ["scanTypeForm"]);
-			Assert.Equal (new byte [] { 4, 0, 6 }, java ["originalValueByte"]);
-			Assert.Equal (2.5, java ["zoomValue"]);
 		}
 	}
 }

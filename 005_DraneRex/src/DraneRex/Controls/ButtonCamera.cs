@@ -3,12 +3,10 @@ using System;
 namespace DraneRex.Controls
 {
     /// <summary>
-    /// Scan-by-camera button of a page; it is shown only on a terminal without a scanner.
+    /// Scan-by-camera button of a page; camera scanning is not offered, so it stays hidden and never scans.
     /// </summary>
     public class ButtonCamera : ButtonEx
     {
-        private EventHandler<string> _onScan;
-
         public ButtonCamera()
         {
             Text = "Камера";
@@ -17,7 +15,6 @@ namespace DraneRex.Controls
 
         public void SetScanEvent(EventHandler<string> onScan)
         {
-            _onScan = onScan;
         }
     }
 }

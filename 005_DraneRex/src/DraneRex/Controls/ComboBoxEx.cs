@@ -33,11 +33,6 @@ namespace DraneRex.Controls
 		}
 		public EventHandler<EventArgs<bool>> WithDeleteChanged;
 
-		/// <summary>
-		/// The text changed, typed or chosen
-		/// </summary>
-		public event EventHandler TextChanged;
-
 		// Признак того что выбор в процессе
 		private bool _isOnSelect;
 		public bool IsOnSelect
@@ -77,7 +72,6 @@ namespace DraneRex.Controls
 
 			// По щелчку
 			Clicked += OnClick;
-			((StackLayout)Content).Children.OfType<Entry>().First().TextChanged += (s, e) => TextChanged?.Invoke(this, e);
 			_selDlg = null;
 		}
 

@@ -15,10 +15,16 @@ namespace DraneRex.Controls
 
         public event EventHandler Clicked;
 
+        /// <summary>
+        /// The text changed, typed or chosen
+        /// </summary>
+        public event EventHandler TextChanged;
+
         public EditButton()
         {
             _entry = new EntryEx { HorizontalOptions = LayoutOptions.FillAndExpand };
             _button = new ButtonEx { WidthRequest = MainActivity.BaseControl.MinSizeButton };
+            _entry.TextChanged += (s, e) => TextChanged?.Invoke(this, e);
             _button.Clicked += (s, e) => Clicked?.Invoke(this, e);
             Content = new StackLayout { Orientation = StackOrientation.Horizontal, Spacing = 2, Children = { _entry, _button } };
         }

@@ -42,10 +42,9 @@ namespace DraneRex.Dialogs
                     (sndr, ev) =>
                     {
                         if (ev.Error != null)
-                        {
                             ErrorHandler.Report(ev.Error);
+                        if (ev.Error != null || ev.Cancelled)
                             return;
-                        }
                         using (var conn = new SQLiteConn(_model.DB.DBPath))
                         {
                             conn.BeginTransaction();

@@ -66,7 +66,7 @@ namespace DraneRex.IWTO
                 {
                     if (ev.Error != null)
                         ErrorHandler.Report(ev.Error);
-                    onDone(this, ev.Error == null ? (CallemexDocIWTO[])ev.Result[0] ?? new CallemexDocIWTO[0] : null);
+                    onDone(this, ev.Error == null && !ev.Cancelled ? (CallemexDocIWTO[])ev.Result[0] ?? new CallemexDocIWTO[0] : null);
                 });
         }
 
@@ -76,6 +76,11 @@ namespace DraneRex.IWTO
                 (sndr, ev) => ev.Result = TerminalNetConnector.ExecuteBO(BO, "GetDocIWTO", new[] { typeof(CallemexDocIWTO), typeof(CallemexBarCodeData[]) }, ev.Argument),
                 (sndr, ev) =>
                 {
+                    if (ev.Cancelled)
+                    {
+                        ProcStarted = false;
+                        return;
+                    }
                     if (ev.Error != null || ev.Result[0] == null)
                     {
                         ErrorHandler.Report(ev.Error ?? new BaseException($"Складское требование {docID} не найдено"));

@@ -205,9 +205,9 @@ namespace DraneRex.Objects
                 (sndr, ev) => ev.Result = TerminalNetConnector.ExecuteBO(bo, "GetDocPK", new[] { typeof(CallemexDocPK) }, bCode, procCode),
                 (sndr, ev) =>
                 {
-                    if (ev.Error != null)
+                    if (ev.Error != null || ev.Cancelled)
                     {
-                        onCheck(this, new Tuple<bool, string, string>(false, null, ev.Error.Message));
+                        onCheck(this, new Tuple<bool, string, string>(false, null, ev.Error?.Message));
                         return;
                     }
                     var doc = ev.Result?[0] as CallemexDocPK;
