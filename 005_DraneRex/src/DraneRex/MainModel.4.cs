@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DraneRex.Controls;
 using DraneRex.Core;
@@ -285,6 +286,134 @@ namespace DraneRex
         public void InsertPGUnits(CallemexPlanogrammaUnit[] units) => InsertProcIDs("STProcessPGUnit", "ID", units?.Select(u => u.ID));
 
         public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
+
+        #endregion
+
+        #region Loading of process data (weight barcodes, barcodes, cards) and the terminal log
+
+        /// <summary>
+        /// Reads a count and then a First/Next cursor of T from the server inside a progress worker, passing each batch to save
+        /// </summary>
+        private int ReadCursorSRV<T, TArgument, TResult>(string typeBO, string name, string operation, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev,
+            ModalWorkerProgress progress, object[] arguments, Action<T[]> save)
+        {
+            progress.Operation = "Чтение количества: " + operation;
+            progress.CurValue = 0;
+            progress.MaxValue = 0;
+            ev.ReportProgress(progress);
+            object[] count = TerminalNetConnector.ExecuteBO(typeBO, "Get" + name + "Count", new[] { typeof(int) }, arguments);
+            if (count[0] == null)
+                throw new BaseException("Ошибка получения количества с сервера: " + operation);
+            int cnt = Convert.ToInt32(count[0]);
+            progress.Operation = "Чтение: " + operation;
+            progress.MaxValue = cnt;
+            ev.ReportProgress(progress);
+            Type[] returnTypes = { typeof(bool), typeof(T[]) };
+            object[] values = TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "First", returnTypes, arguments);
+            while (true)
+            {
+                if (values[0] == null || values[1] == null)
+                    throw new BaseException("Ошибка получения с сервера: " + operation);
+                ev.Interrogate();
+                T[] batch = (T[])values[1];
+                save(batch);
+                progress.CurValue = Math.Min(progress.MaxValue, progress.CurValue + batch.Length);
+                ev.ReportProgress(progress);
+                if (Convert.ToBoolean(values[0]))
+                    return cnt;
+                values = TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "Next", returnTypes);
+            }
+        }
+
+        /// <summary>
+        /// The weight-barcode prefixes replace those in the local database
+        /// </summary>
+        public void GetWeightBarCodeSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            CallemexBCParam[] prefixes = (CallemexBCParam[])TerminalNetConnector.ExecuteBO(typeBO, "GetWeightBarCode", new[] { typeof(CallemexBCParam[]) })[0]
+                ?? throw new BaseException("Ошибка получения префикса весового штрихкода с сервера");
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                conn.Execute("DELETE FROM STWeightBCPrefix");
+                foreach (CallemexBCParam p in prefixes)
+                    conn.Execute("INSERT INTO STWeightBCPrefix (Prefix, CodeLength, WeightLength) VALUES (?, ?, ?)", p.Prefix, p.CodeLength, p.WeightLength);
+                conn.Commit();
+            }
+            GetWeightBCPrefsBD();
+        }
+
+        public int GetBarCodesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            return ReadCursorSRV<CallemexBarCodeRecord1, TArgument, TResult>(typeBO, "BarCodes", "штрихкоды товаров", ev, progress, arguments, batch =>
+            {
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                {
+                    conn.BeginTransaction();
+                    foreach (CallemexBarCodeRecord1 b in batch)
+                    {
+                        conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", b.Barcode);
+                        conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", b.Article, b.SubArticle, b.Barcode, b.Quantity);
+                    }
+                    conn.Commit();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Returns the server's count of cards
+        /// </summary>
+        public int GetCardsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            return ReadCursorSRV<CallemexBarCodeData, TArgument, TResult>(typeBO, "Cards", "карточки товаров", ev, progress, arguments, batch =>
+            {
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                {
+                    conn.BeginTransaction();
+                    foreach (CallemexBarCodeData c in batch)
+                        conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                            c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
+                    conn.Commit();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Ends a load: IsDataReaded and LastException tell the handler how it went (a cancel sets neither)
+        /// </summary>
+        public void FinalGetDataSRV<TResult>(object sender, RunWorkerCompletedEventArgs<TResult> ev, EventHandler onDone, string errorMessage)
+        {
+            LastException = ev.Error == null ? null : new BaseException(errorMessage + ": " + ev.Error.Message, ev.Error);
+            IsDataReaded = ev.Error == null && !ev.Cancelled;
+            onDone(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The loaded cards with their barcodes and properties
+        /// </summary>
+        public void DeleteBaseBD(SQLiteConn conn)
+        {
+            conn.Execute("DELETE FROM STCard");
+            conn.Execute("DELETE FROM STStoreUnits");
+            conn.Execute("DELETE FROM STCardProperties");
+        }
+
+        public void SavePropertiesBD(SQLiteConn conn, CallemexCardProperties[] properties)
+        {
+            foreach (string article in properties.Select(p => p.Article).Distinct())
+                conn.Execute("DELETE FROM STCardProperties WHERE Article = ?", article);
+            foreach (CallemexCardProperties p in properties)
+                conn.Execute("INSERT INTO STCardProperties (Article, Name, Value) VALUES (?, ?, ?)", p.Article, p.Name, p.Value);
+        }
+
+        /// <summary>
+        /// The terminal's journal of process events, beside the error log
+        /// </summary>
+        public void SaveToTerminalLog(int recordType, string info)
+        {
+            File.AppendAllText(LogFile.FormatLogFileName(License.GetTempPath(), "SmTerminalLog"),
+                $"{DateTime.Now:dd.MM.yyyy HH:mm:ss} {(LogRecordType)recordType} {info}{Environment.NewLine}");
+        }
 
         #endregion
     }

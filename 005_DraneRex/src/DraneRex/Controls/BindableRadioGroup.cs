@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace DraneRex.Controls
 {
     /// <summary>
-    /// A radio button for each entry of ItemsSource; SelectedIndex is the key of the checked one (-1 for none).
+    /// A radio button for each entry of ItemsSource; SelectedIndex is the position of the checked one in ItemsSource (-1 for none).
     /// </summary>
     public class BindableRadioGroup : StackLayout
     {
@@ -47,6 +47,7 @@ namespace DraneRex.Controls
             {
                 return;
             }
+            int index = 0;
             foreach (KeyValuePair<int, RadioButtonData> item in ItemsSource)
             {
                 var radio = new RadioButtonEx
@@ -54,9 +55,9 @@ namespace DraneRex.Controls
                     Text = item.Value.Text,
                     Enabled = item.Value.IsEnabled,
                     HeightRequest = item.Value.Height > 0 ? item.Value.Height : MainActivity.BaseControl.MinSizeEdit,
-                    Checked = item.Key == SelectedIndex
+                    Checked = index == SelectedIndex
                 };
-                int key = item.Key;
+                int key = index++;
                 radio.PropertyChanged += (s, e) =>
                 {
                     if (e.PropertyName == RadioButtonEx.CheckedProperty.PropertyName && radio.Checked)
