@@ -1,5 +1,5 @@
 // Stand-in for the Android terminal: `AndroidHost [--data DIR] [--device MANUFACTURER]` starts the app, prints its
-// screen, then runs one command a line from standard input (tap, type, pick, scan, key, back, dialog, quit).
+// screen, then runs one command a line from standard input (tap, type, pick, tab, scan, key, back, dialog, quit).
 using System;
 
 namespace AndroidHost {

@@ -86,6 +86,8 @@ namespace AndroidHost {
 			if (root != null) {
 				var leaf = Leaf (root);
 				sb.Append ("== ").Append (leaf.Title).Append (" (").Append (leaf.GetType ().Name).AppendLine (")");
+				if (Tabs () is { } tabs)
+					sb.AppendLine ("tabs: " + string.Join (" | ", tabs.Children.Select ((p, i) => $"{i}: {p.Title}{(p == tabs.CurrentPage ? " (selected)" : "")}")));
 				foreach (var item in leaf.ToolbarItems)
 					sb.AppendLine ($"toolbar{N (item)}: {item.Text}");
 				foreach (var e in Elements (leaf))
@@ -117,6 +119,7 @@ namespace AndroidHost {
 				ActivityIndicator { IsRunning: true } => $"busy{N (e)}",
 				Xamarin.Forms.ProgressBar pb => $"progress{N (e)}: {pb.Progress:P0}",
 				Xamarin.Forms.ListView or ItemsView => $"list{N (e)}:",
+				_ when Compound (e) is { } c => $"{(c is Android.Widget.RadioButton ? "radio" : "check")}{N (e)}: {c.Text} {(c.Checked ? "on" : "off")}{(c.Enabled ? off : " (disabled)")}",
 				_ when Tappable (e) && Name (e) != null => $"tap{N (e)}{off}",
 				_ => null,
 			};

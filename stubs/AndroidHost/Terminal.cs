@@ -65,6 +65,7 @@ namespace AndroidHost {
 				"tap" => Step (() => Tap (arg)),
 				"type" => Step (() => Type (Before (arg), After (arg))),
 				"pick" => Step (() => Pick (Before (arg), int.Parse (After (arg)))),
+				"tab" => Step (() => Tab (arg)),
 				"scan" => Step (() => ScannerHardware.Scan (arg)),
 				"key" => Step (() => Key (int.TryParse (arg, out var k) ? (Keycode) k : Enum.Parse<Keycode> (arg, true))),
 				"back" => Step (() => Key (Keycode.Back)),
@@ -126,8 +127,8 @@ namespace AndroidHost {
 		void Tap (string name)
 		{
 			NoDialog ();
-			var e = Find (name, v => v is IButtonController or Switch or Xamarin.Forms.CheckBox or Xamarin.Forms.RadioButton or Xamarin.Forms.DatePicker || Tappable (v));
-			if (!e.IsEnabled)
+			var e = Find (name, v => v is IButtonController or Switch or Xamarin.Forms.CheckBox or Xamarin.Forms.RadioButton or Xamarin.Forms.DatePicker || Tappable (v) || Compound (v) != null);
+			if (!e.IsEnabled || Compound (e) is { Enabled: false })
 				throw new InvalidOperationException (name + " is disabled");
 			switch (e) {
 			case IButtonController b:
@@ -146,7 +147,7 @@ namespace AndroidHost {
 				return;
 			}
 			if (Platform.GetRenderer (e)?.View is { } view) {
-				if (Control (view) is { } control && e is Xamarin.Forms.DatePicker) {
+				if (Control (view) is { } control && (e is Xamarin.Forms.DatePicker || control is Android.Widget.CompoundButton)) {
 					control.PerformClick ();
 					return;
 				}
@@ -160,6 +161,27 @@ namespace AndroidHost {
 
 		// the native control of a renderer (its only child)
 		static AView Control (AView view) => view is ViewGroup { ChildCount: 1 } g ? g.GetChildAt (0) : null;
+
+		// a view drawn by its renderer as an Android radio button or check box
+		static Android.Widget.CompoundButton Compound (VisualElement v) => Control (Platform.GetRenderer (v)?.View) as Android.Widget.CompoundButton;
+
+		// the tabbed page open on the screen
+		static TabbedPage Tabs ()
+		{
+			for (var p = Root (); p != null; p = (p as IPageContainer<Page>)?.CurrentPage)
+				if (p is TabbedPage t)
+					return t;
+			return null;
+		}
+
+		// a tap on the tab bar: the tab with that title, or number N (from 0)
+		void Tab (string tab)
+		{
+			NoDialog ();
+			var tabs = Tabs () ?? throw new InvalidOperationException ("no tabs on the screen");
+			tabs.CurrentPage = int.TryParse (tab, out var n) && n >= 0 && n < tabs.Children.Count ? tabs.Children [n]
+				: tabs.Children.FirstOrDefault (p => p.Title == tab) ?? throw new InvalidOperationException ("no tab " + tab);
+		}
 
 		void Type (string name, string text)
 		{
