@@ -219,7 +219,13 @@ namespace AndroidHost {
 			var e = Find (name, v => v is Xamarin.Forms.ListView or Picker or SelectableItemsView);
 			switch (e) {
 			case Xamarin.Forms.ListView list:
-				list.NotifyRowTapped (row, null);
+				// the touch lands on the row's view: a tap gesture in it takes it, else the list selects the row
+				if ((((ITemplatedItemsView<Cell>) list).TemplatedItems [row] as ViewCell)?.View is { } cell
+					&& Elements (cell).OfType<Xamarin.Forms.View> ().FirstOrDefault (v => v.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ()) is { } tapped)
+					foreach (var t in tapped.GestureRecognizers.OfType<TapGestureRecognizer> ())
+						t.SendTapped (tapped);
+				else
+					list.NotifyRowTapped (row, null);
 				break;
 			case Picker picker:
 				picker.SelectedIndex = row;
