@@ -74,6 +74,34 @@ namespace DraneRex.Tests.App
         }
 
         [Fact]
+        public void ARowIsDeletedFromTheJournalTab()
+        {
+            StartIwto();
+            _t.Execute("pick DocsView 0");
+            _t.Execute("tap btYes");
+            _t.Execute("scan 4600000000015");
+            _t.Execute("scan 4600000000022");
+            _t.Execute("tap btInput");
+            Assert.Contains("0: 4600000000022\n  1: 4600000000015", _t.Execute("tab Журнал").Replace("\r", ""));
+            _t.Execute("tap btDelete");
+            _t.Execute("pick LogRowsView 1");
+            Assert.Contains("(PROCLogDelete)", _t.Execute("tap btConfirmDelete"));
+            string log = _t.Execute("tap btCurrent");
+            Assert.Contains("4600000000022", log);
+            Assert.DoesNotContain("4600000000015", log);
+        }
+
+        [Fact]
+        public void ASearchWithAnEmptyBoxAsksForText()
+        {
+            StartIwto();
+            _t.Execute("pick DocsView 0");
+            _t.Execute("tap btYes");
+            _t.Execute("tab Спецификация");
+            Assert.Contains("Введите строку поиска", _t.Execute("tap ctrlFind"));
+        }
+
+        [Fact]
         public void ASavedShipmentContinuesAfterARestart()
         {
             StartIwto();

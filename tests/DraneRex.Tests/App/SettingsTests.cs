@@ -64,13 +64,16 @@ namespace DraneRex.Tests.App
 
             Assert.Contains("(SetupDlg)", OpenSetup());
             Assert.Contains("switch[SwitchCtrl]: on", LoginTests.Run(_t, "tap btFiles", "tap IsByFile"));
+            Assert.Contains("radio[rbTextFile]: Текстовые файлы off", _t.Execute("tap rbJsonFile"));
             Assert.Contains("(SetupDlg)", LoginTests.Run(_t, "tap btOK", "tap btPrefix", "type PrefixEx 22", "back"));
             Assert.Contains("УТМ 127.0.0.1:" + utm + " доступен", LoginTests.Run(_t, "tap btUTM", "type IPAddress 127.0.0.1", "type Port " + utm, "tap btTest"));
             LoginTests.Run(_t, "dialog ОК", "tap btOK", "tap btPrinter", "tap btRefresh", "tap cbPrinters", "pick ListBoxItems 0");
             Assert.Contains("(SetupDlg)", _t.Execute("tap btOk"));
 
             OpenSetup();
-            Assert.Contains("switch[SwitchCtrl]: on", LoginTests.Run(_t, "tap btFiles"));
+            string files = LoginTests.Run(_t, "tap btFiles");
+            Assert.Contains("switch[SwitchCtrl]: on", files);
+            Assert.Contains("radio[rbJsonFile]: Файлы JSON on", files);
             Assert.Contains("entry[PrefixEx]: 22", LoginTests.Run(_t, "back", "tap btPrefix"));
             Assert.Contains("entry: " + utm, LoginTests.Run(_t, "back", "tap btUTM"));
             Assert.Contains("entry: Принтер склада", LoginTests.Run(_t, "back", "tap btPrinter"));

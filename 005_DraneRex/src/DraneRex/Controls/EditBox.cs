@@ -21,7 +21,7 @@ namespace DraneRex.Controls
 
         public string Text
         {
-            get { return EntryCtrl.Text; }
+            get { return EntryCtrl.Text ?? string.Empty; }
             set { EntryCtrl.Text = value; }
         }
 

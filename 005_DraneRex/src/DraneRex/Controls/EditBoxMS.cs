@@ -15,5 +15,14 @@ namespace DraneRex.Controls
             AutoSize = EditorAutoSizeOption.TextChanges;
             MinimumHeightRequest = MainActivity.BaseControl.MinSizeEdit;
         }
+
+        /// <summary>
+        /// Empty, never null, until something is typed.
+        /// </summary>
+        public new string Text
+        {
+            get { return base.Text ?? string.Empty; }
+            set { base.Text = value; }
+        }
     }
 }

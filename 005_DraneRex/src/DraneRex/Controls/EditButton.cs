@@ -31,7 +31,7 @@ namespace DraneRex.Controls
 
         public string Text
         {
-            get { return _entry.Text; }
+            get { return _entry.Text ?? string.Empty; }
             set { _entry.Text = value; }
         }
 
