@@ -1,6 +1,7 @@
 // Stand-in for the network kit's Java side (bindings Galvorio.Torrelio.Network and .NetworkEmbedded): NetworkKit
-// (init calls the callback back, keeps JSON options and QUIC hints), NetworkKitInnerImpl (keeps the policy executor),
-// DefaultNetworkKitProvider and IHttpClientBuilder (the builder keeps each setting; build hands them to the HttpClient).
+// (init calls the callback back, keeps JSON options and QUIC hints), NetworkKitInnerImpl (keeps the policy executor,
+// handed out under its service name, and the protocol stack manager), DefaultNetworkKitProvider and IHttpClientBuilder
+// (the builder keeps each setting; build hands them to the HttpClient).
 using System.Collections.Generic;
 using System.Text.Json;
 
@@ -45,7 +46,11 @@ namespace Java.Interop.StandIn {
 				self.Fields ["policyExecutor"] = args [0];
 				break;
 			case "getPolicyNetworkService":
-				result = JavaVM.GetField (self, "policyExecutor");
+				if (JavaVM.GetField (self, "policyExecutor") is JavaInstance policy && Equals (JavaVM.CallMethod (policy, "getServiceName", "()Ljava/lang/String;"), args [0]))
+					result = policy;
+				break;
+			case "setProtocolStackManager":
+				self.Fields ["protocolStackManager"] = args [0];
 				break;
 			case "setOptions":
 				foreach (var p in JsonDocument.Parse ((string) args [0]!).RootElement.EnumerateObject ())

@@ -27,5 +27,29 @@ namespace DraneRex.Tests.Bindings {
 			Assert.Same (context, loaded);
 			Assert.Equal (("scankit", 3), (loader.Module, loader.Version));
 		}
+
+		sealed class Installer : Java.Lang.Object, IDynamicInstall {
+			public IInterfaceObjectWrapper? Context;
+			public Android.OS.IBinder? AsBinder () => null;
+			public Android.OS.Bundle? Install (IInterfaceObjectWrapper? p0, Android.OS.Bundle? p1)
+			{
+				Context = p0;
+				return p1;
+			}
+		}
+
+		[Fact]
+		public void JavaInstallReachesAManagedDynamicInstall ()
+		{
+			var installer = new Installer ();
+			var context = JavaVM.NewObject ("com/galvorio/torrelio/feature/dynamic/ObjectWrapper");
+			var bundle = JavaVM.NewObject ("android/os/Bundle");
+
+			var installed = JavaVM.CallMethod (JavaVM.Get (installer.Handle)!, "install",
+				"(Lcom/galvorio/torrelio/feature/dynamic/IObjectWrapper;Landroid/os/Bundle;)Landroid/os/Bundle;", context, bundle);
+
+			Assert.Same (bundle, installed);
+			Assert.Equal (context.Handle, installer.Context!.Handle);
+		}
 	}
 }

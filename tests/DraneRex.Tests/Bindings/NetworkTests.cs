@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Galvorio.Torrelio.Network;
+using Galvorio.Torrelio.Network.Httpclient;
 using Galvorio.Torrelio.Network.Inner.Api;
 using Java.Interop.StandIn;
 using Xunit;
@@ -22,6 +23,25 @@ namespace DraneRex.Tests.Bindings {
 			Assert.Same (NetworkKit.Instance, NetworkKit.Instance);
 			NetworkKit.Instance!.SetOptions ("{\"core_retry_time\": 2}");
 			Assert.Equal ("2", NetworkKit.Instance.GetOption ("core_retry_time"));
+		}
+
+		sealed class ResponseCallback : Callback {
+			public int? Code;
+			public override void OnFailure (Submit p0, Java.Lang.Throwable p1) { }
+			public override void OnResponse (Submit p0, Response p1) => Code = p1.Code;
+		}
+
+		[Fact]
+		public void JavaDeliversAResponseToAManagedCallback ()
+		{
+			var callback = new ResponseCallback ();
+			var response = JavaVM.NewObject ("com/galvorio/torrelio/network/httpclient/Response");
+			JavaVM.SetField (response, "Code", 404);
+
+			JavaVM.CallMethod (JavaVM.Get (callback.Handle)!, "onResponse",
+				"(Lcom/galvorio/torrelio/network/httpclient/Submit;Lcom/galvorio/torrelio/network/httpclient/Response;)V", null, response);
+
+			Assert.Equal (404, callback.Code);
 		}
 
 		sealed class Policy : PolicyNetworkService {

@@ -23,5 +23,36 @@ namespace DraneRex.Tests.Bindings {
 
 			Assert.Same (scan, Assert.Single (callback.Results));
 		}
+
+		sealed class ScanView : RemoteViewDelegateStub {
+			bool light;
+			public override bool LightStatus => light;
+			public override Galvorio.Torrelio.Feature.Dynamic.IInterfaceObjectWrapper? View => null;
+			public override TorrelioScan[] DecodeWithBitmap (Galvorio.Torrelio.Feature.Dynamic.IInterfaceObjectWrapper? p0, Galvorio.Torrelio.Feature.Dynamic.IInterfaceObjectWrapper? p1) => new TorrelioScan [0];
+			public override void OnCreate (Android.OS.Bundle? p0) { }
+			public override void OnDestroy () { }
+			public override void OnPause () { }
+			public override void OnResume () { }
+			public override void OnStart () { }
+			public override void OnStop () { }
+			public override void PauseContinuouslyScan () { }
+			public override void ResumeContinuouslyScan () { }
+			public override void SetOnClickListener (Galvorio.Torrelio.Feature.Dynamic.IInterfaceObjectWrapper? p0) { }
+			public override void SetOnErrorCallback (IOnErrorCallback? p0) { }
+			public override void SetOnLightVisbleCallBack (IOnLightCallback? p0) { }
+			public override void SetOnResultCallback (IOnResultCallback? p0) { }
+			public override void TurnOffLight () => light = false;
+			public override void TurnOnLight () => light = true;
+		}
+
+		[Fact]
+		public void AManagedScanViewStubAnswersJava ()
+		{
+			var view = JavaVM.Get (new ScanView ().Handle)!;
+
+			JavaVM.CallMethod (view, "turnOnLight", "()V");
+
+			Assert.Equal (true, JavaVM.CallMethod (view, "getLightStatus", "()Z"));
+		}
 	}
 }

@@ -133,7 +133,7 @@ namespace Galvorio.Torrelio.Hmsscankit.Api
     [Register ("com/galvorio/torrelio/hmsscankit/api/IRemoteDecoderCreator", DoNotGenerateAcw=true)]
     public interface IRemoteDecoderCreator : global::Android.OS.IInterface
     {
-        [Register ("newRemoteFrameDecoderDelegate", "()Lcom/galvorio/torrelio/hmsscankit/api/IRemoteFrameDecoderDelegate;", "GetNewRemoteFrameDecoderDelegateHandler")]
+        [Register ("newRemoteFrameDecoderDelegate", "()Lcom/galvorio/torrelio/hmsscankit/api/IRemoteFrameDecoderDelegate;", "GetNewRemoteFrameDecoderDelegateHandler:Galvorio.Torrelio.Hmsscankit.Api.IRemoteDecoderCreatorInvoker, Galvorio.Torrelio.Scan")]
         global::Galvorio.Torrelio.Hmsscankit.Api.IRemoteFrameDecoderDelegate? NewRemoteFrameDecoderDelegate ();
     }
 }

@@ -15,7 +15,7 @@ namespace Galvorio.Torrelio.Ml.Scan
        [Android.Runtime.Register("com/galvorio/torrelio/ml/scan/TorrelioScan$ContactDetail", DoNotGenerateAcw = true)]
        public partial class ContactDetail : Java.Lang.Object, Android.OS.IParcelable
        {
-           private static Delegate cb_getTelPhoneNumbers, cb_getTitle, cb_describeContents, cb_getContactLinks, cb_writeToParcel_Landroid_os_Parcel_I;
+           private static Delegate cb_getPeopleName, cb_getTelPhoneNumbers, cb_getTitle, cb_describeContents, cb_getContactLinks, cb_writeToParcel_Landroid_os_Parcel_I;
            protected ContactDetail(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {}
            /// <summary>
            /// The nested Java class is bound by its JNI name, which uses '$'. Every call below
@@ -23,6 +23,13 @@ namespace Galvorio.Torrelio.Ml.Scan
            /// match the Java method fails on first use rather than at build time.
            /// </summary>
            private static readonly JniPeerMembers _members = new XAPeerMembers("com/galvorio/torrelio/ml/scan/TorrelioScan$ContactDetail", typeof(ContactDetail));
+
+           private static Delegate GetGetPeopleNameHandler()
+           {
+               if (cb_getPeopleName == null)
+                   cb_getPeopleName = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_GetPeopleName));
+               return cb_getPeopleName;
+           }
 
            /// <summary>
            /// Java-to-managed callback for getPeopleName. DoNotTransfer is used because
