@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.ORDZ:
                     new ORDZ.ORDZModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.PORD:
+                    new PORD.PORDModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using AndroidHost;
+using DraneRex.Core;
+using DraneRex.Objects;
+using Xunit;
+
+namespace DraneRex.Tests.App
+{
+    /// <summary>
+    /// PORD (client pre-order) on a terminal with a scanner, against the stand-in server; the licence is refused, so sending stops in demo mode.
+    /// </summary>
+    [Collection("AppData")]
+    public class PordTests : IDisposable
+    {
+        readonly string _dir = Directory.CreateTempSubdirectory("drx-pord").FullName;
+        readonly string _srv;
+        readonly AppServer.Server _server = new AppServer.Server();
+        Terminal _t;
+
+        public PordTests()
+        {
+            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
+            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
+            _server.Start(0, _srv);
+        }
+
+        public void Dispose()
+        {
+            _server.Stop();
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// The terminal started on its storage, logged in as admin at store 1, and PORD chosen from the picking menu
+        /// </summary>
+        string StartPord()
+        {
+            string term = Path.Combine(_dir, "term");
+            Directory.CreateDirectory(term);
+            Environment.SetEnvironmentVariable("HOME", term);
+            string address = "127.0.0.1:" + _server.Port;
+            UserSettings.SetIpAdresses(new[] { address }, address);
+            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
+            _t = new Terminal();
+            _t.Start(term, "SEUIC");
+            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
+            return LoginTests.Run(_t, "tap btPicking", "tap ciPORD");
+        }
+
+        [Fact]
+        public void PreOrdersFoundCardsAndSendingStopsInDemoMode()
+        {
+            Assert.Contains("button[btOK]: Начать", StartPord());
+            _t.Execute("tap btOK");
+            _t.Execute("type SearchEB молоко");
+            _t.Execute("tap btSearch");
+            Assert.Contains("Остаток: 24", _t.Execute("pick CardsView 0"));
+            Assert.Contains("Срок годности: 10 сут.", _t.Execute("tap btInfo"));
+            _t.Execute("type QtyEB 24");
+            _t.Execute("tap btAdd");
+            Assert.Contains("Хлеб пшеничный", _t.Execute("scan 4600000000022"));
+            _t.Execute("type QtyEB 10");
+            _t.Execute("tap btAdd");
+            Assert.Contains("не найдены", _t.Execute("scan 4699999999999"));
+            _t.Execute("dialog ОК");
+            Assert.Contains("Позиций: 2, сумма: 2612.60", _t.Execute("tab Специф."));
+            _t.Execute("pick SpecRowsView 1");
+            _t.Execute("tap btDelete");
+            Assert.Contains("Позиций: 1, сумма: 2157.60", _t.Execute("dialog Да"));
+            _t.Execute("quit");
+
+            Assert.Contains("button[btOK]: Продолжить", StartPord());
+            _t.Execute("tap btOK");
+            _t.Execute("tab Заверш.");
+            _t.Execute("tap btFinish");
+            Assert.Contains("Действие невозможно! Демонстрационный режим!", _t.Execute("tap btSend"));
+            Assert.False(Directory.Exists(Path.Combine(_srv, "processes", "PORD")));
+        }
+    }
+}
