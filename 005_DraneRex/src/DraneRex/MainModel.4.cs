@@ -287,5 +287,37 @@ namespace DraneRex
         public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
 
         #endregion
+
+        #region Article by barcode (inventory)
+
+        public string GetArticleByBarcode(string barcode, out decimal quantity, out DateTime date) => GetArticleByBarcode(barcode, out quantity, out date, out _);
+
+        /// <summary>
+        /// The key barcode of a scanned code (as GetArticleByBarcodeDB), with the code's type; no fitness date is read from it
+        /// </summary>
+        public string GetArticleByBarcode(string barcode, out decimal quantity, out DateTime date, out SMBarcodeType barcodeType)
+        {
+            date = DateTime.MinValue;
+            barcodeType = new BarcodeRecognizer().ClassifyBarcode(barcode, BarcodeWeigthPrefixs, AdditionalTypesWeightBC);
+            return GetArticleByBarcodeDB(barcode, out quantity);
+        }
+
+        /// <summary>
+        /// With isByArticle, a code not known as a barcode is also looked up as an article typed in lower case
+        /// </summary>
+        public CallemexBarCodeData GetBCDataDB(string barcode, bool isByArticle) =>
+            GetBCDataDB(barcode) ?? (isByArticle && !string.IsNullOrEmpty(barcode) ? GetBCDataDB(barcode.ToUpper()) : null);
+
+        /// <summary>
+        /// The server's lookup of a barcode the terminal does not know: (card data, its article, the packing list the
+        /// barcode belongs to when isFindPK); the handler gets null when the lookup failed
+        /// </summary>
+        public void GetArticleByBarcodeSRV(string barcode, string typeBO, bool isFindPK, EventHandler<object[]> onDone)
+        {
+            ReadSRV("Поиск товара на сервере", () => TerminalNetConnector.ExecuteBO(typeBO, "GetArticleByBarcode",
+                new[] { typeof(CallemexBarCodeData), typeof(string), typeof(string) }, barcode, UserData.LocationId, isFindPK), onDone);
+        }
+
+        #endregion
     }
 }

@@ -105,7 +105,7 @@ namespace DraneRex.Core
             return value.ToString("dd.MM.yy");
         }
 
-        public static string DateTimeToStr(DateTime value)
+        public static string DateTimeToStr(this DateTime value)
         {
             return value.ToString("dd.MM.yyyy HH:mm:ss");
         }

@@ -181,12 +181,12 @@ namespace DraneRex.INVT
                 {
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!",
                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                                (sndr, ev) => { _onExitHandler.Invoke(null, true); });
+                                (sndr, ev) => { if (ev == DialogResult.Yes) _onExitHandler.Invoke(null, true); });
                     return;
                 }
                 MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!",
                                  MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                                 (sndr, ev) => { _onExitHandler.Invoke(null, true); });
+                                 (sndr, ev) => { if (ev == DialogResult.Yes) _onExitHandler.Invoke(null, true); });
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 
-using DraneRex.DBMobile;
 using DraneRex.INVT;
 using DraneRex.Controls;
 using DraneRex.Objects;

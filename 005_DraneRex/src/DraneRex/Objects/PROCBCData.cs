@@ -54,7 +54,7 @@ namespace DraneRex.Objects
             return true;
         }
 
-        public virtual void InitMainData(string bCode, string barcode, bool isWeight, decimal quantity, bool isMark)
+        protected virtual void InitMainData(string bCode, string barcode, bool isWeight, decimal quantity, bool isMark)
         {
             CurData.Barcode = barcode;
             CurData.IsWeight = isWeight;
@@ -143,6 +143,42 @@ namespace DraneRex.Objects
             _procModel.PROCModel.Unknowns.Add(new SmUnknownArticle(CurData.Barcode));
             CurData.IsPersist = true;
             onGetBcData(this, new Tuple<bool, string>(true, string.Empty));
+        }
+
+        /// <summary>
+        /// The article the server found for a barcode (res[0]) becomes the current row's article; null when it found none
+        /// </summary>
+        public CallemexBarCodeData AddArticleDataFromSRV(object[] res, bool isWeight)
+        {
+            var card = res?[0] as CallemexBarCodeData;
+            if (card == null || string.IsNullOrEmpty(card.Article))
+                return null;
+            CurData.Article = card.Article;
+            CurData.SubArticle = card.SubArticle;
+            CurData.ShortName = card.ShortName;
+            CurData.Price = card.Price;
+            CurData.MasurementId = card.MeasurementId;
+            CurData.CardType = card.CardType;
+            CurData.IsWeight = isWeight;
+            CurData.IsPersist = true;
+            return card;
+        }
+
+        /// <summary>
+        /// Input of what the server found: its article as an identified one, else the barcode as unknown
+        /// </summary>
+        public void InputArticleDataFromSRV(string bCode, CallemexBarCodeData artData, bool isMark, bool isAlco, EventHandler<Tuple<bool, string>> onGetBcData)
+        {
+            if (artData == null)
+                AddUnknownArticle(bCode, onGetBcData);
+            else
+                AddIdentifiedArticle(bCode, artData, isMark, isAlco, onGetBcData);
+        }
+
+        public void InvalidUnknownBarcodeMsg(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
+        {
+            MessageBox.Show($"Товар со штрихкодом «{bCode}» не найден", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Hand,
+                (sndr, ev) => onGetBcData(this, new Tuple<bool, string>(false, string.Empty)));
         }
 
         protected virtual void InputQuantityDlg(string barcode, EventHandler<bool> onGetBcData)

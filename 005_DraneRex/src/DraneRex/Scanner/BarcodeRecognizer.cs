@@ -26,6 +26,9 @@ namespace DraneRex.Scanner
             if (barcode.Length == 68) return SMBarcodeType.EgaisPdf417;
             if (barcode.Length == 150) return SMBarcodeType.EgaisMarkCode;
             if (digits && barcode.Length == 26) return SMBarcodeType.EgaisBox;
+            if (digits && (barcode.Length == 8 || barcode.Length == 12 || barcode.Length == 13) &&
+                barcode.Reverse().Select((c, i) => (c - '0') * (i % 2 == 1 ? 3 : 1)).Sum() % 10 == 0)
+                return SMBarcodeType.Ean;
             return SMBarcodeType.User;
         }
 

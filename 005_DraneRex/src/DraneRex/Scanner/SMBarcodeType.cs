@@ -14,6 +14,8 @@ namespace DraneRex.Scanner
         EgaisPdf417,
         EgaisMarkCode,
         EgaisBox,
-        EgaisMarkSer
+        EgaisMarkSer,
+        /// <summary> EAN-8, UPC-A or EAN-13 with a right check digit; User is a code of the store's own </summary>
+        Ean
     }
 }
