@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.INVT:
                     new INVT.INVTModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.INVTF:
+                    new INVTF.INVT_FModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

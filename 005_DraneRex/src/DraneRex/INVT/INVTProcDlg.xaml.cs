@@ -35,7 +35,7 @@ namespace DraneRex.INVT
             _model = new INVTProcModel(model, PageLog);
             BarBackgroundColor = BaseControl.BackGroundColor;
 
-            PageScan.SetModel(_model);
+            PageScan.SetModel(_model, OnScan, Exit);
             PageLog.SetModel(_model);
             PageEnd.SetModel(_model);
             PagePK.SetData(MainModel, model.ProcData.JobID.ToString(), "INVT", OnDeletePK);

@@ -9,20 +9,25 @@ namespace DraneRex.INVT
     public partial class INVTProcPageScan : ContentPage
     {
         private INVTProcModel _model;
-        public INVTProcDlg ParentDlg => (INVTProcDlg)Parent;
+        private EventHandler<string> _onScan;
+        private Action _onExit;
+        // Страница сканирования INVTProcDlg и INVT_FProcDlg
+        public TabbedPage ParentDlg => (TabbedPage)Parent;
 
         public INVTProcPageScan()
         {
             InitializeComponent();
         }
 
-        public void SetModel(INVTProcModel model)
+        public void SetModel(INVTProcModel model, EventHandler<string> onScan, Action onExit)
         {
             _model = model;
+            _onScan = onScan;
+            _onExit = onExit;
             BindingContext = _model;
             ScanControl.SetModel(model);
             ShowHideItems();
-            btScan.SetScanEvent(ParentDlg.OnScan);
+            btScan.SetScanEvent(onScan);
         }
 
         private string Comment => CommentLayout.IsVisible ? CommentEB.Text?.Trim() ?? string.Empty : string.Empty;
@@ -46,7 +51,7 @@ namespace DraneRex.INVT
                     MessageBox.Show("Введите штрихкод (артикул)!", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                ParentDlg.OnScan(this, ScanControl.BarCodeTxt);
+                _onScan(this, ScanControl.BarCodeTxt);
             }
             else
                 _ = TryInput();
@@ -77,7 +82,7 @@ namespace DraneRex.INVT
                 ShowHideItems();
             }
             else
-                ParentDlg.Exit();
+                _onExit();
         }
 
         public void FIllData()

@@ -51,7 +51,7 @@ public partial class INVT_FLogRowDlg: ContentPage
     }
 
     // Артикуль
-    ArticleLB.FormattedText = PROCProcModel.CreateLogArticleInfoText(_current, showArtMin: false);
+    ArticleLB.FormattedText = PROCProcModel.CreateLogArticleInfoText(_current, false);
     CommentEB.Text          = _current.Comment;
     // This overrides the earlier disable for rows scanned by package, so the comment box is
     // enabled whenever the job is not ended.

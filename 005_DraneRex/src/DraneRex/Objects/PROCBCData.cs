@@ -65,10 +65,13 @@ namespace DraneRex.Objects
             CurData.TimeScan = DateTime.Now;
         }
 
+        /// <summary>
+        /// A weight barcode's weight is the quantity of its one reading
+        /// </summary>
         public void SetCurWeightQtyBC(decimal quantity)
         {
-            CurData.QuantityBarcode = decimal.One;
-            CurData.QuantityReading = quantity;
+            CurData.QuantityBarcode = quantity;
+            CurData.QuantityReading = decimal.One;
         }
 
         public virtual bool IsKIZPersist(string bCode, bool isMark)
