@@ -108,6 +108,9 @@ namespace DraneRex
                 case ProcessTypes.INVTF:
                     new INVTF.INVT_FModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.OINV:
+                    new OINV.OINVModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

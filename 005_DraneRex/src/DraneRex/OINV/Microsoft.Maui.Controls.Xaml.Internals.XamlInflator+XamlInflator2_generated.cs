@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 
 namespace DraneRex.OINV {
-	[global::Xamarin.Forms.Xaml.XamlFilePathAttribute("OINV\\OINVProcPageLog.xaml")]
 	[global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
 	public partial class OINVProcPageLog : global::Xamarin.Forms.ContentPage {
 		
@@ -460,7 +459,6 @@ namespace DraneRex.OINV {
 	}
 }
 namespace DraneRex.OINV {
-	[global::Xamarin.Forms.Xaml.XamlFilePathAttribute("OINV\\OINVProcPageScan.xaml")]
 	[global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
 	public partial class OINVProcPageScan : global::Xamarin.Forms.ContentPage {
 		

@@ -136,8 +136,7 @@ public partial class OINVContinueDlg : ContentPage
 
     private void OnDelete(object? sender, EventArgs e)
     {
-        // The callback ignores which button was pressed and always exits with Abort.
         MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!",
-           MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) => { _onExitHandler.Invoke(null, DialogResult.Abort);});
+           MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) => { if (ev1 == DialogResult.Yes) _onExitHandler.Invoke(null, DialogResult.Abort);});
     }
 }

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using DraneRex.Objects;
 using DraneRex.Core;
 using System.Threading;
-using DraneRex.Resurce;
 
 namespace DraneRex.OINV
 {
