@@ -1,5 +1,5 @@
 // Stand-in for the application server: the supplier order (ORDZ) - supply agreements with their expected supplies, the goods a
-// process loads by its card filter (weight-barcode prefixes, barcodes, cards), and the orders terminals send.
+// process loads by its card filter (weight-barcode prefixes, barcodes, cards; the bases from cardbases.json), and the orders terminals send.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,12 +9,12 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _supplies, _cardGroups, _weightPrefixes;
+        private JArray _supplies, _weightPrefixes;
 
         private object[] CallORDZ(Session s, string bo, string method, JArray args)
         {
             _supplies ??= Load("supplies.json");
-            _cardGroups ??= Load("cardgroups.json");
+            _cardBases ??= Load("cardbases.json");
             _weightPrefixes ??= Load("weightprefixes.json");
             switch (method)
             {
@@ -64,32 +64,18 @@ namespace AppServer
         }
 
         /// <summary>
-        /// The cards a CallemexCardFilter2 chooses by its base (SmJobBase): classifiers (with their subgroups) or matrices,
-        /// inventory zones or planogram units, supply agreements; otherwise all
+        /// The cards a CallemexCardFilter2 chooses by its base (SmJobBase): those of the chosen supply agreements, else as
+        /// an inventory's base (CardsOfBase)
         /// </summary>
         private IEnumerable<JToken> FilterCards(JObject filter)
         {
-            var ids = filter["IDs"]?.Type == JTokenType.Array ? filter["IDs"].Values<int>().ToHashSet() : new HashSet<int>();
-            JToken Group(JToken card) => _cardGroups.FirstOrDefault(g => (string)g["Article"] == (string)card["Article"]);
-            bool In(JToken card, string key) => Group(card)?[key] is JToken v && v.Type == JTokenType.Integer && ids.Contains((int)v);
-            switch ((int)filter["JobBase"])
+            int jobBase = (int)filter["JobBase"];
+            if (jobBase == 9)
             {
-                case 0:
-                    var trees = _classifiers.Where(c => ids.Contains((int)c["ID"])).Select(c => (string)c["Tree"]).ToList();
-                    return _cards.Where(c => _classifiers.FirstOrDefault(k => (int?)Group(c)?["Classif"] == (int)k["ID"]) is JToken k
-                        && trees.Any(t => ((string)k["Tree"]).StartsWith(t)));
-                case 1:
-                    return _cards.Where(c => In(c, "Matrix"));
-                case 2:
-                    return _cards.Where(c => In(c, "Zone"));
-                case 3:
-                    return _cards.Where(c => In(c, "PGUnit"));
-                case 9:
-                    var articles = Agreements(filter).SelectMany(d => d["Articles"].Values<string>()).ToHashSet();
-                    return _cards.Where(c => articles.Contains((string)c["Article"]));
-                default:
-                    return _cards;
+                var articles = Agreements(filter).SelectMany(d => d["Articles"].Values<string>()).ToHashSet();
+                return _cards.Where(c => articles.Contains((string)c["Article"]));
             }
+            return jobBase >= 0 && jobBase <= 3 ? CardsOfBase(jobBase, filter["IDs"]?.ToObject<int[]>() ?? new int[0]) : _cards;
         }
     }
 }

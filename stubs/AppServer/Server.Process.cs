@@ -45,8 +45,7 @@ namespace AppServer
                 case "GetPGInvZones":
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
-                    return CallORDZ(s, bo, method, args)
-                        ?? CallPORD(s, bo, method, args)
+                    return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

@@ -108,6 +108,15 @@ namespace DraneRex
                 case ProcessTypes.PORD:
                     new PORD.PORDModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.INVT:
+                    new INVT.INVTModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.INVTF:
+                    new INVTF.INVT_FModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.OINV:
+                    new OINV.OINVModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
