@@ -23,6 +23,18 @@ namespace DraneRex.ORDZ
         public new bool IsStarted => ORDZModel.ProcData.StartTime != DateTime.MinValue;
 
         /// <summary>
+        /// Заказ ещё не начат: предлагается начать его или изменить загрузку
+        /// </summary>
+        public bool IsNew => !IsStarted;
+
+        public override void Refresh()
+        {
+            base.Refresh();
+            OnPropertyChanged(nameof(IsStarted));
+            OnPropertyChanged(nameof(IsNew));
+        }
+
+        /// <summary>
         /// Соглашения о поставках, иначе классификаторы, зоны или элементы планограммы
         /// </summary>
         public new IEnumerable<string> BasesList
