@@ -74,6 +74,7 @@ namespace AndroidHost {
 		static string Text (Element e) => e switch {
 			Label l => l.Text ?? l.FormattedText?.ToString (),
 			Button b => b.Text,
+			VisualElement v when Compound (v) is { } c => c.Text,
 			_ => null,
 		};
 

@@ -64,7 +64,7 @@ namespace AndroidHost {
 			return parts [0] switch {
 				"tap" => Step (() => Tap (arg)),
 				"type" => Step (() => Type (Before (arg), After (arg))),
-				"pick" => Step (() => Pick (Before (arg), int.Parse (After (arg)))),
+				"pick" => Step (() => Pick (Before (arg), int.Parse (Before (After (arg))), After (After (arg)))),
 				"tab" => Step (() => Tab (arg)),
 				"scan" => Step (() => ScannerHardware.Scan (arg)),
 				"key" => Step (() => Key (int.TryParse (arg, out var k) ? (Keycode) k : Enum.Parse<Keycode> (arg, true))),
@@ -208,7 +208,7 @@ namespace AndroidHost {
 			}
 		}
 
-		void Pick (string name, int row)
+		void Pick (string name, int row, string part = "")
 		{
 			if (Java.Interop.StandIn.Screen.TopDialog is { } dialog) {
 				var lists = Views (dialog.Window.DecorView).OfType<AListView> ().ToList ();
@@ -231,7 +231,16 @@ namespace AndroidHost {
 				picker.SelectedIndex = row;
 				break;
 			case SelectableItemsView items:
-				items.SelectedItem = items.ItemsSource.Cast<object> ().ElementAt (row);
+				// as on a list: the row's view (made from the template for its item) takes the touch with a tap gesture
+				// in it, the one named PART where given; else the list selects the row
+				var item = items.ItemsSource.Cast<object> ().ElementAt (row);
+				if (items.ItemTemplate?.CreateContent () is Xamarin.Forms.View view
+					&& Elements (Bind (view, item)).OfType<Xamarin.Forms.View> ().FirstOrDefault (v => v.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ()
+						&& (part == "" || Name (v) == part)) is { } touched)
+					foreach (var t in touched.GestureRecognizers.OfType<TapGestureRecognizer> ())
+						t.SendTapped (touched);
+				else
+					items.SelectedItem = item;
 				break;
 			}
 		}

@@ -287,5 +287,76 @@ namespace DraneRex
         public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
 
         #endregion
+
+        #region Article reference: properties, layouts, classifier, planogram zones
+
+        public List<Callemex_Props> GetProps(string article)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_Props>("SELECT Article, Name, Value FROM STCardProperties WHERE Article = ? ORDER BY Name", article);
+        }
+
+        /// <summary>
+        /// The places of the article, one a line; empty when it has none
+        /// </summary>
+        public string GetLayout(string article)
+        {
+            return string.Join(Environment.NewLine, GetLayouts(article).Select(l => l.Description));
+        }
+
+        /// <summary>
+        /// The classifier path (Tree) of the article's group
+        /// </summary>
+        public string GetArticleClassifTree(string article)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<string>("SELECT MAX(CC.Tree) FROM STGoodsVELRELIA G JOIN STCardClass CC ON CC.ID = G.IDClass WHERE G.Article = ?", article);
+        }
+
+        /// <summary>
+        /// Keeps the planogram of the location (its plan and the zones of its units with their goods)
+        /// </summary>
+        public void SavePGDataDB(CallemexPlanogrammaInfo info, CallemexPlanogrammaZone[] zones)
+        {
+            ToSysInfo("PGInfo", Newtonsoft.Json.JsonConvert.SerializeObject(info));
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                conn.Execute("DELETE FROM STPGZones");
+                foreach (CallemexPlanogrammaZone z in zones ?? new CallemexPlanogrammaZone[0])
+                    conn.Execute("INSERT INTO STPGZones (UnitId, ShelfID, Article, IdClass, PosX, PosY, Title) VALUES (?, ?, ?, ?, ?, ?, ?)",
+                        z.UnitId, z.ShelfId, z.Article, z.IdClass, z.PosX, z.PosY, z.Title);
+                conn.Commit();
+            }
+        }
+
+        public CallemexPlanogrammaInfo GetPGInfoDB()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                string json = conn.ExecuteScalar<string>("SELECT MAX(ParamValue) FROM STSysInfo WHERE ParamName = 'PGInfo'");
+                return string.IsNullOrEmpty(json) ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<CallemexPlanogrammaInfo>(json);
+            }
+        }
+
+        /// <summary>
+        /// The zones of the planogram that hold the article
+        /// </summary>
+        public List<Callemex_PGZone> GetZones(string article)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_PGZone>("SELECT * FROM STPGZones WHERE Article = ? ORDER BY UnitId, ShelfID", article);
+        }
+
+        /// <summary>
+        /// The zones of one unit of the planogram, with the goods on them
+        /// </summary>
+        public CallemexPlanogrammaZone[] GetUnitZones(int unitId)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<CallemexPlanogrammaZone>("SELECT UnitId, ShelfID AS ShelfId, Article, IdClass, PosX, PosY, Title FROM STPGZones WHERE UnitId = ? ORDER BY ShelfID, PosX", unitId).ToArray();
+        }
+
+        #endregion
     }
 }

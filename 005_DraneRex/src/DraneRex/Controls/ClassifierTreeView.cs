@@ -21,6 +21,9 @@ namespace DraneRex.Controls
 		public ClassifierTreeView()
 		{
 			InitializeComponent();
+			_scrollView = TreeScroll;
+			_collectionView = TreeItems;
+			VisibleNodes = new System.Collections.ObjectModel.ObservableCollection<ClassifierTreeNode>();
 
 			// Runs before RootNodes can be set, so it only clears the list; the fill happens again
 			// in OnRootNodesChanged.

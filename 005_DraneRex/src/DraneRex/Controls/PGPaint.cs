@@ -1,5 +1,4 @@
 using System;
-using DraneRex.Intf;
 using DraneRex.Interfaces;
 using DraneRex.Objects;
 using Xamarin.Forms;

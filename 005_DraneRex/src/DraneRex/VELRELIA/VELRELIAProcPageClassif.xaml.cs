@@ -5,7 +5,6 @@ using DraneRex.Objects;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
 using DraneRex.Core;
-using DraneRex.Common;
 using Xamarin.Forms.Xaml;
 
 namespace DraneRex.VELRELIA

@@ -14,7 +14,7 @@ namespace DraneRex.VELRELIA
 	public partial class VELRELIAProcPageInfo : ContentPage
 	{
     private VELRELIAProcModel _model;
-    private ImageDlg _imageDlg;
+    private ZoomImageDlg _imageDlg;
     private ListViewBarCode _bcList;
     private ListViewAddProp _apList;
     private LayoutCtrl _layoutInfo;
@@ -132,7 +132,7 @@ namespace DraneRex.VELRELIA
       // repeated taps open only one.
       if (_imageDlg == null)
       {
-        _imageDlg = new ImageDlg(_model.MainModel, CurrentItem.Article, delegate(object sndr, bool res) {
+        _imageDlg = new ZoomImageDlg(_model.MainModel.GetImagePath(CurrentItem.Article), delegate(object sndr, bool res) {
           ParentDlg.Navigation.PopModalAsync();
           _imageDlg = null;
         });
