@@ -35,8 +35,8 @@ namespace DraneRex.VELRELIA
         /// </summary>
         public void FillTreeNodeBD(int id)
         {
-            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
-                if (CurrentNode != null && CurrentNode.ID == id)
+            if (CurrentNode != null && CurrentNode.ID == id)
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
                     CurrentNode.IsFilled = conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STClassifVELRELIA WHERE ID = ?", id) > 0;
             IsNeedReloadGoods = true;
         }

@@ -17,6 +17,7 @@ namespace DraneRex.VELRELIA
         {
             _model = model;
             base.SetModel(model);
+            ReloadInfo();
             _scanner = model.MainModel.GetScanner(OnScan);
             _scanner?.Open();
         }
