@@ -111,6 +111,9 @@ namespace DraneRex
                 case ProcessTypes.OINV:
                     new OINV.OINVModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.VELRELIA:
+                    new VELRELIA.VELRELIAModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
