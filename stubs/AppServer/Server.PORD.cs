@@ -9,7 +9,6 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _cardInfo;
 
         private object[] CallPORD(Session s, string bo, string method, JArray args)
         {
@@ -55,7 +54,7 @@ namespace AppServer
             return new JObject
             {
                 ["Article"] = article, ["ShortName"] = card["Name"], ["Country"] = info["Country"], ["Measurement"] = info["Measurement"],
-                ["Price"] = card["Price"], ["Reminder"] = card["Stocks"]?[locId.ToString()] ?? 0, ["IsMarketingPrice"] = marketing,
+                ["Price"] = card["Price"], ["Reminder"] = card["Stocks"]?[locId.ToString()] ?? 0, ["IsMarketingPrice"] = marketing, ["IsWeight"] = info["IsWeight"] ?? false,
                 ["ActionDate"] = marketing ? info["ActionDate"] : DateTime.Today, ["Stocks"] = info["Levels"]?[locId.ToString()] ?? new JObject(),
                 ["Properties"] = new JArray((info["Properties"] ?? new JArray()).Select(p => new JObject { ["Article"] = article, ["Name"] = p["Name"], ["Value"] = p["Value"] }))
             };

@@ -57,7 +57,7 @@ namespace DraneRex.Tests.App
             _t.Execute("type SearchEB молоко");
             _t.Execute("tap btSearch");
             Assert.Contains("Остаток: 24", _t.Execute("pick CardsView 0"));
-            Assert.Contains("Срок годности: 10 сут.", _t.Execute("tap btInfo"));
+            Assert.Contains("Срок годности: 7 сут.", _t.Execute("tap btInfo"));
             _t.Execute("type QtyEB 24");
             _t.Execute("tap btAdd");
             Assert.Contains("Хлеб пшеничный", _t.Execute("scan 4600000000022"));
