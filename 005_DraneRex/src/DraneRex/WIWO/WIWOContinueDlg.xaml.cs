@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 namespace DraneRex.WIWO
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("WIWO\\WIWOContinueDlg.xaml")]
     public partial class WIWOContinueDlg : ContentPage
     {
         private WIWOContinueModel _model;

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 namespace DraneRex.WIWO 
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-	[XamlFilePath("WIWO\\WIWOProcPageSpec.xaml")]
     public partial class WIWOProcPageSpec : ContentPage 
     {
         WIWOProcModel _model;
