@@ -8,10 +8,33 @@ namespace AppServer
 {
     public sealed partial class Server
     {
+        private JArray _alcCodes, _waybills;
+
         private object[] CallCounting(Session s, string bo, string method, JArray args)
         {
+            _alcCodes ??= Load("alccodes.json");
+            _waybills ??= Load("waybills.json");
             switch (method)
             {
+                case "GetCardsALCC":
+                    var alcArticles = _alcCodes.Select(a => (string)a["Article"]).ToHashSet();
+                    return new object[] { BarCodeData(_cards.Where(c => alcArticles.Contains((string)c["Article"]))), _alcCodes };
+                case "GetTTNHeaders":
+                    return new object[] { new JArray(Waybills(Arg<string>(args, 0)).Where(w => (int)w["ShippingDaysAgo"] <= Arg<int>(args, 1)).Select(w => Waybill(w, false))) };
+                case "GetTTN":
+                    JToken ttn = Waybills(Arg<string>(args, 0)).FirstOrDefault(w => (int)w["Glid"] == Arg<int>(args, 1) && (string)w["BornIn"] == Arg<string>(args, 2));
+                    return ttn == null ? new object[] { null, $"ТТН ЕГАИС {Arg<int>(args, 1)} для ФСРАР ИД {Arg<string>(args, 0)} не найдена" } : new object[] { Waybill(ttn, true), null };
+                case "GetOrderALCC":
+                    JToken order = Waybills(Arg<string>(args, 0)).FirstOrDefault(w => (string)w["WbRegID"] == Arg<string>(args, 1))?["Order"]
+                        ?? throw new InvalidOperationException($"Заказ поставщика по ТТН {Arg<string>(args, 1)} не найден");
+                    // Поступило - марки, посчитанные по этой ТТН в отправленных ранее подсчётах
+                    var received = Processes("ALCC").Where(p => (string)p["WbRegID"] == Arg<string>(args, 1)).SelectMany(p => p["Log"])
+                        .GroupBy(l => (string)l["Article"] ?? string.Empty).ToDictionary(g => g.Key, g => g.Count());
+                    return new object[] { order["ID"], new JArray(order["Spec"].Select(x => new JObject
+                    {
+                        ["Article"] = x["Article"], ["QuantityOR"] = x["Quantity"], ["QuantityDeviation"] = x["Deviation"],
+                        ["QuantityReceived"] = (decimal)x["Received"] + (received.TryGetValue((string)x["Article"], out int r) ? r : 0)
+                    })) };
                 case "GetCardsWIWO":
                     return new object[] { BarCodeData(_cards) };
                 case "GetProcessWIWONum":
@@ -19,13 +42,32 @@ namespace AppServer
                 case "GetProcessMARKNum":
                     return new object[] { Processes(method.Substring(10, 4)).FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
                 case "CreateProcessWIWO":
-                case "CreateProcessALCC":
                 case "CreateProcessMARK":
                     return new object[] { SaveProcess(method.Substring(13, 4), Arg<JObject>(args, 0)) };
+                case "CreateProcessALCC":
+                    JObject alcc = Arg<JObject>(args, 0);
+                    alcc["WbRegID"] = args.Count > 1 ? args[1] : null;
+                    return new object[] { SaveProcess("ALCC", alcc) };
                 default:
                     return null;
             }
         }
+
+        /// <summary>
+        /// The waybills whose consignee is the store with this FSRAR ID
+        /// </summary>
+        private IEnumerable<JToken> Waybills(string fsrarId) => _waybills.Where(w => (string)w["ConsigneeFsrarId"] == fsrarId);
+
+        private static JObject Waybill(JToken w, bool withSpec) => new JObject
+        {
+            ["BornInTTN"] = w["BornIn"], ["GlidTTN"] = w["Glid"], ["WbRegID"] = w["WbRegID"], ["Number"] = w["Number"], ["ShipperName"] = w["ShipperName"],
+            ["ShippingDate"] = DateTime.Today.AddDays(-(int)w["ShippingDaysAgo"]),
+            ["Specification"] = withSpec ? new JArray(w["Spec"].Select(x => new JObject
+            {
+                ["Identity"] = x["Identity"], ["AlcCode"] = x["AlcCode"], ["Quantity"] = x["Quantity"],
+                ["Items"] = new JArray(x["Marks"].Select((m, i) => new JObject { ["Item"] = i + 1, ["MarkCode"] = m, ["BoxNumber"] = x["Box"] }))
+            })) : null
+        };
 
         /// <summary>
         /// Each barcode of the cards as the terminal keeps it (CallemexBarCodeData)

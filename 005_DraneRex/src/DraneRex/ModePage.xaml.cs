@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.WIWO:
                     new WIWO.WIWOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.ALCC:
+                    new ALCC.ALCCModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

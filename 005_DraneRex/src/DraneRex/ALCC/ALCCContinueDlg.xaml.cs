@@ -1,12 +1,9 @@
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Log;
 using System;
 using System.Linq;
-using DraneRex.Modules;
 using DraneRex.Objects;
-using DraneRex.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -133,7 +130,8 @@ namespace DraneRex.ALCC
                     // differs between ended-but-unsent jobs and other jobs.
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler(null, true);
                     });
 
                 }
@@ -141,7 +139,8 @@ namespace DraneRex.ALCC
                 {
                     MessageBox.Show("Предыдущие данные процесса будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler(null, true);
                     });
 
                 }

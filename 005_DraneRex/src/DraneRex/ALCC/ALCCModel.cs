@@ -5,8 +5,6 @@ using System;
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Objects;
-using SkiaSharp;
-using SKColor = SkiaSharp.SKColor;
 using Xamarin.Essentials;
 using Color = Xamarin.Forms.Color;
 

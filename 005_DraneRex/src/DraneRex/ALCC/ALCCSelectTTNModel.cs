@@ -1,7 +1,6 @@
 using System;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Resume;
 using DraneRex.Server;
 using Xamarin.Forms;
 

@@ -22,9 +22,12 @@ namespace DraneRex.ALCC
             get => _model.ALCCModel;
         }
 
-        public ALCCSettingsDlg ()
+        public ALCCSettingsDlg (ALCCModelCreate model)
 		{
+            _model = model;
 			InitializeComponent ();
+            _settingsModel = new ALCCSettingsModel();
+            BindingContext = _settingsModel;
         }
 
         private void OnSizeChanged(object sender, EventArgs e)

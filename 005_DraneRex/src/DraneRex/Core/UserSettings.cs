@@ -272,5 +272,7 @@ namespace DraneRex.Core
                 Set("ALCC.ByOR", isByOR);
             }
         }
+
+        public static int GetDeltaDays(string procName) => GetInt("DeltaDays" + procName, 30);
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using DraneRex.Core;
 using DraneRex.Dialogs;
 
 namespace DraneRex.Egais
@@ -40,6 +42,21 @@ namespace DraneRex.Egais
                 text = $"Нет связи с УТМ {_address}: {e.Message}";
             }
             MessageBox.Show(text, "Проверка УТМ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        /// <summary>
+        /// The FSRAR ID of the store the UTM serves, from its diagnosis page (its CN)
+        /// </summary>
+        public string GetFsrarId()
+        {
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
+            {
+                string info = client.GetStringAsync(new Uri($"http://{_address}/diagnosis")).GetAwaiter().GetResult();
+                Match cn = Regex.Match(info, "<CN>\\s*([^<]+?)\\s*</CN>");
+                if (!cn.Success)
+                    throw new BaseException($"УТМ {_address} не сообщил ФСРАР ИД");
+                return cn.Groups[1].Value;
+            }
         }
     }
 }
