@@ -8,12 +8,41 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _alcCodes, _waybills;
+        private JArray _alcCodes, _waybills, _markDocs;
 
         private object[] CallCounting(Session s, string bo, string method, JArray args)
         {
             _alcCodes ??= Load("alccodes.json");
             _waybills ??= Load("waybills.json");
+            _markDocs ??= Load("markdocs.json");
+            if (bo == "MarkCountMARKBO")
+                switch (method)
+                {
+                    case "ReadWEList":
+                    case "ReadIWList":
+                    case "ReadUIList":
+                        return new object[] { new JArray(MarkDocs(method.Substring(4, 2), Arg<int>(args, 0))
+                            .Where(d => (int)d["DaysAgo"] <= Arg<int>(args, 2) && ((string)d["ID"]).Contains(Arg<string>(args, 1) ?? string.Empty, StringComparison.OrdinalIgnoreCase))
+                            .Select(MarkDoc)) };
+                    case "ReadWE":
+                    case "ReadIW":
+                    case "ReadUI":
+                        JToken doc = MarkDocs(method.Substring(4, 2), Arg<int>(args, 0)).FirstOrDefault(d => (string)d["ID"] == Arg<string>(args, 1));
+                        return new object[] { doc == null ? null : MarkDoc(doc) };
+                    case "ReadDocSpec":
+                        JToken spec = _markDocs.FirstOrDefault(d => (string)d["DocType"] == Arg<string>(args, 0) && (string)d["ID"] == Arg<string>(args, 1))
+                            ?? throw new InvalidOperationException($"Документ {Arg<string>(args, 1)} не найден");
+                        var specArticles = spec["Spec"].Select(x => (string)x["Article"]).ToHashSet();
+                        return new object[] { new JArray(spec["Spec"].Select((x, i) => new JObject { ["SpecItem"] = i + 1, ["Article"] = x["Article"], ["Quantity"] = x["Quantity"] })),
+                            spec["Marks"], BarCodeData(_cards.Where(c => specArticles.Contains((string)c["Article"]))) };
+                    case "ReadCards":
+                        JObject filter = Arg<JObject>(args, 0);
+                        string loc = (string)filter["LocID"];
+                        return new object[] { BarCodeData(_cards.Where(c => (bool)filter["OnlyPositiveRemain"] != true || (decimal?)c["Stocks"]?[loc] > 0)) };
+                    case "ReadSuppliers":
+                        return new object[] { new JArray(MarkDocs("UI", Arg<int>(args, 0)).Concat(MarkDocs("WE", Arg<int>(args, 0)))
+                            .GroupBy(d => (int)d["ClientID"]).Select(g => new JObject { ["ID"] = g.Key, ["Name"] = g.First()["ClientName"] })) };
+                }
             switch (method)
             {
                 case "GetCardsALCC":
@@ -52,6 +81,17 @@ namespace AppServer
                     return null;
             }
         }
+
+        /// <summary>
+        /// MARK's documents of one type received at the location
+        /// </summary>
+        private IEnumerable<JToken> MarkDocs(string docType, int locId) => _markDocs.Where(d => (string)d["DocType"] == docType && (int)d["LocID"] == locId);
+
+        private static JObject MarkDoc(JToken d) => new JObject
+        {
+            ["ID"] = d["ID"], ["DocSupplID"] = d["DocSupplID"], ["CreatedAt"] = DateTime.Today.AddDays(-(int)d["DaysAgo"]),
+            ["ClientID"] = d["ClientID"], ["ClientName"] = d["ClientName"], ["LocIDFrom"] = d["LocIDFrom"], ["LocNameFrom"] = d["LocNameFrom"]
+        };
 
         /// <summary>
         /// The waybills whose consignee is the store with this FSRAR ID

@@ -108,6 +108,9 @@ namespace DraneRex
                 case ProcessTypes.ALCC:
                     new ALCC.ALCCModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.MARK:
+                    new MARK.MARKModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

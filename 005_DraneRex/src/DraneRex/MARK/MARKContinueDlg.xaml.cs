@@ -1,5 +1,4 @@
 using Android.Views;
-using DraneRex.BL;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
 using System;
@@ -126,14 +125,16 @@ namespace DraneRex.MARK
                     {
                         // The handler's true argument requests discarding, while Exit and Back
                         // pass false to leave the data in place.
-                        _onExitHandler.Invoke(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler.Invoke(null, true);
                     });
                 }
                 else
                 {
                     MessageBox.Show("Предыдущие данные процесса будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler.Invoke(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler.Invoke(null, true);
                     });
                 }
             }

@@ -1,9 +1,7 @@
 #region
 
 using System;
-using SkiaSharp;
 using DraneRex.Dialogs;
-using DraneRex.Services;
 using SQLite;
 using Xamarin.Forms;
 

@@ -1,7 +1,5 @@
-using SkiaSharp;
 using DraneRex.Controls;
 using System;
-using Util;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -16,6 +14,20 @@ namespace DraneRex.MARK
         private MARKLogRow _current;
 
         private EventHandler<bool> _onOkHandler;
+
+        public MARKLogRowDlg(MARKProcPageLog parent, MARKProcModel model, MARKLogRow current, EventHandler<bool> onOkHandler)
+        {
+            _parent = parent;
+            _model = model;
+            _current = current;
+            _onOkHandler = onOkHandler;
+            InitializeComponent();
+            BarcodeMARKEB.Text = _current.Mark;
+            DataLB.Text = _current.DateTimeOutStr;
+            ArticleLB.FormattedText = Objects.PROCProcModel.CreateLogArticleInfoText(_current, false);
+            KITULB.Text = _current.Kitu;
+            KITULB.IsVisible = !string.IsNullOrEmpty(_current.Kitu);
+        }
 
         void OnSizeChanged(object sender, EventArgs e)
         {

@@ -41,6 +41,21 @@ namespace DraneRex.MARK
         public MainModel MainModel { get { return _model.MainModel; } }
 
         /// <summary>
+        /// docType: 1 - накладные поставщика, 2 - накладные на перемещение, 3 - УПД на приход
+        /// </summary>
+        public MARKSelectDocDlg(MARKSelectDocModel model, int docType, EventHandler<Callemex_MARK> onSelectHandler)
+        {
+            _model = model;
+            _docType = docType;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            HeaderText.Text = docType == 1 ? "Накладные поставщика" : docType == 2 ? "Накладные на перемещение" : "УПД на приход";
+            int deltaDays = UserSettings.GetDeltaDays("MARK");
+            ebDays.Text = deltaDays.ToString();
+            GetDocs(string.Empty, deltaDays);
+        }
+
+        /// <summary>
         /// Replacing the collection replaces the whole list. Null clears it, and OnSelect then
         /// reports that there are no documents.
         /// </summary>

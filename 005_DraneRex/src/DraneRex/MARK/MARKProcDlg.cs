@@ -1,0 +1,101 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using DraneRex.Controls;
+using DraneRex.Core;
+using DraneRex.Scanner;
+
+namespace DraneRex.MARK
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MARKProcDlg : TabbedPage
+    {
+        private readonly MARKContinueDlg _parent;
+        private readonly MARKProcModel _model;
+        private IScanner _scanner;
+
+        public event EventHandler<string> Scan;
+
+        public MARKProcPageScan ScanPage => PageScan;
+        public MARKProcPageLog LogPage => PageLog;
+        public MARKProcPageSpec SpecPage => PageSpec;
+
+        public bool IsNeedReloadSpec { get; set; } = true;
+
+        public MARKProcDlg(MARKContinueDlg parent, MARKModel model)
+        {
+            _parent = parent;
+            InitializeComponent();
+            _model = new MARKProcModel(model, PageLog);
+            BarBackgroundColor = BaseControl.BackGroundColor;
+
+            PageScan.SetModel(_model);
+            PageLog.SetModel(_model);
+            PageSpec.SetModel(_model);
+            PageEnd.SetModel(_model);
+
+            Scan += OnScan;
+            _scanner = model.MainModel.GetScanner(Scan);
+            _scanner?.Open();
+
+            CurrentPageChanged += (sndr, ev) => ReloadPages();
+            if (model.ProcData.IsEnded)
+            {
+                Children.Remove(PageScan);
+                PageLog.ReloadLog();
+            }
+            EnableDisable();
+        }
+
+        private void ReloadPages()
+        {
+            if (CurrentPage == PageLog)
+                PageLog.ReloadLog();
+            else if (CurrentPage == PageSpec)
+                PageSpec.ReloadSpec();
+        }
+
+        public void OnScan(object sender, string e)
+        {
+            string barcode = SafeString.AvoidNull(e).Trim(new char[] { '\n', ' ', '\0' });
+            if (string.IsNullOrEmpty(barcode) || !Children.Contains(PageScan))
+                return;
+            _scanner?.Activate(false);
+            CurrentPage = PageScan;
+            PageScan.OnScan(barcode);
+            _scanner?.Activate(true);
+        }
+
+        public void EnableDisable()
+        {
+            PageLog.EnableDisable();
+            PageEnd.EnableDisable();
+        }
+
+        public void Exit()
+        {
+            Exit(false);
+        }
+
+        public void Exit(bool isDeleted)
+        {
+            if (_scanner != null)
+            {
+                _scanner.Close();
+                Scan -= OnScan;
+                _scanner = null;
+            }
+            if (!isDeleted)
+                _parent.Refresh();
+            _parent.CloseProcDlg();
+            if (isDeleted)
+                _model.MARKModel.CloseContinueDlg();
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            Exit();
+            return true;
+        }
+    }
+}
