@@ -81,9 +81,9 @@ namespace DraneRex.ALCC
             using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
             {
                 conn.BeginTransaction();
-                conn.Execute("INSERT INTO STJobALCC (GUID, LocID, LocName, DataBase, User, StartTime, JobBase, IsByTTN, IsByOR, ORID, FSRARID, GLIDTTN, BornInTTN, IsInputQr, IsGetArticle) " +
-                    "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", job.GUID, job.LocID, job.LocName, job.DataBase, job.User, job.StartTime, job.JobBase,
-                    job.IsByTTN, job.IsByOR, job.ORID, job.FSRARID, job.GLIDTTN, job.BornInTTN, job.IsInputQr, job.IsGetArticle);
+                conn.Execute("INSERT INTO STJobALCC (GUID, LocID, LocName, DataBase, User, StartTime, JobBase, IsByTTN, IsByOR, ORID, DocState, FSRARID, GLIDTTN, BornInTTN, IsInputQr, IsGetArticle) " +
+                    "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", job.GUID, job.LocID, job.LocName, job.DataBase, job.User, job.StartTime, job.JobBase,
+                    job.IsByTTN, job.IsByOR, job.ORID, job.DocState, job.FSRARID, job.GLIDTTN, job.BornInTTN, job.IsInputQr, job.IsGetArticle);
                 job.JobID = conn.ExecuteScalar<int>("SELECT last_insert_rowid()");
                 WIWO.WIWOModel.SaveCardsDB(conn, cards);
                 conn.Execute("DELETE FROM STAlcCode");

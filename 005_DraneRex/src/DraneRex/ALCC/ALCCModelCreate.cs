@@ -186,7 +186,10 @@ namespace DraneRex.ALCC
             };
             SaveBaseData(job);
             if (_order != null)
+            {
                 job.ORID = (string)_order[0];
+                job.DocState = (int)DocState.Accepted;
+            }
             ALCCModel.CreateJobDB(job, _cards, _alcCodes, (Callemex_BarCodeDataALCC[])_order?[1]);
             ALCCModel.CloseCreate();
             ALCCModel.ContinueALCC();
