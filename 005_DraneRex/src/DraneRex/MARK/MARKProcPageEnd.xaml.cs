@@ -46,7 +46,7 @@ namespace DraneRex.MARK
         /// <param name="e"></param>
         private void OnFinish(object sender, EventArgs e)
         {
-            // The one button either finishes the transfer or, once it has ended, sends it to the
+            // The one button either finishes the count or, once it has ended, sends it to the
             // server.
             if (!ProcData.IsEnded)
             {
@@ -106,7 +106,7 @@ namespace DraneRex.MARK
         private void CloseProc()
         {
             // The end time returned by the model is stored on ProcData, which EnableDisable shows
-            // as the processing time. The scan tab is removed because an ended transfer takes no
+            // as the processing time. The scan tab is removed because an ended count takes no
             // further scans.
             ProcData.EndTime = _model.CloseProc();
             ParentDlg.Children.Remove(ParentDlg.ScanPage);

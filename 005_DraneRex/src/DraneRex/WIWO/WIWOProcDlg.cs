@@ -19,7 +19,7 @@ namespace DraneRex.WIWO
         #region Fields
 
         /// <summary>
-        /// Parent dialog; Exit refreshes it unless the transfer was deleted, then always asks it to
+        /// Parent dialog; Exit refreshes it unless the count was deleted, then always asks it to
         /// close this dialog.
         /// </summary>
         WIWOContinueDlg _parent;
@@ -34,16 +34,13 @@ namespace DraneRex.WIWO
 
         #region Properties
 
-        public WIWOProcPageSpec SpecPage { get { return PageSpec; } }
         public WIWOProcPageLog LogPage { get { return PageLog; } }
         public WIWOProcPageScan ScanPage { get { return PageScan; } }
 
         public bool IsNeedReloadSpec { get; set; }
 
         public MainModel MainModel { get { return _model.WIWOModel.MainModel; } }
-        public WIWOProcModel WIWOProcModel { get { return _model; } }
 
-        private Callemex_WIWOJob ProcData { get { return _model.ProcData; } }
 
         public InputQuantityDlg InputQuantityDlg { get { return _inputQuantityDlg; } set { _inputQuantityDlg = value; } }
         #endregion
@@ -52,7 +49,7 @@ namespace DraneRex.WIWO
         /// <summary>
         /// Order matters: InitializeComponent must run before the pages are used, and the model is
         /// built with PageLog. Every page gets its model before EnableDisable and the
-        /// ended-transfer checks read it.
+        /// ended-count checks read it.
         /// </summary>
         public WIWOProcDlg(WIWOContinueDlg parent, WIWOModel model)
         {
@@ -83,8 +80,8 @@ namespace DraneRex.WIWO
 
             EnableDisable();
 
-            // An ended transfer takes no more scans, so the scan tab is dropped, the log is filled
-            // right away and packing lists can no longer be deleted.
+            // An ended count takes no more scans, so the scan tab is dropped and the log is filled
+            // right away.
             if (model.ProcData.IsEnded)
             {
                 Children.Remove(ScanPage);
@@ -278,24 +275,6 @@ namespace DraneRex.WIWO
             PageScan.FIllData();
         }
 
-        /// <summary>
-        /// Перемещение на страницу ввода данных товара
-        /// </summary>
-        public void ToPageScan()
-        {
-            this.CurrentPage = PageScan;
-        }
-
-        /// <summary>
-        /// Является ли штрихкод весовым
-        /// </summary>
-        /// <param name="barcode"></param>
-        /// <returns></returns>
-        public bool IsWeight(string barcode)
-        {
-            return MainModel.IsWeight(barcode);
-        }
-
         #region Exit
 
         public void Exit()
@@ -304,7 +283,7 @@ namespace DraneRex.WIWO
         }
 
         /// <summary>
-        /// isDeleted true means the transfer was deleted. The parent is not refreshed, and the
+        /// isDeleted true means the count was deleted. The parent is not refreshed, and the
         /// active dialog is closed as well. The scanner is released once; a second Exit skips that
         /// part.
         /// </summary>

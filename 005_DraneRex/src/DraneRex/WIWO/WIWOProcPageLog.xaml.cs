@@ -12,10 +12,6 @@ namespace DraneRex.WIWO
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class WIWOProcPageLog : ContentPage
     {
-        /// <summary>
-        /// Upper bound on rows shown in the log list; MaxRowShow never returns less than this.
-        /// </summary>
-        public const int MAXROWSSHOW = 1000; // максимальное количество строк, показываемых в журнале
         WIWOProcModel _model;
         WIWOLogRow _currentItem;
         WIWOLogRowDlg _logDlg;
@@ -42,7 +38,7 @@ namespace DraneRex.WIWO
         }
 
         /// <summary>
-        /// Throws InvalidCastException if the page is hosted by anything other than an WIWOProcDlg.
+        /// Throws InvalidCastException if the page is hosted by anything other than a WIWOProcDlg.
         /// </summary>
         public WIWOProcDlg ParentDlg  => (WIWOProcDlg)Parent;
 
@@ -50,26 +46,6 @@ namespace DraneRex.WIWO
         {
             get { return LogRowsView.ItemsSource as System.Collections.ObjectModel.ObservableCollection<WIWOLogRow>; }
             set { LogRowsView.ItemsSource = value; }
-        }
-
-        /// <summary>
-        /// Число строк таблицы, попадающих в видимую область
-        /// </summary>
-        int VisibleRowsCount
-        {
-            // Before layout Height can be zero or negative, so the result is clamped to at least
-            // 1. Example: Height 500, RowHeight 48 gives floor(10.4) = 10.
-            get { return Math.Max(1, Convert.ToInt32(Math.Floor(LogRowsView.Height/LogRowsView.RowHeight)));}
-        }
-
-        public int MaxRowShow 
-        { 
-            get 
-            { 
-                // Example: with 10 visible rows this is max(12, 1000) = 1000; it only rises above
-                // MAXROWSSHOW when more than 998 rows fit on screen.
-                return  Math.Max(VisibleRowsCount + 2, MAXROWSSHOW); 
-            } 
         }
 
         public IEnumerable<WIWOLogRow> SelectedRows
@@ -96,8 +72,7 @@ namespace DraneRex.WIWO
             LogRowsView.SeparatorColor = BaseControl.BackGroundColor;
             BodyStack.BackgroundColor = BaseControl.BtDisableColor;
             LogRowsView.HasUnevenRows = false;
-            // Rows are fixed height (HasUnevenRows is false) so VisibleRowsCount can divide by
-            // RowHeight. Example: TextHeight 15 gives 48.
+            // Rows are fixed height (HasUnevenRows is false). Example: TextHeight 15 gives 48.
             LogRowsView.RowHeight = Convert.ToInt32(model.BaseControl.TextHeight * 3.2);
         }
         private void OnSelectItem(object sender, SelectedItemChangedEventArgs e)
@@ -185,7 +160,7 @@ namespace DraneRex.WIWO
         /// <summary>
         /// delLogType: 0 = current row, 1 = checked rows, 2 = whole log.
         /// </summary>
-        public void DeleteLog(int delLogType, List<string> docsPK)
+        public void DeleteLog(int delLogType)
         {
             // Указывает на то, что требуется удалить текущую запись.
             if (delLogType == 0)
@@ -337,7 +312,7 @@ namespace DraneRex.WIWO
                         _logDeleteDlg = null;
 
                         if (selData.Item1 != -1)
-                            DeleteLog(selData.Item1, selData.Item2);
+                            DeleteLog(selData.Item1);
                     });
 
                 _ = Navigation.PushModalAsync(_logDeleteDlg);
