@@ -126,8 +126,8 @@ namespace DraneRex.ALCC
                 var endedJobs = jobsDB.Where(x => x.IsEnded && !x.IsSended);
                 if (endedJobs !=  null && endedJobs.Count() > 0)
                 {
-                    // Both questions end in the same handler call with true; only the warning text
-                    // differs between ended-but-unsent jobs and other jobs.
+                    // Both questions end in the same handler call with true on Yes; only the warning
+                    // text differs between ended-but-unsent jobs and other jobs.
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
                         if (ev1 == DialogResult.Yes)

@@ -123,8 +123,8 @@ namespace DraneRex.MARK
                 {
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        // The handler's true argument requests discarding, while Exit and Back
-                        // pass false to leave the data in place.
+                        // The handler's true argument (on Yes) requests discarding, while Exit and
+                        // Back pass false to leave the data in place.
                         if (ev1 == DialogResult.Yes)
                             _onExitHandler.Invoke(null, true);
                     });
