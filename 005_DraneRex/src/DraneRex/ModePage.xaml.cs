@@ -111,6 +111,18 @@ namespace DraneRex
                 case ProcessTypes.MARK:
                     new MARK.MARKModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.INVT:
+                    new INVT.INVTModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.INVTF:
+                    new INVTF.INVT_FModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.OINV:
+                    new OINV.OINVModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.VELRELIA:
+                    new VELRELIA.VELRELIAModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
