@@ -46,7 +46,8 @@ namespace AppServer
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
                     return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args)
-                        ?? CallVELRELIA(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
+                        ?? CallVELRELIA(s, bo, method, args)
+                        ?? CallCounting(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

@@ -108,6 +108,15 @@ namespace DraneRex
                 case ProcessTypes.PORD:
                     new PORD.PORDModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.WIWO:
+                    new WIWO.WIWOModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ALCC:
+                    new ALCC.ALCCModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.MARK:
+                    new MARK.MARKModel(MainModel, this).Start();
+                    break;
                 case ProcessTypes.INVT:
                     new INVT.INVTModel(MainModel, this).Start();
                     break;

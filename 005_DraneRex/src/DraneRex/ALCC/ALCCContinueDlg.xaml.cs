@@ -1,12 +1,9 @@
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Log;
 using System;
 using System.Linq;
-using DraneRex.Modules;
 using DraneRex.Objects;
-using DraneRex.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -129,11 +126,12 @@ namespace DraneRex.ALCC
                 var endedJobs = jobsDB.Where(x => x.IsEnded && !x.IsSended);
                 if (endedJobs !=  null && endedJobs.Count() > 0)
                 {
-                    // Both questions end in the same handler call with true; only the warning text
-                    // differs between ended-but-unsent jobs and other jobs.
+                    // Both questions end in the same handler call with true on Yes; only the warning
+                    // text differs between ended-but-unsent jobs and other jobs.
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler(null, true);
                     });
 
                 }
@@ -141,7 +139,8 @@ namespace DraneRex.ALCC
                 {
                     MessageBox.Show("Предыдущие данные процесса будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler(null, true);
                     });
 
                 }
