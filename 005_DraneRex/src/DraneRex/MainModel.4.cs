@@ -287,5 +287,23 @@ namespace DraneRex
         public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
 
         #endregion
+
+        #region EGAIS remains
+
+        /// <summary>
+        /// Whether an alcohol mark is in the EGAIS remains of the user's store: [bool in remains, string barcode, string[] articles]
+        /// </summary>
+        public void GetEgaisRestSRV(string typeBO, string markCode, string barcode, string article, EventHandler<object[]> onDone)
+        {
+            ReadSRV("Проверка марки по остаткам ЕГАИС", () => TerminalNetConnector.ExecuteBO(typeBO, "GetEgaisRest",
+                new[] { typeof(bool), typeof(string), typeof(string[]) }, markCode, barcode, article, UserData.LocationId), (sndr, res) =>
+                {
+                    if (LastException != null)
+                        ErrorHandler.Report(LastException);
+                    onDone(sndr, res);
+                });
+        }
+
+        #endregion
     }
 }

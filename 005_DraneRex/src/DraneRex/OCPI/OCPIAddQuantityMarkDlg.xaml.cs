@@ -22,6 +22,29 @@ namespace DraneRex.OCPI
 
         public MainModel MainModel => _model.MainModel;
 
+        public OCPIAddQuantityMarkDlg(OCPIProcModel model, OCPISpecRow productData, decimal quantity, EventHandler<decimal> onSelectHandler)
+        {
+            _model = model;
+            _productData = productData;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            HeaderText.Text = productData.Title;
+            ArticleLB.Text = "Артикул: " + productData.Article;
+            PriceLB.Text = "Цена: " + ServiceFunc.ToPriceStr(productData.Price);
+            SetAssemble.Text = "Заказ";
+            OrderLB.Text = "Заказано: " + productData.QuantityStr;
+            RealLB.Text = "Собрано: " + productData.RealQuantityStr;
+            OrderLB2.Text = "Сумма: " + productData.QuantitySumStr;
+            RealLB2.Text = "Сумма: " + productData.RealQuantitySumStr;
+            RemainLB.Text = "Остаток: " + productData.RemainStr;
+            NotAvaliableCB.Text = "Нет в наличии";
+            NotAvaliableCB.IsToggled = productData.IsNotAvaliable;
+            NotAvaliableCB.Toggled += (sndr, ev) => _productData.IsAvaliable = !NotAvaliableCB.IsToggled;
+            ScanningEB.Text = ServiceFunc.ToQuantityStr(quantity);
+            btCancel.Text = "Отмена";
+            btOK.Text = "OK";
+        }
+
         private void OnSizeChanged(object sender, EventArgs e)
         {
             if (MainStack.Width <= 0)

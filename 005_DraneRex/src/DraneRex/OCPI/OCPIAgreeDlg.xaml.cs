@@ -17,6 +17,16 @@ namespace DraneRex.OCPI
 
         public Callemex_OCPIJob ProcData => _specPage.OCPIProcModel.ProcData;
 
+        public OCPIAgreeDlg(OCPIProcPageSpec specPage, EventHandler<bool> onResultHandle)
+        {
+            _specPage = specPage;
+            _onResultHandle = onResultHandle;
+            InitializeComponent();
+            HeaderText.Text = "Изменения комплектации заказа " + ProcData.DocID;
+            AgryLB.FormattedText = GetAgryStr();
+            btOK.Text = "Согласовано";
+        }
+
         private void OnSizeChanged(object sender, EventArgs e) => btOK.WidthRequest = MainStack.Width / 2.0;
 
         /// <summary>

@@ -467,7 +467,7 @@ namespace DraneRex.OCPI
 				{
 						using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
 						{
-								string sql = SqlText.Format(@"SELECT DisplayItem FROM STSpecAlcoOCPI WHERE ID = {0:S} AND Mark = {1:S}", this.OCPIModel.ProcData.DocID, Safe.ToSqlString(mark));
+								string sql = SqlText.Format(@"SELECT DisplayItem FROM STSpecAlcoOCPI WHERE ID = {0:S} AND Mark = {1:S}", this.OCPIModel.ProcData.DocID, mark);
 								string sDI = conn.ExecuteScalar<string>(sql);
 								sDI = SafeString.AvoidNull(sDI);
 								if (string.IsNullOrEmpty(sDI))

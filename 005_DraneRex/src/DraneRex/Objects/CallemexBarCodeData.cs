@@ -19,5 +19,6 @@ namespace DraneRex.Objects
         public string Layout { get; set; }
         public decimal Remain { get; set; }
         public decimal ShowLevel { get; set; }
+        public bool IsAlcohol { get; set; }
     }
 }
