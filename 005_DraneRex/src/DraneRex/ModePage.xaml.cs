@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.OCPI:
                     new OCPI.OCPIModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.SWPI:
+                    new SWPI.SWPIModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -22,7 +22,9 @@ namespace Android.Widget {
 
 		public TextView (Context? context) : base (context) { }
 
-		public virtual string? Text { get; set; } = string.Empty;
+		// as on Android, setting no text leaves the text empty, never null
+		string text = string.Empty;
+		public virtual string? Text { get => text; set => text = value ?? string.Empty; }
 		public virtual Typeface? Typeface { get; set; } = Typeface.Default;
 		public virtual IKeyListener? KeyListener { get; set; }
 		public bool ShowSoftInputOnFocus { get; set; } = true;

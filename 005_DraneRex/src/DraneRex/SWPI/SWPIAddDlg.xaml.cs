@@ -21,6 +21,14 @@ namespace DraneRex.SWPI
         private EventHandler<Tuple<string, string>> _onSelectHandler;
         private SWPIAddModel _settingsModel;
 
+        public SWPIAddDlg(SWPINewDlg parentDlg, EventHandler<Tuple<string, string>> onSelectHandler)
+        {
+            _parentDlg = parentDlg;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            FillModes();
+        }
+
         /// <summary>
         /// Fills the search mode combo box using the shared list from the generic add-document
         /// dialog.

@@ -13,6 +13,13 @@ namespace DraneRex.SWPI
         /// </summary>
         System.EventHandler<bool> _onResultHandler;
 
+        public SWPILoadDlg(SWPINewDlg parentDlg, System.EventHandler<bool> onResultHandler)
+        {
+            _parentDlg = parentDlg;
+            _onResultHandler = onResultHandler;
+            InitializeComponent();
+        }
+
         public SWPIModel SWPIModel
         {
             get { return _parentDlg.SWPIModel; }

@@ -75,6 +75,7 @@ namespace DraneRex.SWPI
                     return;
                 }
                 quantityReading = (decimal)tmpQuantity;
+                isUpdated = quantityReading != _current.QuantityReading;
 
                 if (isUpdated)
                 {
