@@ -45,7 +45,7 @@ namespace AppServer
                 case "GetPGInvZones":
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
-                    return CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args)
+                    return CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

@@ -108,6 +108,9 @@ namespace DraneRex
                 case ProcessTypes.SWPI:
                     new SWPI.SWPIModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.ORSH:
+                    new ORSH.ORSHModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -1,6 +1,5 @@
 using DraneRex.Controls;
 using DraneRex.Core;
-using DraneRex.Glb;
 using DraneRex.Objects;
 using Xamarin.Forms;
 namespace DraneRex.ORSH
