@@ -111,6 +111,9 @@ namespace DraneRex
                 case ProcessTypes.ORSH:
                     new ORSH.ORSHModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.ORSH_IWTO:
+                    new ORSH_IWTO.ORSH_IWTOModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

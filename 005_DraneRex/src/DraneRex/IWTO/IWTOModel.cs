@@ -127,6 +127,16 @@ namespace DraneRex.IWTO
                 return conn.Query<Callemex_IWTOJob>("SELECT * FROM STJobIWTO ORDER BY JobID").ToList<Callemex_Job>();
         }
 
+        /// <summary>
+        /// Продолжение выбранного задания (из списка завершённых отгрузок)
+        /// </summary>
+        public void ContinueJob(string guid)
+        {
+            ProcStarted = true;
+            ProcData = GetJobsDB().Cast<Callemex_IWTOJob>().First(x => x.GUID == guid);
+            ContinueIWTO();
+        }
+
         private void ContinueIWTO()
         {
             if (_continueDlg != null) return;

@@ -126,6 +126,16 @@ namespace DraneRex.ORSH
                 return conn.Query<Callemex_ORSHJob>("SELECT * FROM STJobORSH ORDER BY JobID").ToList<Callemex_Job>();
         }
 
+        /// <summary>
+        /// Продолжение выбранного задания (из списка завершённых отгрузок)
+        /// </summary>
+        public void ContinueJob(string guid)
+        {
+            ProcStarted = true;
+            ProcData = GetJobsDB().Cast<Callemex_ORSHJob>().First(x => x.GUID == guid);
+            ContinueORSH();
+        }
+
         private void ContinueORSH()
         {
             if (_continueDlg != null) return;

@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using AndroidHost;
+using DraneRex.Core;
+using DraneRex.Objects;
+using Xunit;
+
+namespace DraneRex.Tests.App
+{
+    /// <summary>
+    /// ORSH_IWTO (the shipments against orders and requisitions, and the finished ones) on a terminal with a scanner, against the stand-in server.
+    /// </summary>
+    [Collection("AppData")]
+    public class OrshIwtoTests : IDisposable
+    {
+        readonly string _dir = Directory.CreateTempSubdirectory("drx-orsh-iwto").FullName;
+        readonly string _srv;
+        readonly AppServer.Server _server = new AppServer.Server();
+        Terminal _t;
+
+        public OrshIwtoTests()
+        {
+            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
+            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
+            _server.Start(0, _srv);
+        }
+
+        public void Dispose()
+        {
+            _server.Stop();
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// The terminal started on its storage, logged in as admin at store 1, and ORSH_IWTO chosen from the picking menu
+        /// </summary>
+        string StartOrshIwto()
+        {
+            string term = Path.Combine(_dir, "term");
+            Directory.CreateDirectory(term);
+            Environment.SetEnvironmentVariable("HOME", term);
+            string address = "127.0.0.1:" + _server.Port;
+            UserSettings.SetIpAdresses(new[] { address }, address);
+            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
+            _t = new Terminal();
+            _t.Start(term, "SEUIC");
+            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
+            return LoginTests.Run(_t, "tap btPicking", "tap ciORSH_IWTO");
+        }
+
+        [Fact]
+        public void AFinishedShipmentIsListedRefusedToSendInDemoModeAndReturnedToWork()
+        {
+            StartOrshIwto();
+            _t.Execute("tap btORSH");
+            _t.Execute("pick DocsView 2");
+            _t.Execute("tap btYes");
+            _t.Execute("scan 4600000000015");
+            _t.Execute("tap btInput");
+            _t.Execute("tab Завершение");
+            _t.Execute("tap btFinish");
+            _t.Execute("tap btExit");
+            _t.Execute("back");
+
+            LoginTests.Run(_t, "tap btPicking", "tap ciORSH_IWTO");
+            Assert.Contains("0: OR-000501 | ORSH", _t.Execute("tap btClosed"));
+            Assert.Contains("Демонстрационный режим", _t.Execute("tap btSend"));
+            _t.Execute("dialog ОК");
+            _t.Execute("pick ClosedProcView 0");
+            Assert.Contains("Приступить к отгрузке товаров по заказу поставщику?", _t.Execute("tap btReturn"));
+            Assert.Contains("0: Отгрузка (selected)", _t.Execute("tap btYes"));
+            Assert.False(Directory.Exists(Path.Combine(_srv, "processes", "ORSH")));
+        }
+    }
+}
