@@ -22,8 +22,9 @@ namespace Android.Widget {
 
 		public TextView (Context? context) : base (context) { }
 
-		// as on Android, setting no text leaves the text empty, never null
 		string text = string.Empty;
+
+		// as on Android, setText(null) shows and gives back an empty text
 		public virtual string? Text { get => text; set => text = value ?? string.Empty; }
 		public virtual Typeface? Typeface { get; set; } = Typeface.Default;
 		public virtual IKeyListener? KeyListener { get; set; }

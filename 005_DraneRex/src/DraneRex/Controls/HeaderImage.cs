@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace DraneRex.Controls
 {
     /// <summary>
-    /// Header picture of a dialog; the dialog sizes it from its own width and hides it in landscape.
+    /// Картинка в заголовке диалога; её размер задаёт страница по своей ширине
     /// </summary>
     public class HeaderImage : Image
     {
