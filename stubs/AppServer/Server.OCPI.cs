@@ -7,9 +7,9 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _orders, _egaisRests;
+        private JArray _clientOrders, _egaisRests;
 
-        private JArray Orders => _orders ??= Load("orders.json");
+        private JArray ClientOrders => _clientOrders ??= Load("clientorders.json");
         private JArray EgaisRests => _egaisRests ??= Load("egais.json");
 
         private object[] CallOCPI(Session s, string bo, string method, JArray args)
@@ -20,15 +20,15 @@ namespace AppServer
                     // the store's client orders that no sent pick holds yet, found by a part of their number
                     string docID = Arg<string>(args, 0);
                     var picked = Processes("OCPI").Select(p => (string)p["DocID"]).ToHashSet();
-                    return new object[] { new JArray(Orders.Where(o => (int)o["LocID"] == Arg<int>(args, 1) && !picked.Contains((string)o["Id"])
-                        && (string.IsNullOrEmpty(docID) || ((string)o["Id"]).Contains(docID, StringComparison.OrdinalIgnoreCase))).Select(o => Order(o, false))) };
+                    return new object[] { new JArray(ClientOrders.Where(o => (int)o["LocID"] == Arg<int>(args, 1) && !picked.Contains((string)o["Id"])
+                        && (string.IsNullOrEmpty(docID) || ((string)o["Id"]).Contains(docID, StringComparison.OrdinalIgnoreCase))).Select(o => ClientOrder(o, false))) };
                 case "GetDocOCPI":
-                    JToken order = Orders.FirstOrDefault(o => (string)o["Id"] == Arg<string>(args, 0) && (int)o["LocID"] == Arg<int>(args, 1));
+                    JToken order = ClientOrders.FirstOrDefault(o => (string)o["Id"] == Arg<string>(args, 0) && (int)o["LocID"] == Arg<int>(args, 1));
                     if (order == null)
                         return new object[] { null, null };
                     // the cards of the order and of the goods that may be added to it
                     string loc = Arg<int>(args, 1).ToString();
-                    return new object[] { Order(order, true), new JArray(_cards.SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1,
+                    return new object[] { ClientOrder(order, true), new JArray(_cards.SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1,
                             ["Price"] = c["Price"], ["IsMarked"] = c["IsMarked"] ?? false, ["IsAlcohol"] = c["IsAlcohol"] ?? false, ["Remain"] = c["Stocks"]?[loc] ?? 0 }))) };
                 case "GetEgaisRest":
                     // a mark is in the store's remains until a sent pick takes it out
@@ -45,7 +45,7 @@ namespace AppServer
             }
         }
 
-        private static JObject Order(JToken o, bool withSpec) => new JObject
+        private static JObject ClientOrder(JToken o, bool withSpec) => new JObject
         {
             ["Id"] = o["Id"], ["CreatedAt"] = o["CreatedAt"], ["ClientName"] = o["ClientName"], ["DeliveryAddress"] = o["DeliveryAddress"],
             ["SupplyDate"] = o["SupplyDate"], ["SupplyTime"] = o["SupplyTime"], ["Phone"] = o["Phone"], ["Email"] = o["Email"], ["FullName"] = o["FullName"],

@@ -61,7 +61,7 @@ namespace AppServer
                     }))
                 };
             }
-            return Orders.Where(o => (int)o["LocID"] == locID).Select(o => Doc(o, "OC", o["ClientName"], o["SupplyDate"]))
+            return ClientOrders.Where(o => (int)o["LocID"] == locID).Select(o => Doc(o, "OC", o["ClientName"], o["SupplyDate"]))
                 .Concat(SupplierOrders.Where(o => (int)o["LocID"] == locID).Select(o => Doc(o, "OR", o["Supplier"], o["DeliveryTime"])));
         }
     }

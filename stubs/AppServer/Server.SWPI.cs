@@ -63,7 +63,7 @@ namespace AppServer
                 };
             }
             return _requisitions.Where(r => (int)r["LocIDFrom"] == locID).Select(r => Doc(r, "SO", (int)r["LocID"], LocName(r["LocID"]), r["CreatedAt"]))
-                .Concat(Orders.Where(o => (int)o["LocID"] == locID).Select(o => Doc(o, "OC", 0, (string)o["ClientName"], o["SupplyDate"])));
+                .Concat(ClientOrders.Where(o => (int)o["LocID"] == locID).Select(o => Doc(o, "OC", 0, (string)o["ClientName"], o["SupplyDate"])));
         }
     }
 }

@@ -64,7 +64,7 @@ namespace DraneRex.Tests.App
             _t.Execute("back");
 
             LoginTests.Run(_t, "tap btPicking", "tap ciORSH_IWTO");
-            Assert.Contains("0: OR-000501 | ORSH", _t.Execute("tap btClosed"));
+            Assert.Contains("0: OR-000801 | ORSH", _t.Execute("tap btClosed"));
             Assert.Contains("Демонстрационный режим", _t.Execute("tap btSend"));
             _t.Execute("dialog ОК");
             _t.Execute("pick ClosedProcView 0");

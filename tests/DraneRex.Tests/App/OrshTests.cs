@@ -54,7 +54,7 @@ namespace DraneRex.Tests.App
         [Fact]
         public void ShipsASupplierOrderContinuesAfterARestartAndTheServerHoldsTheProcess()
         {
-            Assert.Contains("OR-000501", StartOrsh());
+            Assert.Contains("OR-000801", StartOrsh());
             Assert.Contains("Приступить к отгрузке товаров по заказу поставщику?", _t.Execute("pick DocsView 2"));
             _t.Execute("tap btYes");
             _t.Execute("scan 2200001000001");
@@ -68,7 +68,7 @@ namespace DraneRex.Tests.App
             _t.Execute("tap btInput");
             _t.Execute("quit");
 
-            Assert.Contains("OR-000501", StartOrsh());
+            Assert.Contains("OR-000801", StartOrsh());
             _t.Execute("tap btYes");
             Assert.Contains("1001 | 2 | 6/0 | 4", _t.Execute("tab Спецификация"));
             _t.Execute("tab Завершение");
