@@ -23,8 +23,7 @@ namespace Android.Widget {
 		public TextView (Context? context) : base (context) { }
 
 		string text = string.Empty;
-
-		// as on Android, setText(null) shows and gives back an empty text
+		// as on Android, setText(null) shows (and getText gives) the empty text
 		public virtual string? Text { get => text; set => text = value ?? string.Empty; }
 		public virtual Typeface? Typeface { get; set; } = Typeface.Default;
 		public virtual IKeyListener? KeyListener { get; set; }
