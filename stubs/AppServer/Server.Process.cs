@@ -48,6 +48,7 @@ namespace AppServer
                     return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args)
                         ?? CallVELRELIA(s, bo, method, args)
                         ?? CallCounting(s, bo, method, args)
+                        ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }
