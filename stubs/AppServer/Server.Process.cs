@@ -47,7 +47,8 @@ namespace AppServer
                 default:
                     return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args)
                         ?? CallVELRELIA(s, bo, method, args)
-                        ?? CallCounting(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
+                        ?? CallCounting(s, bo, method, args)
+                        ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

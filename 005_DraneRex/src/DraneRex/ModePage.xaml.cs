@@ -129,6 +129,18 @@ namespace DraneRex
                 case ProcessTypes.VELRELIA:
                     new VELRELIA.VELRELIAModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.OCPI:
+                    new OCPI.OCPIModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.SWPI:
+                    new SWPI.SWPIModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ORSH:
+                    new ORSH.ORSHModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ORSH_IWTO:
+                    new ORSH_IWTO.ORSH_IWTOModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
