@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DraneRex.Controls;
 using DraneRex.Core;
@@ -7,6 +8,7 @@ using DraneRex.Dialogs;
 using DraneRex.Objects;
 using DraneRex.Scanner;
 using DraneRex.Server;
+using Newtonsoft.Json.Linq;
 
 namespace DraneRex
 {
@@ -285,6 +287,129 @@ namespace DraneRex
         public void InsertPGUnits(CallemexPlanogrammaUnit[] units) => InsertProcIDs("STProcessPGUnit", "ID", units?.Select(u => u.ID));
 
         public void InsertPGInvZones(CallemexInventoryZone[] zones) => InsertProcIDs("STProcessInvZone", "ZoneID", zones?.Select(z => z.ZoneID));
+
+        #endregion
+
+        #region Card data loads of the process creators (weight prefixes, price categories, barcodes, cards ...)
+
+        /// <summary>
+        /// Reads one kind of row from the server in batches (Get&lt;name&gt;Count, Read&lt;name&gt;First, Read&lt;name&gt;Next)
+        /// into a local table, replacing what it held; returns the count the server gave
+        /// </summary>
+        private int ReadRowsSRV<TArgument, TResult>(string typeBO, string name, string operation, string table, string[] columns,
+            TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, object[] arguments)
+        {
+            progress.Operation = operation;
+            progress.CurValue = 0;
+            ev.ReportProgress(progress);
+            object[] res = TerminalNetConnector.ExecuteBO(typeBO, "Get" + name + "Count", new[] { typeof(int) }, arguments);
+            if (res == null || res[0] == null)
+                throw new BaseException("Ошибка получения данных с сервера: " + operation);
+            int count = Convert.ToInt32(res[0]);
+            progress.MaxValue = count;
+            Type[] returnTypes = { typeof(bool), typeof(JObject[]) };
+            string sql = "INSERT OR REPLACE INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select(c => "?")) + ")";
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                conn.Execute("DELETE FROM " + table);
+                res = count > 0 ? TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "First", returnTypes, arguments) : null;
+                while (res != null)
+                {
+                    if (res[0] == null || res[1] == null)
+                        throw new BaseException("Ошибка получения данных с сервера: " + operation);
+                    ev.Interrogate();
+                    foreach (JObject row in (JObject[])res[1])
+                        conn.Execute(sql, columns.Select(c => (row[c] as JValue)?.Value).ToArray());
+                    progress.CurValue = Math.Min(progress.MaxValue, progress.CurValue + ((JObject[])res[1]).Length);
+                    ev.ReportProgress(progress);
+                    res = Convert.ToBoolean(res[0]) ? null : TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "Next", returnTypes);
+                }
+                conn.Commit();
+            }
+            return count;
+        }
+
+        public void GetWeightBarCodeSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "WeightBarCode", "Чтение префиксов весового штрихкода", "STWeightBCPrefix", new[] { "Prefix", "CodeLength", "WeightLength" }, ev, progress, new object[0]);
+        }
+
+        public void GetPriceCategoryesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "PriceCategoryes", "Чтение категорий цен", "STPriceListCategory", new[] { "ID", "Category", "IsMobile" }, ev, progress, new object[0]);
+        }
+
+        public void GetBarCodesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "BarCodes", "Чтение штрихкодов", "STStoreUnits", new[] { "Article", "SubArticle", "Barcode", "Quantity" }, ev, progress, arguments);
+        }
+
+        public int GetCardsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            return ReadRowsSRV(typeBO, "Cards", "Чтение карточек товаров", "STCard",
+                new[] { "Article", "SubArticle", "ShortName", "Price", "MeasurementId", "IsWeight", "IsMarked", "CardType" }, ev, progress, arguments);
+        }
+
+        public void GetPropertiesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "Properties", "Чтение свойств товаров", "STCardProperties", new[] { "Article", "Name", "Value" }, ev, progress, arguments);
+        }
+
+        public void GetManufacturersSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "Manufacturers", "Чтение производителей", "STCardProducer", new[] { "Article", "Producer" }, ev, progress, arguments);
+        }
+
+        public void GetPriceDateSetsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "PriceDateSets", "Чтение дат изменения цен", "STLastPriceDate", new[] { "Article", "PriceDate" }, ev, progress, arguments);
+        }
+
+        /// <summary>
+        /// Remains of the cards read before (cardsCount of them)
+        /// </summary>
+        public void GetCardRemainsSRV<TArgument, TResult>(string typeBO, int cardsCount, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            if (cardsCount > 0)
+                ReadRowsSRV(typeBO, "CardRemains", "Чтение остатков товаров", "STCardRemain", new[] { "Article", "Remain" }, ev, progress, arguments);
+        }
+
+        public void GetDiscArticlesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "DiscArticles", "Чтение артикулов уценки", "STDiscArticle", new[] { "Article", "DiscArticle", "DiscName", "DiscPrice", "DiscBarcode" }, ev, progress, arguments);
+        }
+
+        /// <summary>
+        /// End of a data load: IsDataReaded and LastException tell the handler how it went
+        /// </summary>
+        public void FinalGetDataSRV(object sender, RunWorkerCompletedEventArgs<object[]> ev, EventHandler handler, string errorMessage)
+        {
+            LastException = ev.Error != null ? new BaseException(errorMessage, ev.Error) : null;
+            IsDataReaded = ev.Error == null && !ev.Cancelled;
+            if (!ev.Cancelled)
+                handler?.Invoke(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Clears the cards and what was loaded with them
+        /// </summary>
+        public void DeleteBaseBD(SQLiteConn conn)
+        {
+            foreach (string table in new[] { "STCard", "STStoreUnits", "STCardProperties", "STCardRemain", "STDiscArticle" })
+                conn.Execute("DELETE FROM " + table);
+        }
+
+        public bool IsCanLongBO() => true;
+
+        /// <summary>
+        /// A line in the terminal's event log
+        /// </summary>
+        public void SaveToTerminalLog(Callemex_EventType type, string text)
+        {
+            File.AppendAllText(LogFile.FormatLogFileName(License.GetTempPath(), "SmTerminalLog"),
+                $"{DateTime.Now:yyyy-MM-dd HH:mm:ss} {type}: {text}{Environment.NewLine}");
+        }
 
         #endregion
     }

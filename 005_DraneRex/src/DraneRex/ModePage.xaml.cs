@@ -102,6 +102,9 @@ namespace DraneRex
                 case ProcessTypes.IWTO:
                     new IWTO.IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.PCTR:
+                    new PCTR.PCTRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

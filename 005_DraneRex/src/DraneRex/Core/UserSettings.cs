@@ -148,6 +148,13 @@ namespace DraneRex.Core
             public static string GetDefaultLabelPrinter() => Get("PCTR.LabelPrinter");
             public static string GetDefaultNetPrinter() => Get("PCTR.NetPrinter");
             public static void SetDefaultNetPrinter(string printer) => Set("PCTR.NetPrinter", printer);
+
+            public static void SetLoadSettings(SmJobBase loadBase, bool isLoadImage, bool isControlRemain)
+            {
+                Set("PCTR.LoadBase", loadBase);
+                Set("PCTR.LoadImage", isLoadImage);
+                Set("PCTR.ControlRemain", isControlRemain);
+            }
         }
 
         public static class VELRELIA

@@ -48,16 +48,16 @@ namespace DraneRex.Dialogs
         /// <typeparam name="TResult"></typeparam>
         /// <param name="opreration"></param>
         /// <param name="argument"></param>
-        /// <param name="doWorkHandler"></param>
+        /// <param name="runWorker"></param>
         /// <param name="runWorkerCompletedHandler"></param>
 		public static void Run<TArgument, TResult>(
             string opreration,
             bool isShowButton,
 			TArgument argument,
-			EventHandler<TaskWorkEventArgs<TArgument, TResult>> doWorkHandler,
+			EventHandler<TaskWorkEventArgs<TArgument, TResult>> runWorker,
 			EventHandler<RunWorkerCompletedEventArgs<TResult>> runWorkerCompletedHandler)
         {
-            var engine = new ModalWorkerEngine<TArgument, TResult>(doWorkHandler, runWorkerCompletedHandler);
+            var engine = new ModalWorkerEngine<TArgument, TResult>(runWorker, runWorkerCompletedHandler);
             // isShowButton decides whether the dialog offers a cancel button.
             engine.RunModal(opreration, isShowButton, argument);
         }
@@ -71,16 +71,16 @@ namespace DraneRex.Dialogs
 		/// <typeparam name="TResult"></typeparam>
 		/// <param name="opreration"></param>
 		/// <param name="argument"></param>
-		/// <param name="doWorkHandler"></param>
+		/// <param name="runWorker"></param>
 		/// <param name="runWorkerCompletedHandler"></param>
 		public static void Run<TArgument, TResult>(
             string opreration,
             TArgument argument,
-            EventHandler<TaskWorkEventArgs<TArgument, TResult>> doWorkHandler,
+            EventHandler<TaskWorkEventArgs<TArgument, TResult>> runWorker,
             EventHandler<RunWorkerCompletedEventArgs<TResult>> runWorkerCompletedHandler)
         {
 			// This overload always shows the cancel button.
-			Run(opreration, true, argument, doWorkHandler, runWorkerCompletedHandler);
+			Run(opreration, true, argument, runWorker, runWorkerCompletedHandler);
 		}
 
 
@@ -91,10 +91,10 @@ namespace DraneRex.Dialogs
         public static void RunProgress<TArgument, TResult>(
             string opreration,
             TArgument argument,
-            EventHandler<TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress>> doWorkHandler,
+            EventHandler<TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress>> runWorker,
             EventHandler<RunWorkerCompletedEventArgs<TResult>> runWorkerCompletedHandler)
         {
-            var engine = new ModalWorkerEngineProgress<TArgument, TResult>(doWorkHandler, runWorkerCompletedHandler);
+            var engine = new ModalWorkerEngineProgress<TArgument, TResult>(runWorker, runWorkerCompletedHandler);
             engine.RunModal(opreration, argument);
         }
 

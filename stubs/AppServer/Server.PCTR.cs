@@ -1,0 +1,108 @@
+// Stand-in for the application server: price control (PriceControlBO) and the card loads that price control, markdown
+// and sales-floor control read when they create a job.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace AppServer
+{
+    public sealed partial class Server
+    {
+        private JArray _priceControl;
+
+        private JArray PriceControl => _priceControl ??= Load("pricecontrol.json");
+
+        private object[] CallPCTR(Session s, string bo, string method, JArray args)
+        {
+            if (bo != "PriceControlBO")
+                return null;
+            switch (method)
+            {
+                case "GetProcessPCTRNum":
+                    return new object[] { Processes("PCTR").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                case "CreateProcessPCTR":
+                    JObject result = Arg<JObject>(args, 0);
+                    result["IsPrinted"] = args.Count > 1 ? args[1] : null;
+                    return new object[] { SaveProcess("PCTR", result) };
+                default:
+                    return CardLoad(s, method, args);
+            }
+        }
+
+        /// <summary>
+        /// The card data a job is created from, read as Get&lt;X&gt;Count / Read&lt;X&gt;First / Read&lt;X&gt;Next
+        /// (X: WeightBarCode, PriceCategoryes, BarCodes, Cards, Properties, Manufacturers, PriceDateSets, CardRemains,
+        /// DiscArticles), the cards chosen by the filter of the request
+        /// </summary>
+        private object[] CardLoad(Session s, string method, JArray args)
+        {
+            string name = method.StartsWith("Get") && method.EndsWith("Count") ? method.Substring(3, method.Length - 8)
+                : method.StartsWith("Read") && method.EndsWith("First") ? method.Substring(4, method.Length - 9) : null;
+            if (method.StartsWith("Read") && method.EndsWith("Next") && s.Cursors.ContainsKey(method.Substring(4, method.Length - 8)))
+                return Next(s, method.Substring(4, method.Length - 8));
+            IEnumerable<JToken> rows = name == null ? null : CardRows(s, name, args.Count > 0 ? args[0] as JObject : null);
+            if (rows == null)
+                return null;
+            return method.StartsWith("Get") ? new object[] { rows.Count() } : First(s, name, rows);
+        }
+
+        private IEnumerable<JToken> CardRows(Session s, string name, JObject filter)
+        {
+            int loc = (int?)filter?["LocID"] ?? s.LocationId;
+            IEnumerable<JToken> cards = Cards(filter);
+            JToken Info(JToken c) => PriceControl.FirstOrDefault(x => (string)x["Kind"] == "Card" && (string)x["Article"] == (string)c["Article"]);
+            switch (name)
+            {
+                case "WeightBarCode":
+                    return Enumerable.Empty<JToken>();
+                case "PriceCategoryes":
+                    return PriceControl.Where(x => (string)x["Kind"] == "PriceCategory")
+                        .Select(x => new JObject { ["ID"] = x["ID"], ["Category"] = x["Category"], ["IsMobile"] = x["IsMobile"] });
+                case "BarCodes":
+                    return cards.SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Article"] = c["Article"], ["SubArticle"] = "", ["Barcode"] = b, ["Quantity"] = 1 }));
+                case "Cards":
+                    return cards.Select(c => new JObject
+                    {
+                        ["Article"] = c["Article"], ["SubArticle"] = "", ["ShortName"] = c["Name"], ["Price"] = c["Price"],
+                        ["MeasurementId"] = ((string)c["Name"]).EndsWith(", кг") ? 2 : 1, ["IsWeight"] = ((string)c["Name"]).EndsWith(", кг"),
+                        ["IsMarked"] = false, ["CardType"] = 0
+                    });
+                case "Properties":
+                    return cards.SelectMany(c => (Info(c)?["Properties"] as JObject ?? new JObject()).Properties()
+                        .Select(p => new JObject { ["Article"] = c["Article"], ["Name"] = p.Name, ["Value"] = p.Value }));
+                case "Manufacturers":
+                    return cards.Where(c => Info(c)?["Producer"] != null).Select(c => new JObject { ["Article"] = c["Article"], ["Producer"] = Info(c)["Producer"] });
+                case "PriceDateSets":
+                    return cards.Where(c => Info(c)?["PriceDate"] != null).Select(c => new JObject { ["Article"] = c["Article"], ["PriceDate"] = Info(c)["PriceDate"] });
+                case "CardRemains":
+                    return cards.Select(c => new JObject { ["Article"] = c["Article"], ["Remain"] = c["Stocks"]?[loc.ToString()] ?? 0 });
+                case "DiscArticles":
+                    return DiscArticles(cards);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Cards by the filter's base: by classifiers (a card whose group is the chosen one or below it), none for a
+        /// price correction (10), all otherwise
+        /// </summary>
+        private IEnumerable<JToken> Cards(JObject filter)
+        {
+            int jobBase = (int?)filter?["JobBase"] ?? 4;
+            int[] ids = filter?["JobBaseIDs"]?.Type == JTokenType.Array ? filter["JobBaseIDs"].ToObject<int[]>() : new int[0];
+            if (jobBase == 10)
+                return Enumerable.Empty<JToken>();
+            if (jobBase != 0)
+                return _cards;
+            string[] trees = _classifiers.Where(c => ids.Contains((int)c["ID"])).Select(c => (string)c["Tree"]).ToArray();
+            return _cards.Where(c =>
+            {
+                int? classif = (int?)PriceControl.FirstOrDefault(x => (string)x["Kind"] == "Card" && (string)x["Article"] == (string)c["Article"])?["Classif"];
+                string tree = (string)_classifiers.FirstOrDefault(x => (int)x["ID"] == classif)?["Tree"];
+                return tree != null && trees.Any(t => tree.StartsWith(t));
+            });
+        }
+    }
+}
