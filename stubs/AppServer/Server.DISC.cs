@@ -1,7 +1,10 @@
-// Stand-in for the application server: markdown (MarkdownBO): reasons, markdown articles, label printing and the
-// processes terminals send.
+// Stand-in for the application server: markdown (MarkdownBO): reasons, markdown articles, label printing on the
+// network printers and the processes terminals send.
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace AppServer
@@ -12,6 +15,23 @@ namespace AppServer
 
         private JArray Markdown => _markdown ??= Load("markdown.json");
 
+        private object[] CallDISC(Session s, string bo, string method, JArray args)
+        {
+            if (bo != "MarkdownBO")
+                return null;
+            switch (method)
+            {
+                case "GetProcessDISCNum":
+                    return new object[] { Processes("DISC").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                case "CreateProcessDISC":
+                    return new object[] { SaveProcess("DISC", Arg<JObject>(args, 0)) };
+                case "PrintLabels":
+                    return PrintLabels(Arg<string>(args, 0), Arg<JArray>(args, 1));
+                default:
+                    return CardLoad(s, method, args);
+            }
+        }
+
         /// <summary>
         /// The markdown articles of the given cards
         /// </summary>
@@ -21,6 +41,25 @@ namespace AppServer
             return Markdown.Where(x => (string)x["Kind"] == "DiscArticle" && articles.Contains((string)x["Article"]))
                 .Select(x => new JObject { ["Article"] = x["Article"], ["DiscArticle"] = x["DiscArticle"], ["DiscName"] = x["DiscName"],
                     ["DiscPrice"] = x["DiscPrice"], ["DiscBarcode"] = x["DiscBarcode"] });
+        }
+
+        /// <summary>
+        /// Labels (Barcode, Article = markdown article, TimeScan) on a network printer: a label is printed when its
+        /// markdown article has a price; the printed ones are kept under labels/. Replies {attempted, printed, printed per label}
+        /// </summary>
+        private object[] PrintLabels(string printer, JArray labels)
+        {
+            if (!_printers.Any(p => (string)p["Printer"] == printer))
+                throw new InvalidOperationException($"Принтер \"{printer}\" не найден");
+            var done = labels.Select(l => Markdown.FirstOrDefault(x => (string)x["Kind"] == "DiscArticle" && (string)x["DiscArticle"] == (string)l["Article"]))
+                .Select(x => x?["DiscPrice"] is JValue { Type: not JTokenType.Null } price ? new JObject
+                {
+                    ["Article"] = x["DiscArticle"], ["Name"] = x["DiscName"], ["Price"] = price, ["Barcode"] = x["DiscBarcode"]
+                } : null).ToArray();
+            string dir = Directory.CreateDirectory(Path.Combine(_dataDir, "labels")).FullName;
+            File.WriteAllText(Path.Combine(dir, $"{Directory.GetFiles(dir).Length + 1:D6}.json"),
+                new JObject { ["Printer"] = printer, ["Labels"] = new JArray(done.Where(x => x != null)) }.ToString(Formatting.Indented));
+            return new object[] { labels.Count, done.Count(x => x != null), new JArray(done.Select(x => x != null)) };
         }
     }
 }

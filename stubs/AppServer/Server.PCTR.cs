@@ -79,6 +79,8 @@ namespace AppServer
                     return cards.Select(c => new JObject { ["Article"] = c["Article"], ["Remain"] = c["Stocks"]?[loc.ToString()] ?? 0 });
                 case "DiscArticles":
                     return DiscArticles(cards);
+                case "DiscReasons":
+                    return Markdown.Where(x => (string)x["Kind"] == "Reason").Select(x => new JObject { ["Id"] = x["Id"], ["Reason"] = x["Reason"] });
                 default:
                     return null;
             }
@@ -86,9 +88,16 @@ namespace AppServer
 
         /// <summary>
         /// Cards by the filter's base: by classifiers (a card whose group is the chosen one or below it), none for a
-        /// price correction (10), all otherwise
+        /// price correction (10), all otherwise; with OnlyPositiveRemain only those with a remain at the location
         /// </summary>
         private IEnumerable<JToken> Cards(JObject filter)
+        {
+            if ((bool?)filter?["OnlyPositiveRemain"] == true)
+                return CardsByBase(filter).Where(c => (decimal?)c["Stocks"]?[((int)filter["LocID"]).ToString()] > 0);
+            return CardsByBase(filter);
+        }
+
+        private IEnumerable<JToken> CardsByBase(JObject filter)
         {
             int jobBase = (int?)filter?["JobBase"] ?? 4;
             int[] ids = filter?["JobBaseIDs"]?.Type == JTokenType.Array ? filter["JobBaseIDs"].ToObject<int[]>() : new int[0];

@@ -380,6 +380,23 @@ namespace DraneRex
             ReadRowsSRV(typeBO, "DiscArticles", "Чтение артикулов уценки", "STDiscArticle", new[] { "Article", "DiscArticle", "DiscName", "DiscPrice", "DiscBarcode" }, ev, progress, arguments);
         }
 
+        public void GetDiscReasonsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "DiscReasons", "Чтение причин уценки", "STDiscReason", new[] { "Id", "Reason" }, ev, progress, new object[0]);
+        }
+
+        /// <summary>
+        /// The network printer price labels go to: the one chosen last, else the server's default
+        /// </summary>
+        public string GetPricePrinter()
+        {
+            string printer = UserSettings.PCTR.GetDefaultNetPrinter();
+            if (!string.IsNullOrEmpty(printer))
+                return printer;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<string>("SELECT Printer FROM STNetPrinters ORDER BY IsDefault DESC, Printer LIMIT 1");
+        }
+
         /// <summary>
         /// End of a data load: IsDataReaded and LastException tell the handler how it went
         /// </summary>

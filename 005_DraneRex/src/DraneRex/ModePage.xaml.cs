@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.PCTR:
                     new PCTR.PCTRModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.DISC:
+                    new DISC.DISCModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -77,7 +77,7 @@ namespace DraneRex.Core
             return value.ToString("0.###");
         }
 
-        public static string ToPriceStr(decimal value)
+        public static string ToPriceStr(this decimal value)
         {
             return value.ToString("0.00");
         }

@@ -6,6 +6,7 @@ using Xamarin.Forms.Xaml;
 using SQLite;
 
 using DraneRex.Controls;
+using DraneRex.Core;
 using DraneRex.Objects;
 
 namespace DraneRex.DISC
@@ -17,6 +18,39 @@ namespace DraneRex.DISC
 		private DISCProcModel _model;
 		private DISCLogRow _current;
 		private EventHandler<bool> _onOkHandler;
+
+		public DISCLogRowDlg(DISCProcPageLog parent, DISCProcModel model, DISCLogRow current, EventHandler<bool> onOkHandler)
+		{
+			_parent = parent;
+			_model = model;
+			_current = current;
+			_onOkHandler = onOkHandler;
+			InitializeComponent();
+
+			HeaderText.Text = "Уценка товара";
+			BarcodeLB.Text = "Штриховой код:";
+			ScanningLB.Text = "Количество:";
+			BarCodeEB.Text = current.Barcode;
+			ScanningEB.Text = ServiceFunc.ToQuantityStr(current.QuantityReading);
+			BarCodeEB.IsEnabled = ScanningEB.IsEnabled = false;
+			ArticleLB.Text = current.Title;
+			PriceLBH.Text = "Цена:";
+			PriceLB.Text = ServiceFunc.ToPriceStr(current.Price);
+			DiscArticleLB.Text = current.DiscArticle + " " + current.DiscName;
+			PriceDiscLB.Text = current.NewPrice == null ? string.Empty : "Цена уценки: " + ServiceFunc.ToPriceStr(current.NewPrice.Value);
+			PrintedLB.Text = "Напечатано этикеток: " + current.PrintedQuantity;
+			DateTimeLB.Text = current.DateTimeOutStr;
+
+			ReasonsCB.ButtonText = "Причина";
+			FillDiscReasons();
+			ReasonsCB.SetValueByDescription(current.Reason);
+			// The chosen reason is written to the row at once, so OK only closes the dialog.
+			ReasonsCB.TextChanged += (sndr, ev) =>
+			{
+				if (ReasonsCB.Value != null && ReasonsCB.Value.Description != _current.Reason)
+					_model.UpdateReason(_current, ReasonsCB.Value.Description);
+			};
+		}
 
 		private void FillDiscReasons()
 		{
