@@ -12,5 +12,21 @@ namespace Android.Graphics {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// a bitmap made on the managed side (SkiaSharp.Views.Android's ToBitmap): its ARGB pixels, row by row
+		readonly int [] pixels;
+
+		internal Bitmap (int width, int height, int [] pixels)
+		{
+			Width = width;
+			Height = height;
+			this.pixels = pixels;
+		}
+
+		public int Width { get; }
+
+		public int Height { get; }
+
+		public int GetPixel (int x, int y) => pixels [y * Width + x];
 	}
 }
