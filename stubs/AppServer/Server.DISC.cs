@@ -1,5 +1,5 @@
 // Stand-in for the application server: markdown (MarkdownBO): reasons, markdown articles, label printing on the
-// network printers and the processes terminals send.
+// network printers (markdown and sales-floor control) and the processes terminals send.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -44,18 +44,18 @@ namespace AppServer
         }
 
         /// <summary>
-        /// Labels (Barcode, Article = markdown article, TimeScan) on a network printer: a label is printed when its
-        /// markdown article has a price; the printed ones are kept under labels/. Replies {attempted, printed, printed per label}
+        /// Labels (Barcode, Article: a markdown article or a card, TimeScan) on a network printer: a label is printed
+        /// when its article has a price; the printed ones are kept under labels/. Replies {attempted, printed, printed per label}
         /// </summary>
         private object[] PrintLabels(string printer, JArray labels)
         {
             if (!_printers.Any(p => (string)p["Printer"] == printer))
                 throw new InvalidOperationException($"Принтер \"{printer}\" не найден");
-            var done = labels.Select(l => Markdown.FirstOrDefault(x => (string)x["Kind"] == "DiscArticle" && (string)x["DiscArticle"] == (string)l["Article"]))
-                .Select(x => x?["DiscPrice"] is JValue { Type: not JTokenType.Null } price ? new JObject
-                {
-                    ["Article"] = x["DiscArticle"], ["Name"] = x["DiscName"], ["Price"] = price, ["Barcode"] = x["DiscBarcode"]
-                } : null).ToArray();
+            var done = labels.Select(l => (JToken)Markdown.FirstOrDefault(x => (string)x["Kind"] == "DiscArticle" && (string)x["DiscArticle"] == (string)l["Article"])
+                    is JToken d ? new JObject { ["Article"] = d["DiscArticle"], ["Name"] = d["DiscName"], ["Price"] = d["DiscPrice"], ["Barcode"] = d["DiscBarcode"] }
+                    : _cards.FirstOrDefault(c => (string)c["Article"] == (string)l["Article"]) is JToken c
+                    ? new JObject { ["Article"] = c["Article"], ["Name"] = c["Name"], ["Price"] = c["Price"], ["Barcode"] = l["Barcode"] } : null)
+                .Select(x => x?["Price"] is JValue { Type: not JTokenType.Null } ? x : null).ToArray();
             string dir = Directory.CreateDirectory(Path.Combine(_dataDir, "labels")).FullName;
             File.WriteAllText(Path.Combine(dir, $"{Directory.GetFiles(dir).Length + 1:D6}.json"),
                 new JObject { ["Printer"] = printer, ["Labels"] = new JArray(done.Where(x => x != null)) }.ToString(Formatting.Indented));

@@ -32,8 +32,8 @@ namespace AppServer
 
         /// <summary>
         /// The card data a job is created from, read as Get&lt;X&gt;Count / Read&lt;X&gt;First / Read&lt;X&gt;Next
-        /// (X: WeightBarCode, PriceCategoryes, BarCodes, Cards, Properties, Manufacturers, PriceDateSets, CardRemains,
-        /// DiscArticles), the cards chosen by the filter of the request
+        /// (X: WeightBarCode, PriceCategoryes, Measurements, BarCodes, Cards, Properties, Manufacturers, PriceDateSets, CardRemains,
+        /// DiscArticles, DiscReasons), the cards chosen by the filter of the request
         /// </summary>
         private object[] CardLoad(Session s, string method, JArray args)
         {
@@ -79,6 +79,8 @@ namespace AppServer
                     return cards.Select(c => new JObject { ["Article"] = c["Article"], ["Remain"] = c["Stocks"]?[loc.ToString()] ?? 0 });
                 case "DiscArticles":
                     return DiscArticles(cards);
+                case "Measurements":
+                    return PriceControl.Where(x => (string)x["Kind"] == "Measurement").Select(x => new JObject { ["ID"] = x["ID"], ["Name"] = x["Name"], ["Prec"] = x["Prec"] });
                 case "DiscReasons":
                     return Markdown.Where(x => (string)x["Kind"] == "Reason").Select(x => new JObject { ["Id"] = x["Id"], ["Reason"] = x["Reason"] });
                 default:

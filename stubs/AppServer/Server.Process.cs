@@ -45,7 +45,7 @@ namespace AppServer
                 case "GetPGInvZones":
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
-                    return CallPCTR(s, bo, method, args) ?? CallDISC(s, bo, method, args)
+                    return CallPCTR(s, bo, method, args) ?? CallDISC(s, bo, method, args) ?? CallHCTR(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

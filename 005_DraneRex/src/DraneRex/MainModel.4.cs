@@ -385,6 +385,24 @@ namespace DraneRex
             ReadRowsSRV(typeBO, "DiscReasons", "Чтение причин уценки", "STDiscReason", new[] { "Id", "Reason" }, ev, progress, new object[0]);
         }
 
+        public void GetMeasurementsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "Measurements", "Чтение единиц измерения", "STMeasurement", new[] { "ID", "Name", "Prec" }, ev, progress, new object[0]);
+        }
+
+        /// <summary>
+        /// Whether a unit of measurement takes fractions: its precision (digits after the point) and its name
+        /// </summary>
+        public bool IsMeaseFract(int measurementId, out int precision, out string measName)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                precision = conn.ExecuteScalar<int>("SELECT IFNULL(MAX(Prec), 0) FROM STMeasurement WHERE ID = ?", measurementId);
+                measName = conn.ExecuteScalar<string>("SELECT Name FROM STMeasurement WHERE ID = ?", measurementId) ?? string.Empty;
+            }
+            return precision > 0;
+        }
+
         /// <summary>
         /// The network printer price labels go to: the one chosen last, else the server's default
         /// </summary>

@@ -108,6 +108,9 @@ namespace DraneRex
                 case ProcessTypes.DISC:
                     new DISC.DISCModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.HCTR:
+                    new HCTR.HCTRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

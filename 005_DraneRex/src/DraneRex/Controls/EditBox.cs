@@ -29,5 +29,14 @@ namespace DraneRex.Controls
         {
             return EntryCtrl.Focus();
         }
+
+        /// <summary>
+        /// Selects the whole text, so typing replaces it
+        /// </summary>
+        public void SelectText()
+        {
+            EntryCtrl.CursorPosition = 0;
+            EntryCtrl.SelectionLength = Text?.Length ?? 0;
+        }
     }
 }

@@ -19,6 +19,15 @@ namespace DraneRex.HCTR
 
         private HCTRModel _model;
 
+        public HCTRConfirmPrintDlg(HCTRModel model, EventHandler<int> onSelectHandler)
+        {
+            _model = model;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            QuantityEB.Text = "1";
+            SetPrinterData();
+        }
+
         private void SetPrinterData()
         {
             // The label names only the printer of the selected mode, and only if that printer has

@@ -1,6 +1,5 @@
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.Action;
 using System;
 using System.Linq;
 using Xamarin.Forms;
@@ -13,6 +12,15 @@ namespace DraneRex.HCTR
         HCTRProcModel _model;
         EventHandler<bool> _onSelectHandler;
         HCTRLogRow _rowData;
+
+        public HCTRInputQuantityDlg(HCTRProcModel model, HCTRLogRow rowData, EventHandler<bool> onSelectHandler)
+        {
+            _model = model;
+            _rowData = rowData;
+            _onSelectHandler = onSelectHandler;
+            InitializeComponent();
+            FillData();
+        }
 
         public MainModel MainModel
         {

@@ -28,7 +28,7 @@ namespace DraneRex.HCTR
             // The barcode is shown for reference only and cannot be edited.
             BarCodeEB.IsEnabled = false;
 
-            ArticleLB.FormattedText = DraneRex.Objects.PROCProcModel.CreateLogArticleInfoText(_current, onlyShortName: false, fMaxLine: true);
+            ArticleLB.FormattedText = DraneRex.Objects.PROCProcModel.CreateLogArticleInfoText(_current, false);
             DateTimeLB.Text = _current.DateTimeOutStr;
             PriceLB.Text = _current.Price.ToPriceStr();
             PriceCategory.Text = _current.CategoryName + " (" + _current.IsPrintedStr + ")";

@@ -1,0 +1,93 @@
+using System;
+using DraneRex.Controls;
+using DraneRex.Core;
+using DraneRex.Scanner;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DraneRex.HCTR
+{
+    /// <summary>
+    /// Контроль зала: сканирование с остатками и заказом, журнал, заказанные товары, завершение
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class HCTRProcDlg : TabbedPage
+    {
+        HCTRContinueDlg _parent;
+        HCTRProcModel _model;
+        IScanner _scanner;
+
+        public event EventHandler<string> Scan;
+
+        public HCTRProcPageScan ScanPage => PageScan;
+        public HCTRProcPageLog LogPage => PageLog;
+
+        public HCTRProcDlg(HCTRContinueDlg parent, HCTRModel model)
+        {
+            _parent = parent;
+            InitializeComponent();
+            _model = new HCTRProcModel(model, PageLog);
+            BarBackgroundColor = BaseControl.BackGroundColor;
+
+            PageScan.SetModel(_model);
+            PageLog.SetModel(_model);
+            PageSpec.SetModel(_model);
+            PageEnd.SetModel(_model);
+
+            Scan += OnScan;
+            _scanner = model.MainModel.GetScanner(Scan);
+            _scanner?.Open();
+
+            CurrentPageChanged += (s, e) =>
+            {
+                if (CurrentPage == PageLog)
+                    PageLog.ReloadLog();
+                else if (CurrentPage == PageSpec)
+                    PageSpec.ReloadSpec();
+            };
+            if (model.ProcData.IsEnded)
+            {
+                Children.Remove(PageScan);
+                PageLog.ReloadLog();
+            }
+            EnableDisable();
+        }
+
+        public void OnScan(object sender, string e)
+        {
+            string barcode = SafeString.AvoidNull(e).Trim(new char[] { '\n', ' ', '\0' });
+            if (!string.IsNullOrEmpty(barcode) && Children.Contains(PageScan))
+            {
+                CurrentPage = PageScan;
+                PageScan.OnScan(barcode);
+            }
+        }
+
+        public void EnableDisable()
+        {
+            PageLog.EnableDisable();
+            PageEnd.EnableDisable();
+        }
+
+        public void Exit() => Exit(false);
+
+        public void Exit(bool isDeleted)
+        {
+            if (_scanner != null)
+            {
+                _scanner.Close();
+                Scan -= OnScan;
+                _scanner = null;
+            }
+            _parent.CloseProcDlg();
+            if (isDeleted)
+                _parent.Exit();
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            Exit();
+            return true;
+        }
+    }
+}
