@@ -102,6 +102,15 @@ namespace DraneRex
                 case ProcessTypes.IWTO:
                     new IWTO.IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.INVT:
+                    new INVT.INVTModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.INVTF:
+                    new INVTF.INVT_FModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.OINV:
+                    new OINV.OINVModel(MainModel, this).Start();
+                    break;
                 case ProcessTypes.PCTR:
                     new PCTR.PCTRModel(MainModel, this).Start();
                     break;
