@@ -89,8 +89,8 @@ namespace AppServer
         }
 
         /// <summary>
-        /// Cards by the filter's base: by classifiers (a card whose group is the chosen one or below it), none for a
-        /// price correction (10), all otherwise; with OnlyPositiveRemain only those with a remain at the location
+        /// Cards by the filter's base: those of the chosen classifiers, matrices, zones or planogram units (CardsOfBase),
+        /// none for a price correction (10), all otherwise; with OnlyPositiveRemain only those with a remain at the location
         /// </summary>
         private IEnumerable<JToken> Cards(JObject filter)
         {
@@ -103,17 +103,8 @@ namespace AppServer
         {
             int jobBase = (int?)filter?["JobBase"] ?? 4;
             int[] ids = filter?["JobBaseIDs"]?.Type == JTokenType.Array ? filter["JobBaseIDs"].ToObject<int[]>() : new int[0];
-            if (jobBase == 10)
-                return Enumerable.Empty<JToken>();
-            if (jobBase != 0)
-                return _cards;
-            string[] trees = _classifiers.Where(c => ids.Contains((int)c["ID"])).Select(c => (string)c["Tree"]).ToArray();
-            return _cards.Where(c =>
-            {
-                int? classif = (int?)PriceControl.FirstOrDefault(x => (string)x["Kind"] == "Card" && (string)x["Article"] == (string)c["Article"])?["Classif"];
-                string tree = (string)_classifiers.FirstOrDefault(x => (int)x["ID"] == classif)?["Tree"];
-                return tree != null && trees.Any(t => tree.StartsWith(t));
-            });
+            _cardBases ??= Load("cardbases.json");
+            return jobBase == 10 ? Enumerable.Empty<JToken>() : jobBase >= 0 && jobBase <= 4 ? CardsOfBase(jobBase, ids) : _cards;
         }
     }
 }
