@@ -90,7 +90,7 @@ namespace AppServer
 
         /// <summary>
         /// Cards by the filter's base: those of the chosen classifiers, matrices, zones or planogram units (CardsOfBase),
-        /// none for a price correction (10), all otherwise; with OnlyPositiveRemain only those with a remain at the location
+        /// all otherwise; with OnlyPositiveRemain only those with a remain at the location
         /// </summary>
         private IEnumerable<JToken> Cards(JObject filter)
         {
@@ -104,7 +104,7 @@ namespace AppServer
             int jobBase = (int?)filter?["JobBase"] ?? 4;
             int[] ids = filter?["JobBaseIDs"]?.Type == JTokenType.Array ? filter["JobBaseIDs"].ToObject<int[]>() : new int[0];
             _cardBases ??= Load("cardbases.json");
-            return jobBase == 10 ? Enumerable.Empty<JToken>() : jobBase >= 0 && jobBase <= 4 ? CardsOfBase(jobBase, ids) : _cards;
+            return jobBase >= 0 && jobBase <= 4 ? CardsOfBase(jobBase, ids) : _cards;
         }
     }
 }

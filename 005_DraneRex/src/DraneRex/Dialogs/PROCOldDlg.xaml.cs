@@ -55,7 +55,11 @@ namespace DraneRex.Dialogs
         {
             Callemex_Job job = _current;
             if (job != null)
-                _model.SendProcessDataSRV(job, false, (sndr, ev) => _jobs = _model.GetJobsDB());
+                _model.SendProcessDataSRV(job, false, (sndr, ev) =>
+                {
+                    _jobs = _model.GetJobsDB();
+                    Refresh();
+                });
         }
 
         void OnOpen(object sender, EventArgs e)

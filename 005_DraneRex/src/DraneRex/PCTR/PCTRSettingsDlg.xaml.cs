@@ -15,7 +15,7 @@ namespace DraneRex.PCTR
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PCTRSettingsDlg : ContentPage
     {
-        static readonly SmJobBase[] Bases = { SmJobBase.All, SmJobBase.ByClassifs, SmJobBase.ByMatrixClassifs, SmJobBase.ByInventoryZones, SmJobBase.ByPGUnits, SmJobBase.ByPrices };
+        static readonly SmJobBase[] Bases = { SmJobBase.All, SmJobBase.ByClassifs, SmJobBase.ByMatrixClassifs, SmJobBase.ByInventoryZones, SmJobBase.ByPGUnits };
         PCTRModelCreate _model;
 
         public PCTRSettingsDlg(PCTRModelCreate model)
@@ -30,8 +30,7 @@ namespace DraneRex.PCTR
                 { 1, new RadioButtonData("по группам товаров", true, 0) },
                 { 2, new RadioButtonData("по номенклатурам", true, 0) },
                 { 3, new RadioButtonData("по зонам инвентаризации", true, 0) },
-                { 4, new RadioButtonData("по элементам планограммы", true, 0) },
-                { 5, new RadioButtonData("корректировка цен", true, 0) }
+                { 4, new RadioButtonData("по элементам планограммы", true, 0) }
             };
             TypeLoading.SelectedIndex = Math.Max(0, Array.IndexOf(Bases, loadBase));
             IsLoadImage.IsToggled = isLoadImage;
