@@ -1,4 +1,5 @@
-// Stand-in for the application server: markdown (MarkdownBO): reasons, markdown articles, label printing on the
+// Stand-in for the application server: markdown (MarkdownBO): reasons, markdown articles, the lookup of a barcode the
+// terminal does not know, label printing on the
 // network printers (markdown and sales-floor control) and the processes terminals send.
 using System;
 using System.Collections.Generic;
@@ -27,6 +28,16 @@ namespace AppServer
                     return new object[] { SaveProcess("DISC", Arg<JObject>(args, 0)) };
                 case "PrintLabels":
                     return PrintLabels(Arg<string>(args, 0), Arg<JArray>(args, 1));
+                case "GetArticleByBarcode":
+                    string barcode = Arg<string>(args, 0);
+                    JToken card = _cards.FirstOrDefault(c => c["Barcodes"].Values<string>().Contains(barcode));
+                    return card == null ? new object[] { null, null, null } : new object[] { new JObject
+                    {
+                        ["Barcode"] = barcode, ["Article"] = card["Article"], ["SubArticle"] = "", ["ShortName"] = card["Name"], ["QuantityBarcode"] = 1,
+                        ["Price"] = card["Price"], ["IsWeight"] = ((string)card["Name"]).EndsWith(", кг")
+                    }, card["Article"], null };
+                case "GetDiscArticle":
+                    return new object[] { DiscArticles(_cards.Where(c => (string)c["Article"] == Arg<string>(args, 0))).FirstOrDefault() };
                 default:
                     return CardLoad(s, method, args);
             }

@@ -53,6 +53,7 @@ namespace DraneRex.Tests.App
         public void GoodsMarkedDownWithAReasonGetTheirLabelsPrintedAndTheServerHoldsTheProcess()
         {
             Assert.Contains("(DISCSettings)", StartDisc());
+            Assert.Contains("загрузка в ходе работы on", _t.Execute("tap загрузка в ходе работы"));
             _t.Execute("tap btSelect");
             Assert.Contains("Выберите причину уценки", _t.Execute("scan 4600000000015"));
             _t.Execute("dialog ОК");

@@ -19,7 +19,6 @@ namespace DraneRex.DISC
         public override string BO => "MarkdownBO";
         public override string SHORT_PROCNAME => "DISC";
         public override string PROCNAME => "Уценка";
-        public override bool IsCanChangeQuantity => MainModel.IsRight(CallemexRights.DISC_ManualQty, "DISC_ManualQty");
 
         public Callemex_DISCJob ProcData { get; set; }
 

@@ -75,9 +75,13 @@ namespace DraneRex.DISC
                     ModalWorkerProgress progress = new ModalWorkerProgress("Чтение префикса весового штрихкода");
                     MainModel.GetWeightBarCodeSRV(_model.BO, ev, progress);
                     MainModel.GetDiscReasonsSRV(_model.BO, ev, progress);
-                    MainModel.GetBarCodesSRV(_model.BO, ev, progress, ev.Argument);
-                    MainModel.GetCardsSRV(_model.BO, ev, progress, ev.Argument);
-                    MainModel.GetDiscArticlesSRV(_model.BO, ev, progress, ev.Argument);
+                    // With the load in the course of work the cards come from the server as they are scanned
+                    if (_jobBase != SmJobBase.OnLine)
+                    {
+                        MainModel.GetBarCodesSRV(_model.BO, ev, progress, ev.Argument);
+                        MainModel.GetCardsSRV(_model.BO, ev, progress, ev.Argument);
+                        MainModel.GetDiscArticlesSRV(_model.BO, ev, progress, ev.Argument);
+                    }
                     ev.Result = new object[] { true };
                 }, runWorkerCompletedHandler: (sndr, ev) =>
                 {

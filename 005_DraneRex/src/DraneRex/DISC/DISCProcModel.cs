@@ -63,6 +63,42 @@ namespace DraneRex.DISC
             return null;
         }
 
+        /// <summary>
+        /// Неизвестный штрихкод запрашивается с сервера: карточка, штрихкод и артикул уценки записываются в БД.
+        /// Обработчик получает true, когда товар найден
+        /// </summary>
+        public void GetArticleSRV(string barcode, EventHandler<bool> onFound)
+        {
+            ModalWorker.Run<string, object[]>("Поиск товара на сервере", barcode, (sndr, ev) =>
+            {
+                object[] card = TerminalNetConnector.ExecuteBO(DISCModel.BO, "GetArticleByBarcode",
+                    new[] { typeof(CallemexBarCodeData), typeof(string), typeof(string) }, ev.Argument, ProcData.LocID, false);
+                object[] disc = card[0] == null ? new object[1]
+                    : TerminalNetConnector.ExecuteBO(DISCModel.BO, "GetDiscArticle", new[] { typeof(Callemex_DiscArticle) }, card[1]);
+                ev.Result = new object[] { card[0], disc[0] };
+            }, (sndr, ev) =>
+            {
+                if (ev.Error != null)
+                {
+                    ErrorHandler.Report(ev.Error, (sndr1, ev1) => onFound(this, false));
+                    return;
+                }
+                if (ev.Cancelled)
+                    return;
+                if (ev.Result[0] is CallemexBarCodeData d)
+                    using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                    {
+                        conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight) VALUES (?, ?, ?, ?, ?, ?)",
+                            d.Article, d.SubArticle, d.ShortName, d.Price, d.MeasurementId, d.IsWeight);
+                        conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", d.Article, d.SubArticle, d.Barcode, d.QuantityBarcode);
+                        if (ev.Result[1] is Callemex_DiscArticle a)
+                            conn.Execute("INSERT INTO STDiscArticle (Article, DiscArticle, DiscName, DiscPrice, DiscBarcode) VALUES (?, ?, ?, ?, ?)",
+                                a.Article, a.DiscArticle, a.DiscName, a.DiscPrice, a.DiscBarcode);
+                    }
+                onFound(this, ev.Result[0] != null);
+            });
+        }
+
         public List<DISCLogRow> GetLogRows()
         {
             using (SQLiteConn conn = new SQLiteConn(DB.DBPath))

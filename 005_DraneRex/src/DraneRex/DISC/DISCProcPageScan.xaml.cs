@@ -47,6 +47,17 @@ namespace DraneRex.DISC
         public void OnScan(string barcode)
         {
             BarCodeEB.Text = barcode;
+            if (_model.MainModel.GetBCDataDB(_model.MainModel.GetBCArticleKey(barcode)) == null)
+            {
+                // Данные неизвестных штрихкодов запрашиваются с сервера
+                _model.GetArticleSRV(barcode, (sndr, isFound) => ShowScan(barcode));
+                return;
+            }
+            ShowScan(barcode);
+        }
+
+        void ShowScan(string barcode)
+        {
             string error = _model.OnScan(barcode, ReasonsCB.Value?.Description, out DISCLogRow row);
             if (error != null)
             {

@@ -20,7 +20,6 @@ namespace DraneRex.HCTR
         public event EventHandler<string> Scan;
 
         public HCTRProcPageScan ScanPage => PageScan;
-        public HCTRProcPageLog LogPage => PageLog;
 
         public HCTRProcDlg(HCTRContinueDlg parent, HCTRModel model)
         {

@@ -18,8 +18,6 @@ namespace DraneRex.PCTR
         EventHandler<bool> _onExit;
         PCTRProcDlg _procDlg;
 
-        public PCTRModel PCTRModel => _model;
-
         public PCTRContinueDlg(PCTRModel model, EventHandler<bool> onExit)
         {
             InitializeComponent();

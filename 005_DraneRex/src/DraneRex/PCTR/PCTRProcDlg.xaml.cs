@@ -20,8 +20,6 @@ namespace DraneRex.PCTR
         public event EventHandler<string> Scan;
 
         public PCTRProcPageScan ScanPage => PageScan;
-        public PCTRProcPageLog LogPage => PageLog;
-        public PCTRProcModel PCTRProcModel => _model;
 
         public PCTRProcDlg(PCTRContinueDlg parent, PCTRModel model)
         {
