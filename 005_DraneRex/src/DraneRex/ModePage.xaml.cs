@@ -102,6 +102,15 @@ namespace DraneRex
                 case ProcessTypes.IWTO:
                     new IWTO.IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.WIWO:
+                    new WIWO.WIWOModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ALCC:
+                    new ALCC.ALCCModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.MARK:
+                    new MARK.MARKModel(MainModel, this).Start();
+                    break;
                 case ProcessTypes.INVT:
                     new INVT.INVTModel(MainModel, this).Start();
                     break;
@@ -110,6 +119,9 @@ namespace DraneRex
                     break;
                 case ProcessTypes.OINV:
                     new OINV.OINVModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.VELRELIA:
+                    new VELRELIA.VELRELIAModel(MainModel, this).Start();
                     break;
                 case ProcessTypes.PCTR:
                     new PCTR.PCTRModel(MainModel, this).Start();

@@ -1,5 +1,4 @@
 using Android.Views;
-using DraneRex.BL;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
 using System;
@@ -124,16 +123,18 @@ namespace DraneRex.MARK
                 {
                     MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        // The handler's true argument requests discarding, while Exit and Back
-                        // pass false to leave the data in place.
-                        _onExitHandler.Invoke(null, true);
+                        // The handler's true argument (on Yes) requests discarding, while Exit and
+                        // Back pass false to leave the data in place.
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler.Invoke(null, true);
                     });
                 }
                 else
                 {
                     MessageBox.Show("Предыдущие данные процесса будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) =>
                     {
-                        _onExitHandler.Invoke(null, true);
+                        if (ev1 == DialogResult.Yes)
+                            _onExitHandler.Invoke(null, true);
                     });
                 }
             }
