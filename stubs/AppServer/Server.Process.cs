@@ -49,6 +49,7 @@ namespace AppServer
                         ?? CallVELRELIA(s, bo, method, args)
                         ?? CallCounting(s, bo, method, args)
                         ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args)
+                        ?? CallPCTR(s, bo, method, args) ?? CallDISC(s, bo, method, args) ?? CallHCTR(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

@@ -135,6 +135,15 @@ namespace DraneRex
                 case ProcessTypes.ORSH_IWTO:
                     new ORSH_IWTO.ORSH_IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.PCTR:
+                    new PCTR.PCTRModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.DISC:
+                    new DISC.DISCModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.HCTR:
+                    new HCTR.HCTRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
