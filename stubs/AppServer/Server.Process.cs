@@ -48,7 +48,8 @@ namespace AppServer
                     return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args)
                         ?? CallVELRELIA(s, bo, method, args)
                         ?? CallCounting(s, bo, method, args)
-                        ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
+                        ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args)
+                        ?? CallPCTR(s, bo, method, args) ?? CallDISC(s, bo, method, args) ?? CallHCTR(s, bo, method, args) ?? CallORDZ(s, bo, method, args) ?? CallPORD(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

@@ -8,6 +8,7 @@ using DraneRex.Dialogs;
 using DraneRex.Objects;
 using DraneRex.Scanner;
 using DraneRex.Server;
+using Newtonsoft.Json.Linq;
 
 namespace DraneRex
 {
@@ -289,114 +290,7 @@ namespace DraneRex
 
         #endregion
 
-        #region Loading of process data (weight barcodes, barcodes, cards) and the terminal log
-
-        /// <summary>
-        /// Reads a count and then a First/Next cursor of T from the server inside a progress worker, passing each batch to save
-        /// </summary>
-        private int ReadCursorSRV<T, TArgument, TResult>(string typeBO, string name, string operation, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev,
-            ModalWorkerProgress progress, object[] arguments, Action<T[]> save)
-        {
-            progress.Operation = "Чтение количества: " + operation;
-            progress.CurValue = 0;
-            progress.MaxValue = 0;
-            ev.ReportProgress(progress);
-            object[] count = TerminalNetConnector.ExecuteBO(typeBO, "Get" + name + "Count", new[] { typeof(int) }, arguments);
-            if (count[0] == null)
-                throw new BaseException("Ошибка получения количества с сервера: " + operation);
-            int cnt = Convert.ToInt32(count[0]);
-            progress.Operation = "Чтение: " + operation;
-            progress.MaxValue = cnt;
-            ev.ReportProgress(progress);
-            Type[] returnTypes = { typeof(bool), typeof(T[]) };
-            object[] values = TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "First", returnTypes, arguments);
-            while (true)
-            {
-                if (values[0] == null || values[1] == null)
-                    throw new BaseException("Ошибка получения с сервера: " + operation);
-                ev.Interrogate();
-                T[] batch = (T[])values[1];
-                save(batch);
-                progress.CurValue = Math.Min(progress.MaxValue, progress.CurValue + batch.Length);
-                ev.ReportProgress(progress);
-                if (Convert.ToBoolean(values[0]))
-                    return cnt;
-                values = TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "Next", returnTypes);
-            }
-        }
-
-        /// <summary>
-        /// The weight-barcode prefixes replace those in the local database
-        /// </summary>
-        public void GetWeightBarCodeSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
-        {
-            CallemexBCParam[] prefixes = (CallemexBCParam[])TerminalNetConnector.ExecuteBO(typeBO, "GetWeightBarCode", new[] { typeof(CallemexBCParam[]) })[0]
-                ?? throw new BaseException("Ошибка получения префикса весового штрихкода с сервера");
-            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
-            {
-                conn.BeginTransaction();
-                conn.Execute("DELETE FROM STWeightBCPrefix");
-                foreach (CallemexBCParam p in prefixes)
-                    conn.Execute("INSERT INTO STWeightBCPrefix (Prefix, CodeLength, WeightLength) VALUES (?, ?, ?)", p.Prefix, p.CodeLength, p.WeightLength);
-                conn.Commit();
-            }
-            GetWeightBCPrefsBD();
-        }
-
-        public int GetBarCodesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
-        {
-            return ReadCursorSRV<CallemexBarCodeRecord1, TArgument, TResult>(typeBO, "BarCodes", "штрихкоды товаров", ev, progress, arguments, batch =>
-            {
-                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
-                {
-                    conn.BeginTransaction();
-                    foreach (CallemexBarCodeRecord1 b in batch)
-                    {
-                        conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", b.Barcode);
-                        conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", b.Article, b.SubArticle, b.Barcode, b.Quantity);
-                    }
-                    conn.Commit();
-                }
-            });
-        }
-
-        /// <summary>
-        /// Returns the server's count of cards
-        /// </summary>
-        public int GetCardsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
-        {
-            return ReadCursorSRV<CallemexBarCodeData, TArgument, TResult>(typeBO, "Cards", "карточки товаров", ev, progress, arguments, batch =>
-            {
-                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
-                {
-                    conn.BeginTransaction();
-                    foreach (CallemexBarCodeData c in batch)
-                        conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                            c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
-                    conn.Commit();
-                }
-            });
-        }
-
-        /// <summary>
-        /// Ends a load: IsDataReaded and LastException tell the handler how it went (a cancel sets neither)
-        /// </summary>
-        public void FinalGetDataSRV<TResult>(object sender, RunWorkerCompletedEventArgs<TResult> ev, EventHandler onDone, string errorMessage)
-        {
-            LastException = ev.Error == null ? null : new BaseException(errorMessage + ": " + ev.Error.Message, ev.Error);
-            IsDataReaded = ev.Error == null && !ev.Cancelled;
-            onDone(sender, EventArgs.Empty);
-        }
-
-        /// <summary>
-        /// The loaded cards with their barcodes and properties
-        /// </summary>
-        public void DeleteBaseBD(SQLiteConn conn)
-        {
-            conn.Execute("DELETE FROM STCard");
-            conn.Execute("DELETE FROM STStoreUnits");
-            conn.Execute("DELETE FROM STCardProperties");
-        }
+        #region Card properties and the terminal log of the ordering processes
 
         public void SavePropertiesBD(SQLiteConn conn, CallemexCardProperties[] properties)
         {
@@ -406,14 +300,7 @@ namespace DraneRex
                 conn.Execute("INSERT INTO STCardProperties (Article, Name, Value) VALUES (?, ?, ?)", p.Article, p.Name, p.Value);
         }
 
-        /// <summary>
-        /// The terminal's journal of process events, beside the error log
-        /// </summary>
-        public void SaveToTerminalLog(int recordType, string info)
-        {
-            File.AppendAllText(LogFile.FormatLogFileName(License.GetTempPath(), "SmTerminalLog"),
-                $"{DateTime.Now:dd.MM.yyyy HH:mm:ss} {(LogRecordType)recordType} {info}{Environment.NewLine}");
-        }
+        public void SaveToTerminalLog(int recordType, string info) => SaveToTerminalLog((Callemex_EventType)recordType, info);
 
         #endregion
 
@@ -445,6 +332,164 @@ namespace DraneRex
         {
             ReadSRV("Поиск товара на сервере", () => TerminalNetConnector.ExecuteBO(typeBO, "GetArticleByBarcode",
                 new[] { typeof(CallemexBarCodeData), typeof(string), typeof(string) }, barcode, UserData.LocationId, isFindPK), onDone);
+        }
+
+        #endregion
+
+        #region Card data loads of the process creators (weight prefixes, price categories, barcodes, cards ...)
+
+        /// <summary>
+        /// Reads one kind of row from the server in batches (Get&lt;name&gt;Count, Read&lt;name&gt;First, Read&lt;name&gt;Next)
+        /// into a local table, replacing what it held; returns the count the server gave
+        /// </summary>
+        private int ReadRowsSRV<TArgument, TResult>(string typeBO, string name, string operation, string table, string[] columns,
+            TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, object[] arguments)
+        {
+            progress.Operation = operation;
+            progress.CurValue = 0;
+            ev.ReportProgress(progress);
+            object[] res = TerminalNetConnector.ExecuteBO(typeBO, "Get" + name + "Count", new[] { typeof(int) }, arguments);
+            if (res == null || res[0] == null)
+                throw new BaseException("Ошибка получения данных с сервера: " + operation);
+            int count = Convert.ToInt32(res[0]);
+            progress.MaxValue = count;
+            Type[] returnTypes = { typeof(bool), typeof(JObject[]) };
+            string sql = "INSERT OR REPLACE INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select(c => "?")) + ")";
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.BeginTransaction();
+                conn.Execute("DELETE FROM " + table);
+                res = count > 0 ? TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "First", returnTypes, arguments) : null;
+                while (res != null)
+                {
+                    if (res[0] == null || res[1] == null)
+                        throw new BaseException("Ошибка получения данных с сервера: " + operation);
+                    ev.Interrogate();
+                    foreach (JObject row in (JObject[])res[1])
+                        conn.Execute(sql, columns.Select(c => (row[c] as JValue)?.Value).ToArray());
+                    progress.CurValue = Math.Min(progress.MaxValue, progress.CurValue + ((JObject[])res[1]).Length);
+                    ev.ReportProgress(progress);
+                    res = Convert.ToBoolean(res[0]) ? null : TerminalNetConnector.ExecuteBO(typeBO, "Read" + name + "Next", returnTypes);
+                }
+                conn.Commit();
+            }
+            return count;
+        }
+
+        public void GetWeightBarCodeSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "WeightBarCode", "Чтение префиксов весового штрихкода", "STWeightBCPrefix", new[] { "Prefix", "CodeLength", "WeightLength" }, ev, progress, new object[0]);
+        }
+
+        public void GetPriceCategoryesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "PriceCategoryes", "Чтение категорий цен", "STPriceListCategory", new[] { "ID", "Category", "IsMobile" }, ev, progress, new object[0]);
+        }
+
+        public void GetBarCodesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "BarCodes", "Чтение штрихкодов", "STStoreUnits", new[] { "Article", "SubArticle", "Barcode", "Quantity" }, ev, progress, arguments);
+        }
+
+        public int GetCardsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            return ReadRowsSRV(typeBO, "Cards", "Чтение карточек товаров", "STCard",
+                new[] { "Article", "SubArticle", "ShortName", "Price", "MeasurementId", "IsWeight", "IsMarked", "CardType" }, ev, progress, arguments);
+        }
+
+        public void GetPropertiesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "Properties", "Чтение свойств товаров", "STCardProperties", new[] { "Article", "Name", "Value" }, ev, progress, arguments);
+        }
+
+        public void GetManufacturersSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "Manufacturers", "Чтение производителей", "STCardProducer", new[] { "Article", "Producer" }, ev, progress, arguments);
+        }
+
+        public void GetPriceDateSetsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "PriceDateSets", "Чтение дат изменения цен", "STLastPriceDate", new[] { "Article", "PriceDate" }, ev, progress, arguments);
+        }
+
+        /// <summary>
+        /// Remains of the cards read before (cardsCount of them)
+        /// </summary>
+        public void GetCardRemainsSRV<TArgument, TResult>(string typeBO, int cardsCount, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            if (cardsCount > 0)
+                ReadRowsSRV(typeBO, "CardRemains", "Чтение остатков товаров", "STCardRemain", new[] { "Article", "Remain" }, ev, progress, arguments);
+        }
+
+        public void GetDiscArticlesSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress, params object[] arguments)
+        {
+            ReadRowsSRV(typeBO, "DiscArticles", "Чтение артикулов уценки", "STDiscArticle", new[] { "Article", "DiscArticle", "DiscName", "DiscPrice", "DiscBarcode" }, ev, progress, arguments);
+        }
+
+        public void GetDiscReasonsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "DiscReasons", "Чтение причин уценки", "STDiscReason", new[] { "Id", "Reason" }, ev, progress, new object[0]);
+        }
+
+        public void GetMeasurementsSRV<TArgument, TResult>(string typeBO, TaskWorkEventArgs<TArgument, TResult, ModalWorkerProgress> ev, ModalWorkerProgress progress)
+        {
+            ReadRowsSRV(typeBO, "Measurements", "Чтение единиц измерения", "STMeasurement", new[] { "ID", "Name", "Prec" }, ev, progress, new object[0]);
+        }
+
+        /// <summary>
+        /// Whether a unit of measurement takes fractions: its precision (digits after the point) and its name
+        /// </summary>
+        public bool IsMeaseFract(int measurementId, out int precision, out string measName)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                precision = conn.ExecuteScalar<int>("SELECT IFNULL(MAX(Prec), 0) FROM STMeasurement WHERE ID = ?", measurementId);
+                measName = conn.ExecuteScalar<string>("SELECT Name FROM STMeasurement WHERE ID = ?", measurementId) ?? string.Empty;
+            }
+            return precision > 0;
+        }
+
+        /// <summary>
+        /// The network printer price labels go to: the one chosen last, else the server's default
+        /// </summary>
+        public string GetPricePrinter()
+        {
+            string printer = UserSettings.PCTR.GetDefaultNetPrinter();
+            if (!string.IsNullOrEmpty(printer))
+                return printer;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<string>("SELECT Printer FROM STNetPrinters ORDER BY IsDefault DESC, Printer LIMIT 1");
+        }
+
+        /// <summary>
+        /// End of a data load: IsDataReaded and LastException tell the handler how it went
+        /// </summary>
+        public void FinalGetDataSRV(object sender, RunWorkerCompletedEventArgs<object[]> ev, EventHandler handler, string errorMessage)
+        {
+            LastException = ev.Error != null ? new BaseException(errorMessage, ev.Error) : null;
+            IsDataReaded = ev.Error == null && !ev.Cancelled;
+            if (!ev.Cancelled)
+                handler?.Invoke(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Clears the cards and what was loaded with them
+        /// </summary>
+        public void DeleteBaseBD(SQLiteConn conn)
+        {
+            foreach (string table in new[] { "STCard", "STStoreUnits", "STCardProperties", "STCardRemain", "STDiscArticle" })
+                conn.Execute("DELETE FROM " + table);
+        }
+
+        public bool IsCanLongBO() => true;
+
+        /// <summary>
+        /// A line in the terminal's event log
+        /// </summary>
+        public void SaveToTerminalLog(Callemex_EventType type, string text)
+        {
+            File.AppendAllText(LogFile.FormatLogFileName(License.GetTempPath(), "SmTerminalLog"),
+                $"{DateTime.Now:yyyy-MM-dd HH:mm:ss} {type}: {text}{Environment.NewLine}");
         }
 
         #endregion

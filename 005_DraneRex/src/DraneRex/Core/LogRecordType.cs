@@ -1,10 +1,12 @@
+using DraneRex.Dialogs;
+
 namespace DraneRex.Core
 {
     /// <summary>
-    /// Виды записей журнала терминала (MainModel.SaveToTerminalLog)
+    /// Записи журнала терминала (MainModel.SaveToTerminalLog) по их номеру: те же события, что Callemex_EventType
     /// </summary>
     public enum LogRecordType
     {
-        PROCStarted
+        PROCStarted = (int)Callemex_EventType.CreateProcess
     }
 }

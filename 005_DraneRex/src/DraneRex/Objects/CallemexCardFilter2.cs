@@ -3,27 +3,36 @@ using System;
 namespace DraneRex.Objects
 {
     /// <summary>
-    /// Отбор карточек товаров для загрузки процесса: место хранения, база выборки (SmJobBase) с её идентификаторами,
-    /// планограмма и документы (соглашения о поставках)
+    /// Отбор карточек для загрузки процесса: место хранения, база отбора и выбранные по ней ID;
+    /// для базы по соглашениям о поставках - их номера
     /// </summary>
     [Serializable]
     public class CallemexCardFilter2
     {
-        public int LocID { get; }
-        public int JobBase { get; }
-        public int[] IDs { get; }
-        public string PGID { get; }
-        public string[] DocIDs { get; }
-
-        public CallemexCardFilter2(int locID, int jobBase, int[] ids, string pgID) : this(locID, jobBase, ids, pgID, null) { }
-
-        public CallemexCardFilter2(int locID, int jobBase, int[] ids, string pgID, string[] docIDs)
+        public CallemexCardFilter2(int locID, int jobBase, int[] jobBaseIDs, string planogrammaID)
         {
-            LocID = locID;
-            JobBase = jobBase;
-            IDs = ids;
-            PGID = pgID;
-            DocIDs = docIDs;
+            _locID = locID;
+            _jobBase = jobBase;
+            _jobBaseIDs = jobBaseIDs;
+            _planogrammaID = planogrammaID;
         }
+
+        public CallemexCardFilter2(int locID, int jobBase, int[] jobBaseIDs, string planogrammaID, string[] docIDs)
+            : this(locID, jobBase, jobBaseIDs, planogrammaID)
+        {
+            _docIDs = docIDs;
+        }
+
+        private readonly int _locID;
+        private readonly int _jobBase;
+        private readonly int[] _jobBaseIDs;
+        private readonly string _planogrammaID;
+        private readonly string[] _docIDs;
+
+        public int LocID { get { return _locID; } }
+        public int JobBase { get { return _jobBase; } }
+        public int[] JobBaseIDs { get { return _jobBaseIDs; } }
+        public string PlanogrammaID { get { return _planogrammaID; } }
+        public string[] DocIDs { get { return _docIDs; } }
     }
 }
