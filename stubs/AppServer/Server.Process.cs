@@ -45,7 +45,8 @@ namespace AppServer
                 case "GetPGInvZones":
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
-                    throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
+                    return CallIWFR(s, bo, method, args)
+                        ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }
 

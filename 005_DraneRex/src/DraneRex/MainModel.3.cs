@@ -249,5 +249,21 @@ namespace DraneRex
                 conn.Execute("INSERT INTO STSysInfo (ParamName, ParamValue) VALUES (?, ?)", name, value);
             }
         }
+
+        /// <summary>
+        /// Выкладка товара из локальной БД: места через перевод строки; остаток и уровень зала - по первому месту
+        /// </summary>
+        public string GetLayout(string article)
+        {
+            return GetLayout(article, out _, out _);
+        }
+
+        public string GetLayout(string article, out decimal remain, out decimal showLevel)
+        {
+            List<Callemex_Layout> layouts = GetLayouts(article);
+            remain = layouts.Count > 0 ? layouts[0].Remain : decimal.Zero;
+            showLevel = layouts.Count > 0 ? layouts[0].ShowLevel : decimal.Zero;
+            return string.Join("\n", layouts.Select(l => l.Description));
+        }
     }
 }

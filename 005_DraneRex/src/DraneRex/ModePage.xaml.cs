@@ -102,6 +102,9 @@ namespace DraneRex
                 case ProcessTypes.IWTO:
                     new IWTO.IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.IWFR:
+                    new IWFR.IWFRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 using DraneRex;
 using DraneRex.Controls;
 using DraneRex.Objects;
-using DraneRex.Service;
 using Android.Views;
 using DraneRex.IWFR;
 

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DraneRex.Controls;
 using DraneRex.Objects;
-using DraneRex.Service;
 using DraneRex;
 using Android.Views;
 

@@ -2,11 +2,9 @@ using System;
 using Android.Media;
 using Android.Views;
 using Android.Widget;
-using DraneRex.Actions;
 using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Dialogs;
-using DraneRex.WH;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -20,6 +18,8 @@ namespace DraneRex.IWFR
         public IWFRProcPageScan()
         {
             InitializeComponent();
+            _layoutInfo = new LayoutCtrl();
+            layoutBC.AddContain(_layoutInfo);
 
             SizeChanged += OnSizeChanged;
         }
