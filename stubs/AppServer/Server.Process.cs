@@ -46,6 +46,7 @@ namespace AppServer
                     return new object[] { new JArray(Planogram(Arg<string>(args, 0))["Zones"].Select(id => new JObject { ["ZoneID"] = id })) };
                 default:
                     return CallIWFR(s, bo, method, args)
+                        ?? CallORCV(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

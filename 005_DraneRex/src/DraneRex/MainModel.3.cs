@@ -265,5 +265,44 @@ namespace DraneRex
             showLevel = layouts.Count > 0 ? layouts[0].ShowLevel : decimal.Zero;
             return string.Join("\n", layouts.Select(l => l.Description));
         }
+
+        /// <summary>
+        /// Ключ товара по штрихкоду, количество в штрихкоде и срок годности из кода GS1 (идентификатор 17, ГГММДД)
+        /// </summary>
+        public string GetArticleByBarcode(string barcode, out decimal quantity, out DateTime fitnessDate)
+        {
+            fitnessDate = DateTime.MinValue;
+            int i = (barcode ?? string.Empty).IndexOf("\u001d17");
+            if (i >= 0 && barcode.Length >= i + 9 && DateTime.TryParseExact(barcode.Substring(i + 3, 6), "yyMMdd",
+                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime date))
+                fitnessDate = date;
+            return GetArticleByBarcodeDB(barcode, out quantity);
+        }
+
+        /// <summary>
+        /// Товар по штрихкоду с сервера: [артикул, наименование, тип карточки, количество в штрихкоде, код упаковочного листа]
+        /// </summary>
+        public void GetArticleByBarcodeSRV(string barcode, string typeBO, bool isShowProgressBtn, EventHandler<object[]> onDone)
+        {
+            ModalWorker.Run<string, object[]>("Поиск товара на сервере", isShowProgressBtn, barcode,
+                (sndr, ev) => ev.Result = TerminalNetConnector.ExecuteBO(typeBO, "GetArticleByBarcode",
+                    new[] { typeof(string), typeof(string), typeof(int), typeof(decimal), typeof(string) }, ev.Argument),
+                (sndr, ev) =>
+                {
+                    if (ev.Error != null)
+                        ErrorHandler.Report(ev.Error);
+                    onDone(this, ev.Error == null && !ev.Cancelled ? ev.Result : null);
+                });
+        }
+
+        /// <summary>
+        /// Причины несоответствия, загруженные с заданием приёма
+        /// </summary>
+        public ListItem[] GetMismReasonsLi()
+        {
+            using (var conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_MismReason>("SELECT Id, Reason FROM STMismReason ORDER BY Reason")
+                    .Select(r => new ListItem(r, r.Reason)).ToArray();
+        }
     }
 }

@@ -105,6 +105,9 @@ namespace DraneRex
                 case ProcessTypes.IWFR:
                     new IWFR.IWFRModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.ORCV:
+                    new ORCV.ORCVModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

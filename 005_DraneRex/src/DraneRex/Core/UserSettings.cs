@@ -187,6 +187,7 @@ namespace DraneRex.Core
         public static class ORCV_IWFR
         {
             public static void SetMismReason(int reasonId) => Set("ORCV_IWFR.MismReason", reasonId);
+            public static int GetMismReason() => GetInt("ORCV_IWFR.MismReason", -1);
         }
 
         public static class MARK

@@ -2,7 +2,6 @@ using DraneRex.Controls;
 using DraneRex.Core;
 using DraneRex.Objects;
 using System;
-using static Xamarin.Essentials.Permissions;
 
 namespace DraneRex.IWFR
 {

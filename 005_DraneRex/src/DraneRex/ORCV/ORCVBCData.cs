@@ -3,7 +3,6 @@ using System;
 using DraneRex.Dialogs;
 using DraneRex.Objects;
 using DraneRex.Scanner;
-using DraneRex.ReadyResponse;
 
 using Xamarin.Forms;
 
@@ -482,6 +481,7 @@ namespace DraneRex.ORCV
                                               CallemexBarCodeDataORCV bdata, bool isMark, bool isAlco, EventHandler<Tuple<bool, string>> OnGetBcData)
         {
 			CurData.Article = bdata.Article;
+			CurData.IsPersist = true;
 			CurData.SubArticle = bdata.SubArticle;
 			CurData.ShortName = bdata.ShortName;
 			CurData.QuantityBarcode = bdata.Quantity;

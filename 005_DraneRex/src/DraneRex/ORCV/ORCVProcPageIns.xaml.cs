@@ -47,6 +47,12 @@ namespace DraneRex.ORCV
         /// установить модель
         /// </summary>
         /// <param name="model">модель</param>
+        public ORCVProcPageIns()
+        {
+            InitializeComponent();
+            _semaphoreSlim = new SemaphoreSlim(1, 1);
+        }
+
         public void SetModel(ORCVProcModel model)
         {
             _model = model;

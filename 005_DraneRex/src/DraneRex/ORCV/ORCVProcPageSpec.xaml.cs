@@ -6,10 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using DraneRex.Core;
-using DraneRex.Resx;
-using DraneRex.Helpers;
 using DraneRex.Objects;
-using DraneRex.Services;
 using DraneRex.Dialogs;
 
 

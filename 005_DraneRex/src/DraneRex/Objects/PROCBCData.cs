@@ -71,7 +71,7 @@ namespace DraneRex.Objects
             CurData.QuantityReading = quantity;
         }
 
-        public virtual bool IsKIZPersist(string bCode, bool isMark)
+        protected virtual bool IsKIZPersist(string bCode, bool isMark)
         {
             return false;
         }
@@ -83,6 +83,7 @@ namespace DraneRex.Objects
         {
             decimal scanned = Math.Max(decimal.Zero, _procModel.GetQtyScanned(CurData.Barcode, CurData.Article, CurData.SubArticle));
             decimal qty = scanned + CurData.QuantityBarcode * CurData.QuantityReading;
+            topQty = _procModel.GetTopQty(CurData, topQty);
             if (topQty <= decimal.Zero || qty <= topQty)
             {
                 onDone(this, true);
@@ -138,7 +139,7 @@ namespace DraneRex.Objects
             onGetBcData(this, new Tuple<bool, string>(true, string.Empty));
         }
 
-        public virtual void AddUnknownArticle(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
+        protected virtual void AddUnknownArticle(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
         {
             _procModel.PROCModel.Unknowns.Add(new SmUnknownArticle(CurData.Barcode));
             CurData.IsPersist = true;
@@ -235,5 +236,20 @@ namespace DraneRex.Objects
         }
 
         #endregion
+    
+
+        /// <summary>
+        /// Товар по ответу сервера [артикул, наименование, тип карточки, количество в штрихкоде, ...] в текущую строку;
+        /// возвращает данные карточки из локальной БД (null - карточки нет)
+        /// </summary>
+        public CallemexBarCodeData AddArticleDataFromSRV(object[] res, bool isWeight)
+        {
+            CurData.Article = Convert.ToString(res[0]);
+            CurData.ShortName = Convert.ToString(res[1]);
+            if (!isWeight && res.Length > 3 && res[3] != null)
+                CurData.QuantityBarcode = Convert.ToDecimal(res[3]);
+            CurData.IsPersist = true;
+            return MainModel.GetBCDataDB(CurData.Article);
+        }
     }
 }

@@ -108,5 +108,15 @@ namespace DraneRex.Objects
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(prop));
         }
+
+        /// <summary>
+        /// Код упаковки (КИТУ), которой строка добавлена в журнал
+        /// </summary>
+        public string KITU { get; set; }
+
+        /// <summary>
+        /// Картинка признака маркировки
+        /// </summary>
+        public virtual string MarkImage => "Mark.png";
     }
 }

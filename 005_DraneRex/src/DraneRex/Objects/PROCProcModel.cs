@@ -482,5 +482,14 @@ namespace DraneRex.Objects
             }
             return null;
         }
+
+        /// <summary>
+        /// Количество по документу, сверх которого товар добавляется только с согласия пользователя (0 - без контроля);
+        /// по умолчанию - переданное процессом
+        /// </summary>
+        public virtual decimal GetTopQty(PROCLogRow row, decimal topQty)
+        {
+            return topQty;
+        }
     }
 }

@@ -50,5 +50,33 @@ namespace DraneRex.Scanner
             if (parts.Length > 2 && int.TryParse(parts[2], out int pc)) priceCode = pc;
             return parts[0];
         }
+    
+
+        /// <summary>
+        /// GTIN и серийный номер кода маркировки GS1 (01 GTIN 21 серийный номер); withAI - с идентификаторами 01 и 21
+        /// </summary>
+        public static string CutCIS_GTINSerial(string code, bool withAI)
+        {
+            if (string.IsNullOrEmpty(code) || code.Length < 18 || !code.StartsWith("01") || code.Substring(16, 2) != "21")
+                return code;
+            string gtin = code.Substring(2, 14);
+            int end = code.IndexOf('\u001d', 18);
+            string serial = end < 0 ? code.Substring(18) : code.Substring(18, end - 18);
+            return withAI ? "01" + gtin + "21" + serial : gtin + serial;
+        }
+
+        /// <summary>
+        /// Количество в коде GS1 (идентификатор 30 или 37 после разделителя); 0 - не указано
+        /// </summary>
+        public decimal GetGS1Quantity(string code)
+        {
+            foreach (string ai in new[] { "\u001d30", "\u001d37" })
+            {
+                int i = code?.IndexOf(ai) ?? -1;
+                if (i >= 0 && decimal.TryParse(new string(code.Skip(i + 3).TakeWhile(char.IsDigit).ToArray()), out decimal qty))
+                    return qty;
+            }
+            return decimal.Zero;
+        }
     }
 }
