@@ -12,7 +12,7 @@ namespace AppServer
 
         /// <summary>
         /// Orders to a store with what earlier receipts accepted against them; an order with its barcodes, КИТУ packages
-        /// and the mismatch reasons; the receipts terminals send
+        /// and the mismatch reasons; the supplier invoices and УПД of its delivery; the receipts terminals send
         /// </summary>
         private object[] CallORCV(Session s, string bo, string method, JArray args)
         {
@@ -46,6 +46,8 @@ namespace AppServer
                     return new object[] { Processes("ORCV").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
                 case "CreateProcessORCV":
                     return new object[] { SaveProcess("ORCV", Arg<JObject>(args, 0)) };
+                case "GetDocsWEUI":
+                    return new object[] { _orders.FirstOrDefault(o => (string)o["Id"] == Arg<string>(args, 0))?["Supply"] ?? new JArray() };
                 case "GetArticleByBarcode":
                     JToken found = _cards.FirstOrDefault(c => c["Barcodes"].Values<string>().Contains(Arg<string>(args, 0)));
                     return found == null ? new object[] { null, null, null, null, null } : new object[] { found["Article"], found["Name"], 0, 1, null };

@@ -108,6 +108,9 @@ namespace DraneRex
                 case ProcessTypes.ORCV:
                     new ORCV.ORCVModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.ORCV_IWFR:
+                    new ORCV_IWFR.ORCV_IWFRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;

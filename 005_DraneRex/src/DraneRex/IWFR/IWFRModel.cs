@@ -73,7 +73,7 @@ namespace DraneRex.IWFR
         /// <summary>
         /// Загрузка накладной с товарами и выкладки (с остатками) места хранения
         /// </summary>
-        private void LoadDocSRV(string docID)
+        public void LoadDocSRV(string docID)
         {
             ModalWorker.RunProgress<string, object[]>("Загрузка накладной " + docID, docID, (sndr, ev) =>
             {

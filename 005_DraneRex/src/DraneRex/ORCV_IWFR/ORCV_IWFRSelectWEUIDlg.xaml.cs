@@ -1,6 +1,4 @@
-using AppContracts.DataBase;
 using Android.Views;
-using MScannerApp.Classes;
 using DraneRex.Controls;
 using DraneRex.Dialogs;
 using DraneRex.Objects;

@@ -26,6 +26,16 @@ namespace DraneRex.Objects
         /// </summary>
         public string DocSupplID { get; set; }
 
+        /// <summary>
+        /// Дата документа
+        /// </summary>
+        public DateTime CreatedAt { get; set; }
+
+        /// <summary>
+        /// Поставщик (для накладной на перемещение - место хранения-источник)
+        /// </summary>
+        public string ClientName { get; set; }
+
         public bool IsChecked
         {
             get { return _isChecked; }
