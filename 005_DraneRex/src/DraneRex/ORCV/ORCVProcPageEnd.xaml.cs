@@ -70,12 +70,15 @@ namespace DraneRex.ORCV
             }
             if (_model.GeCountLogRow() < 1)
             {
-                MessageBox.Show("Отсутствуют записи в журнале.\n Завершить приёмку?", "Внимание!",
-                    MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr, ev) =>
-                    {
-                        if (ev == DialogResult.Yes)
-                            CloseProc();
-                    });
+                // Пустой приём: закрыть его или отложить (выйти, сохранив задание)
+                Navigation.PushModalAsync(new ORCVCloseEmptyProcDlg((sndr, res) =>
+                {
+                    Navigation.PopModalAsync();
+                    if (res == ORCVCloseEmptyProcDlg.EPR_CLOSE)
+                        CloseProc();
+                    else if (res == ORCVCloseEmptyProcDlg.EPR_SETASIDE)
+                        ParentDlg.Exit();
+                }));
             }
             else
             {
