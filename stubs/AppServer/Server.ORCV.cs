@@ -1,5 +1,5 @@
 // Stand-in for the application server: OrderReceiveBO, receiving goods against a supplier order (data/orders.json,
-// mismatch reasons in data/mismreasons.json), and the article look-up by barcode the receiving processes ask for.
+// mismatch reasons in data/mismreasons.json), and the article look-up by barcode for the other processes.
 using System;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -49,8 +49,10 @@ namespace AppServer
                 case "GetDocsWEUI":
                     return new object[] { _orders.FirstOrDefault(o => (string)o["Id"] == Arg<string>(args, 0))?["Supply"] ?? new JArray() };
                 case "GetArticleByBarcode":
-                    JToken found = _cards.FirstOrDefault(c => c["Barcodes"].Values<string>().Contains(Arg<string>(args, 0)));
-                    return found == null ? new object[] { null, null, null, null, null } : new object[] { found["Article"], found["Name"], 0, 1, null };
+                    string barcode = Arg<string>(args, 0);
+                    JToken found = _cards.FirstOrDefault(c => c["Barcodes"].Values<string>().Contains(barcode));
+                    return found == null ? new object[] { null, null, null }
+                        : new object[] { CardBarcodes(found).First(b => (string)b["Barcode"] == barcode), found["Article"], null };
                 default:
                     return null;
             }

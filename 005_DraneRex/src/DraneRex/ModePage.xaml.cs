@@ -102,6 +102,18 @@ namespace DraneRex
                 case ProcessTypes.IWTO:
                     new IWTO.IWTOModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.INVT:
+                    new INVT.INVTModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.INVTF:
+                    new INVTF.INVT_FModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.OINV:
+                    new OINV.OINVModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.VELRELIA:
+                    new VELRELIA.VELRELIAModel(MainModel, this).Start();
+                    break;
                 case ProcessTypes.IWFR:
                     new IWFR.IWFRModel(MainModel, this).Start();
                     break;
