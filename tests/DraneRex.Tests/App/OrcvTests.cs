@@ -97,5 +97,25 @@ namespace DraneRex.Tests.App
                 qty.OrderBy(x => x.Item1).ThenBy(x => x.Item2));
             Assert.Single(Directory.GetFiles(Path.Combine(_srv, "files", "ORCV", number)));
         }
+
+        /// <summary>
+        /// What is left of the order bounds a КИТУ package (taken in part, up to the package) and a scanned article
+        /// </summary>
+        [Fact]
+        public void WhatIsLeftOfTheOrderBoundsAPackageAndAScannedArticle()
+        {
+            StartOrcv();
+            _t.Execute("pick DocsView 0");
+            _t.Execute("tap btYes");
+            string kitu = _t.Execute("scan 00046000000000000024");
+            Assert.Contains("\"00046000000000000024\": 12", kitu);
+            Assert.Contains("QtyEB]: 10", kitu);
+            _t.Execute("type QtyEB 13");
+            Assert.Contains("не больше 12", _t.Execute("tap btOK"));
+            _t.Execute("dialog btBt2");
+            _t.Execute("type QtyEB 10");
+            _t.Execute("tap btOK");
+            Assert.Contains("Количество 11 превышает количество по документу 10", _t.Execute("scan 4600000000015"));
+        }
     }
 }
