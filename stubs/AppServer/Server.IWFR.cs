@@ -1,4 +1,4 @@
-// Stand-in for the application server: ReceiveIWFRBO, receiving a transfer against a transfer waybill (data/waybills.json).
+// Stand-in for the application server: ReceiveIWFRBO, receiving a transfer against a transfer waybill (data/transferwaybills.json).
 using System;
 using System.IO;
 using System.Linq;
@@ -17,7 +17,7 @@ namespace AppServer
         /// </summary>
         private object[] CallIWFR(Session s, string bo, string method, JArray args)
         {
-            _waybills ??= Load("waybills.json");
+            _waybills ??= Load("transferwaybills.json");
             switch (method)
             {
                 case "GetDocsIWFR":
