@@ -9,7 +9,7 @@ namespace AppServer
 {
     public sealed partial class Server
     {
-        private JArray _waybills;
+        private JArray _transferWaybills;
 
         /// <summary>
         /// Waybills to the session's store whose receiving process is not closed yet; a waybill with its goods; the
@@ -17,17 +17,17 @@ namespace AppServer
         /// </summary>
         private object[] CallIWFR(Session s, string bo, string method, JArray args)
         {
-            _waybills ??= Load("transferwaybills.json");
+            _transferWaybills ??= Load("transferwaybills.json");
             switch (method)
             {
                 case "GetDocsIWFR":
                     JObject filter = Arg<JObject>(args, 0);
                     string docID = (string)filter["DocID"];
                     var closed = Processes("IWFR").Where(p => (bool?)p["IsClosed"] == true).Select(p => (string)p["DocID"]).ToHashSet();
-                    return new object[] { new JArray(_waybills.Where(w => (int)w["LocID"] == (int)filter["LocID"] && !closed.Contains((string)w["Id"])
+                    return new object[] { new JArray(_transferWaybills.Where(w => (int)w["LocID"] == (int)filter["LocID"] && !closed.Contains((string)w["Id"])
                         && (string.IsNullOrEmpty(docID) || ((string)w["Id"]).Contains(docID, StringComparison.OrdinalIgnoreCase))).Select(w => Waybill(s, w, false))) };
                 case "GetDocIWFR":
-                    JToken waybill = _waybills.FirstOrDefault(w => (string)w["Id"] == Arg<string>(args, 0));
+                    JToken waybill = _transferWaybills.FirstOrDefault(w => (string)w["Id"] == Arg<string>(args, 0));
                     if (waybill == null)
                         return new object[] { null, null };
                     var articles = waybill["Spec"].Select(x => (string)x["Article"]).ToHashSet();

@@ -47,6 +47,7 @@ namespace AppServer
                 default:
                     return CallINVT(s, bo, method, args) ?? CallOINV(s, bo, method, args)
                         ?? CallVELRELIA(s, bo, method, args)
+                        ?? CallCounting(s, bo, method, args)
                         ?? CallIWFR(s, bo, method, args)
                         ?? CallORCV(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
