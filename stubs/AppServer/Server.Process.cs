@@ -50,6 +50,8 @@ namespace AppServer
                         ?? CallCounting(s, bo, method, args)
                         ?? CallOCPI(s, bo, method, args) ?? CallSWPI(s, bo, method, args) ?? CallORSH(s, bo, method, args)
                         ?? CallPCTR(s, bo, method, args) ?? CallDISC(s, bo, method, args) ?? CallHCTR(s, bo, method, args)
+                        ?? CallIWFR(s, bo, method, args)
+                        ?? CallORCV(s, bo, method, args)
                         ?? throw new InvalidOperationException($"Метод {bo}.{method} сервером не поддерживается");
             }
         }

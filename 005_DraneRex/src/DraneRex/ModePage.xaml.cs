@@ -144,6 +144,15 @@ namespace DraneRex
                 case ProcessTypes.HCTR:
                     new HCTR.HCTRModel(MainModel, this).Start();
                     break;
+                case ProcessTypes.IWFR:
+                    new IWFR.IWFRModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ORCV:
+                    new ORCV.ORCVModel(MainModel, this).Start();
+                    break;
+                case ProcessTypes.ORCV_IWFR:
+                    new ORCV_IWFR.ORCV_IWFRModel(MainModel, this).Start();
+                    break;
                 default:
                     MessageBox.Show($"Процесс {procType} недоступен", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
