@@ -249,5 +249,26 @@ namespace DraneRex
                 conn.Execute("INSERT INTO STSysInfo (ParamName, ParamValue) VALUES (?, ?)", name, value);
             }
         }
+
+        /// <summary>
+        /// Выкладка товара из локальной БД: места через перевод строки; остаток и уровень зала - по первому месту
+        /// </summary>
+        public string GetLayout(string article, out decimal remain, out decimal showLevel)
+        {
+            List<Callemex_Layout> layouts = GetLayouts(article);
+            remain = layouts.Count > 0 ? layouts[0].Remain : decimal.Zero;
+            showLevel = layouts.Count > 0 ? layouts[0].ShowLevel : decimal.Zero;
+            return string.Join(Environment.NewLine, layouts.Select(l => l.Description));
+        }
+
+        /// <summary>
+        /// Причины несоответствия, загруженные с заданием приёма
+        /// </summary>
+        public ListItem[] GetMismReasonsLi()
+        {
+            using (var conn = new SQLiteConn(DB.DBPath))
+                return conn.Query<Callemex_MismReason>("SELECT Id, Reason FROM STMismReason ORDER BY Reason")
+                    .Select(r => new ListItem(r, r.Reason)).ToArray();
+        }
     }
 }

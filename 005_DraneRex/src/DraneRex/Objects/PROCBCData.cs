@@ -74,7 +74,7 @@ namespace DraneRex.Objects
             CurData.QuantityReading = decimal.One;
         }
 
-        public virtual bool IsKIZPersist(string bCode, bool isMark)
+        protected virtual bool IsKIZPersist(string bCode, bool isMark)
         {
             return false;
         }
@@ -86,6 +86,7 @@ namespace DraneRex.Objects
         {
             decimal scanned = Math.Max(decimal.Zero, _procModel.GetQtyScanned(CurData.Barcode, CurData.Article, CurData.SubArticle));
             decimal qty = scanned + CurData.QuantityBarcode * CurData.QuantityReading;
+            topQty = _procModel.GetTopQty(CurData, topQty);
             if (topQty <= decimal.Zero || qty <= topQty)
             {
                 onDone(this, true);
@@ -141,7 +142,7 @@ namespace DraneRex.Objects
             onGetBcData(this, new Tuple<bool, string>(true, string.Empty));
         }
 
-        public virtual void AddUnknownArticle(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
+        protected virtual void AddUnknownArticle(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
         {
             _procModel.PROCModel.Unknowns.Add(new SmUnknownArticle(CurData.Barcode));
             CurData.IsPersist = true;
