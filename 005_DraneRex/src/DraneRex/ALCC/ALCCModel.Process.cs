@@ -85,7 +85,7 @@ namespace DraneRex.ALCC
                     "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", job.GUID, job.LocID, job.LocName, job.DataBase, job.User, job.StartTime, job.JobBase,
                     job.IsByTTN, job.IsByOR, job.ORID, job.DocState, job.FSRARID, job.GLIDTTN, job.BornInTTN, job.IsInputQr, job.IsGetArticle);
                 job.JobID = conn.ExecuteScalar<int>("SELECT last_insert_rowid()");
-                WIWO.WIWOModel.SaveCardsDB(conn, cards);
+                SaveCardsDB(conn, cards);
                 conn.Execute("DELETE FROM STAlcCode");
                 foreach (CallemexAlcCode a in alcCodes)
                     conn.Execute("INSERT INTO STAlcCode (Article, AlcCode) VALUES (?, ?)", a.Article, a.AlcCode);

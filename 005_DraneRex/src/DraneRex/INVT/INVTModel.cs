@@ -102,13 +102,7 @@ namespace DraneRex.INVT
                 // Локальная база товаров - товары базы инвентаризации
                 conn.Execute("DELETE FROM STStoreUnits");
                 conn.Execute("DELETE FROM STCard");
-                foreach (CallemexBarCodeData c in cards)
-                {
-                    conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                        c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
-                    conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", c.Barcode);
-                    conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", c.Article, c.SubArticle, c.Barcode, c.QuantityBarcode);
-                }
+                SaveCardsDB(conn, cards);
                 conn.Commit();
             }
             LoadBases(job);

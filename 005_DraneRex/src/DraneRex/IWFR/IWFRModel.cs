@@ -119,13 +119,7 @@ namespace DraneRex.IWFR
                         job.JobID, s.SpecItem, s.DisplayItem, s.Article, s.Quantity);
                 foreach (CallemexSpecTobacco m in doc.Marks ?? new CallemexSpecTobacco[0])
                     conn.Execute("INSERT INTO STMarkIWFR (JobID, SpecItem, MarkCode, Quantity) VALUES (?, ?, ?, ?)", job.JobID, m.SpecItem, m.MarkCode, m.Quantity);
-                foreach (CallemexBarCodeData c in cards)
-                {
-                    conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                        c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
-                    conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", c.Barcode);
-                    conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", c.Article, c.SubArticle, c.Barcode, c.QuantityBarcode);
-                }
+                SaveCardsDB(conn, cards);
                 conn.Commit();
             }
             ProcData = job;

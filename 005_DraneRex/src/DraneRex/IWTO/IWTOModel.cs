@@ -109,13 +109,7 @@ namespace DraneRex.IWTO
                 foreach (CallemexSpecIWTO s in doc.Specification ?? new CallemexSpecIWTO[0])
                     conn.Execute("INSERT INTO STSpecIWTO (JobID, SpecItem, DisplayItem, Article, Quantity, QtyTransmited) VALUES (?, ?, ?, ?, ?, ?)",
                         job.JobID, s.SpecItem, s.DisplayItem, s.Article, s.Quantity, s.QtyTransmited);
-                foreach (CallemexBarCodeData c in cards)
-                {
-                    conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                        c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
-                    conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", c.Barcode);
-                    conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", c.Article, c.SubArticle, c.Barcode, c.QuantityBarcode);
-                }
+                SaveCardsDB(conn, cards);
                 conn.Commit();
             }
             ProcData = job;

@@ -74,7 +74,7 @@ namespace DraneRex.MARK
                     conn.Execute("INSERT INTO STSpecMARK (JobID, SpecItem, Article, SubArticle, Quantity) VALUES (?, ?, ?, ?, ?)", job.JobID, s.SpecItem, s.Article, s.SubArticle, s.Quantity);
                 foreach (string mark in docMarks)
                     conn.Execute("INSERT INTO STDocMarkMARK (JobID, Mark) VALUES (?, ?)", job.JobID, mark);
-                WIWO.WIWOModel.SaveCardsDB(conn, cards);
+                SaveCardsDB(conn, cards);
                 conn.Commit();
             }
             ProcData = job;

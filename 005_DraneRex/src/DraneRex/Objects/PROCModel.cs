@@ -65,5 +65,19 @@ namespace DraneRex.Objects
         }
 
         protected virtual void DeleteLog(SQLiteConn conn) { }
+
+        /// <summary>
+        /// Карточки и штрихкоды товаров задания в локальную БД
+        /// </summary>
+        protected static void SaveCardsDB(SQLiteConn conn, IEnumerable<CallemexBarCodeData> cards)
+        {
+            foreach (CallemexBarCodeData c in cards)
+            {
+                conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                    c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
+                conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", c.Barcode);
+                conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", c.Article, c.SubArticle, c.Barcode, c.QuantityBarcode);
+            }
+        }
     }
 }

@@ -75,20 +75,6 @@ namespace DraneRex.WIWO
             ProcData = job;
         }
 
-        /// <summary>
-        /// Карточки и штрихкоды товаров в локальную БД (их же читают ALCC и MARK)
-        /// </summary>
-        public static void SaveCardsDB(SQLiteConn conn, IEnumerable<CallemexBarCodeData> cards)
-        {
-            foreach (CallemexBarCodeData c in cards)
-            {
-                conn.Execute("INSERT OR REPLACE INTO STCard (Article, SubArticle, ShortName, Price, MeasurementId, IsWeight, IsMarked, CardType) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                    c.Article, c.SubArticle, c.ShortName, c.Price, c.MeasurementId, c.IsWeight, c.IsMarked, c.CardType);
-                conn.Execute("DELETE FROM STStoreUnits WHERE Barcode = ?", c.Barcode);
-                conn.Execute("INSERT INTO STStoreUnits (Article, SubArticle, Barcode, Quantity) VALUES (?, ?, ?, ?)", c.Article, c.SubArticle, c.Barcode, c.QuantityBarcode);
-            }
-        }
-
         public override List<Callemex_Job> GetJobsDB()
         {
             using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
