@@ -69,7 +69,7 @@ namespace AppServer
                 case "GetProcessWIWONum":
                 case "GetProcessALCCNum":
                 case "GetProcessMARKNum":
-                    return new object[] { Processes(method.Substring(10, 4)).FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum(method.Substring(10, 4), Arg<string>(args, 0)) };
                 case "CreateProcessWIWO":
                 case "CreateProcessMARK":
                     return new object[] { SaveProcess(method.Substring(13, 4), Arg<JObject>(args, 0)) };
@@ -113,10 +113,6 @@ namespace AppServer
         /// Each barcode of the cards as the terminal keeps it (CallemexBarCodeData)
         /// </summary>
         private static JArray BarCodeData(IEnumerable<JToken> cards) =>
-            new JArray(cards.SelectMany(c => c["Barcodes"].Select(b => new JObject
-            {
-                ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1, ["Price"] = c["Price"],
-                ["IsMarked"] = c["IsMarked"] ?? false
-            })));
+            new JArray(cards.SelectMany(c => BarcodeRows(c, new JObject { ["IsMarked"] = c["IsMarked"] ?? false })));
     }
 }

@@ -23,7 +23,7 @@ namespace AppServer
             switch (method)
             {
                 case "GetProcessDISCNum":
-                    return new object[] { Processes("DISC").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("DISC", Arg<string>(args, 0)) };
                 case "CreateProcessDISC":
                     return new object[] { SaveProcess("DISC", Arg<JObject>(args, 0)) };
                 case "PrintLabels":

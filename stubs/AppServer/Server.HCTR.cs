@@ -20,7 +20,7 @@ namespace AppServer
                 case "GetRemainHCTR":
                     return new object[] { RemainHCTR(Arg<string>(args, 0), Arg<int>(args, 1)) };
                 case "GetProcessHCTRNum":
-                    return new object[] { Processes("HCTR").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("HCTR", Arg<string>(args, 0)) };
                 case "CreateProcessHCTR":
                     return new object[] { SaveProcess("HCTR", Arg<JObject>(args, 0)) };
                 case "PrintLabels":

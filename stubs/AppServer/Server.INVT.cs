@@ -29,7 +29,7 @@ namespace AppServer
                     bool isPK = Arg<bool>(args, 2) && _packingLists.Any(p => (string)p["ID"] == "PK|" + barcode);
                     return new object[] { null, null, isPK ? barcode : null };
                 case "GetProcessINVTNum":
-                    return new object[] { Processes("INVT").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("INVT", Arg<string>(args, 0)) };
                 case "CreateProcessINVT":
                     return new object[] { SaveProcess("INVT", Arg<JObject>(args, 0)) };
                 default:
@@ -55,10 +55,6 @@ namespace AppServer
         }
 
         private static IEnumerable<JObject> CardBarcodes(JToken c) =>
-            c["Barcodes"].Select(b => new JObject
-            {
-                ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1, ["Price"] = c["Price"],
-                ["IsWeight"] = ((string)c["Name"]).EndsWith(", кг")
-            });
+            BarcodeRows(c, new JObject { ["IsWeight"] = ((string)c["Name"]).EndsWith(", кг") });
     }
 }

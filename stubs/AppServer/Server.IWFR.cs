@@ -32,10 +32,9 @@ namespace AppServer
                         return new object[] { null, null };
                     var articles = waybill["Spec"].Select(x => (string)x["Article"]).ToHashSet();
                     return new object[] { Waybill(s, waybill, true), new JArray(_cards.Where(c => articles.Contains((string)c["Article"]))
-                        .SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"],
-                            ["QuantityBarcode"] = 1, ["Price"] = c["Price"] }))) };
+                        .SelectMany(c => BarcodeRows(c))) };
                 case "GetProcessIWFRNum":
-                    return new object[] { Processes("IWFR").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("IWFR", Arg<string>(args, 0)) };
                 case "CreateProcessIWFR":
                     return new object[] { SaveProcess("IWFR", Arg<JObject>(args, 0)) };
                 case "CloseProcessIWFR":

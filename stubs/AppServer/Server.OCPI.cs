@@ -28,8 +28,8 @@ namespace AppServer
                         return new object[] { null, null };
                     // the cards of the order and of the goods that may be added to it
                     string loc = Arg<int>(args, 1).ToString();
-                    return new object[] { ClientOrder(order, true), new JArray(_cards.SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1,
-                            ["Price"] = c["Price"], ["IsMarked"] = c["IsMarked"] ?? false, ["IsAlcohol"] = c["IsAlcohol"] ?? false, ["Remain"] = c["Stocks"]?[loc] ?? 0 }))) };
+                    return new object[] { ClientOrder(order, true), new JArray(_cards.SelectMany(c => BarcodeRows(c,
+                            new JObject { ["IsMarked"] = c["IsMarked"] ?? false, ["IsAlcohol"] = c["IsAlcohol"] ?? false, ["Remain"] = c["Stocks"]?[loc] ?? 0 }))) };
                 case "GetEgaisRest":
                     // a mark is in the store's remains until a sent pick takes it out
                     string mark = Arg<string>(args, 0);
@@ -37,7 +37,7 @@ namespace AppServer
                     JToken rest = EgaisRests.FirstOrDefault(r => (string)r["Mark"] == mark && (int)r["LocID"] == Arg<int>(args, 3) && !shipped.Contains(mark));
                     return rest == null ? new object[] { false, null, new JArray() } : new object[] { true, rest["Barcode"], new JArray(rest["Article"]) };
                 case "GetProcessOCPINum":
-                    return new object[] { Processes("OCPI").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("OCPI", Arg<string>(args, 0)) };
                 case "CreateProcessOCPI":
                     return new object[] { SaveProcess("OCPI", Arg<JObject>(args, 0)) };
                 default:

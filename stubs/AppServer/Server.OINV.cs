@@ -19,7 +19,7 @@ namespace AppServer
                     return new object[] { new JArray(CardsOfBase(Arg<int>(args, 1), Arg<int[]>(args, 2))
                         .SelectMany(c => CardBarcodes(c).Select(b => { b["Remain"] = c["Stocks"]?[loc] ?? 0; return b; }))) };
                 case "GetProcessOINVNum":
-                    return new object[] { Processes("OINV").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("OINV", Arg<string>(args, 0)) };
                 case "CreateProcessOINV":
                     return new object[] { SaveProcess("OINV", Arg<JObject>(args, 0)) };
                 default:

@@ -43,7 +43,7 @@ namespace AppServer
                     return new object[] { Order(order), new JArray(spec), _mismReasons,
                         new JArray((order["Packages"] ?? new JArray()).Select(p => new JObject { ["Kitu"] = p["Kitu"], ["Article"] = p["Article"], ["QuantityScan"] = p["Quantity"] })) };
                 case "GetProcessORCVNum":
-                    return new object[] { Processes("ORCV").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("ORCV", Arg<string>(args, 0)) };
                 case "CreateProcessORCV":
                     return new object[] { SaveProcess("ORCV", Arg<JObject>(args, 0)) };
                 case "GetDocsWEUI":

@@ -31,7 +31,7 @@ namespace AppServer
                 case "ReadSupplyNext":
                     return Next(s, "Supply");
                 case "GetProcessORDZNum":
-                    return new object[] { Processes("ORDZ").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("ORDZ", Arg<string>(args, 0)) };
                 case "CreateProcessORDZ":
                     return new object[] { SaveProcess("ORDZ", Arg<JObject>(args, 0)) };
                 default:

@@ -33,7 +33,7 @@ namespace AppServer
                         ["QuantityOC"] = spec.TryGetValue((string)c["Article"], out JToken line) ? line["Quantity"] : 0, ["QuantityShipped"] = line?["QuantityShipped"] ?? 0
                     }))) };
                 case "GetProcessORSHNum":
-                    return new object[] { Processes("ORSH").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("ORSH", Arg<string>(args, 0)) };
                 case "CreateProcessORSH":
                     return new object[] { SaveProcess("ORSH", Arg<JObject>(args, 0)) };
                 default:

@@ -20,7 +20,7 @@ namespace AppServer
             switch (method)
             {
                 case "GetProcessPCTRNum":
-                    return new object[] { Processes("PCTR").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("PCTR", Arg<string>(args, 0)) };
                 case "CreateProcessPCTR":
                     JObject result = Arg<JObject>(args, 0);
                     result["IsPrinted"] = args.Count > 1 ? args[1] : null;

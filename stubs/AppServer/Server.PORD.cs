@@ -31,7 +31,7 @@ namespace AppServer
                     JObject rec = CardPORD(card, Arg<int>(args, 1));
                     return new object[] { Arg<bool>(args, 2) ? rec["ActionDate"] : DateTime.Today, rec["Properties"], rec["Stocks"] };
                 case "GetProcessPORDNum":
-                    return new object[] { Processes("PORD").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("PORD", Arg<string>(args, 0)) };
                 case "CreateProcessPORD":
                     return new object[] { SaveProcess("PORD", Arg<JObject>(args, 0)) };
                 default:

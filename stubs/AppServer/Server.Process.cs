@@ -26,12 +26,11 @@ namespace AppServer
                         return new object[] { null, null };
                     var articles = req["Spec"].Select(x => (string)x["Article"]).ToHashSet();
                     return new object[] { Requisition(s, req, true), new JArray(_cards.Where(c => articles.Contains((string)c["Article"]))
-                        .SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"],
-                            ["QuantityBarcode"] = 1, ["Price"] = c["Price"] }))) };
+                        .SelectMany(c => BarcodeRows(c))) };
                 case "GetDocPK":
                     return new object[] { _packingLists.FirstOrDefault(p => (string)p["ID"] == Arg<string>(args, 0)) };
                 case "GetProcessIWTONum":
-                    return new object[] { Processes("IWTO").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("IWTO", Arg<string>(args, 0)) };
                 case "CreateProcessIWTO":
                     return new object[] { SaveProcess("IWTO", Arg<JObject>(args, 0)) };
                 case "GetClassifs":
@@ -85,6 +84,12 @@ namespace AppServer
             string dir = Path.Combine(_dataDir, "processes", procType);
             return Directory.Exists(dir) ? Directory.GetFiles(dir, "*.json").OrderBy(f => f).Select(f => JObject.Parse(File.ReadAllText(f))).ToArray() : new JObject[0];
         }
+
+        /// <summary>
+        /// The number of the process a terminal sent under this GUID (null when none was)
+        /// </summary>
+        private JToken ProcessNum(string procType, string guid) =>
+            Processes(procType).FirstOrDefault(p => (string)p["Guid"] == guid)?["Number"];
 
         /// <summary>
         /// What a terminal sends is kept under data/processes/TYPE/NUMBER.json; the reply is its number

@@ -29,10 +29,9 @@ namespace AppServer
                     JObject doc = PickingDocs(s, s.LocationId).FirstOrDefault(d => (string)d["Id"] == Arg<string>(args, 0) && (string)d["Type"] == Arg<string>(args, 1));
                     if (doc == null)
                         return new object[] { null, null };
-                    return new object[] { doc, new JArray(_cards.SelectMany(c => c["Barcodes"].Select(b => new JObject { ["Barcode"] = b, ["Article"] = c["Article"],
-                        ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1, ["Price"] = c["Price"], ["IsMarked"] = c["IsMarked"] ?? false }))) };
+                    return new object[] { doc, new JArray(_cards.SelectMany(c => BarcodeRows(c, new JObject { ["IsMarked"] = c["IsMarked"] ?? false }))) };
                 case "GetProcessSWPINum":
-                    return new object[] { Processes("SWPI").FirstOrDefault(p => (string)p["Guid"] == Arg<string>(args, 0))?["Number"] };
+                    return new object[] { ProcessNum("SWPI", Arg<string>(args, 0)) };
                 case "CreateProcessSWPI":
                     return new object[] { SaveProcess("SWPI", Arg<JObject>(args, 0)) };
                 default:

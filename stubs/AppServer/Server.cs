@@ -190,6 +190,18 @@ namespace AppServer
             };
         }
 
+        /// <summary>
+        /// Each barcode of a card as the terminal keeps it (CallemexBarCodeData), with the extra fields given
+        /// </summary>
+        private static IEnumerable<JObject> BarcodeRows(JToken c, JObject extra = null) =>
+            c["Barcodes"].Select(b =>
+            {
+                var row = new JObject { ["Barcode"] = b, ["Article"] = c["Article"], ["ShortName"] = c["Name"], ["QuantityBarcode"] = 1, ["Price"] = c["Price"] };
+                if (extra != null)
+                    row.Merge(extra);
+                return row;
+            });
+
         private object[] SendFile(string procName, string procId, string fileName, byte[] content)
         {
             string dir = Path.Combine(_dataDir, "files", Path.GetFileName(procName), Path.GetFileName(procId));
