@@ -13,44 +13,24 @@ namespace DraneRex.Tests.App
     /// ALCC (counting alcohol by EGAIS marks against a TTN) on a terminal with a scanner, against the stand-in server.
     /// </summary>
     [Collection("AppData")]
-    public class AlccTests : IDisposable
+    public class AlccTests : TerminalTest
     {
-        readonly string _dir = Directory.CreateTempSubdirectory("drx-alcc").FullName;
-        readonly string _srv;
-        readonly AppServer.Server _server = new AppServer.Server();
         readonly AppServer.MiniHttp _utm;
-        Terminal _t;
 
         public AlccTests()
         {
-            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
-            _server.Start(0, _srv);
             _utm = AppServer.UtmService.Start(0, _srv);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            _server.Stop();
             _utm.Stop();
-            Directory.Delete(_dir, true);
+            base.Dispose();
         }
 
-        string StartAlcc()
-        {
-            string term = Path.Combine(_dir, "term");
-            Directory.CreateDirectory(term);
-            Environment.SetEnvironmentVariable("HOME", term);
-            string address = "127.0.0.1:" + _server.Port;
-            UserSettings.SetIpAdresses(new[] { address }, address);
-            UserSettings.SetUTM("127.0.0.1", _utm.Port.ToString());
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
-            _t = new Terminal();
-            _t.Start(term, "SEUIC");
-            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
-            return LoginTests.Run(_t, "tap btCounting", "tap ciALCC");
-        }
+        protected override void Settings() => UserSettings.SetUTM("127.0.0.1", _utm.Port.ToString());
+
+        string StartAlcc() => StartProcess("tap btCounting", "tap ciALCC");
 
         const string Vodka1 = "G7PRQSE2T3ZZHQOUWQX7JK9RKAEHVBFRNYZ2GHXLG56MR2N5S6QGHFRRHBK0H7F14K8Y";
         const string Vodka2 = "3T5310GQ4ZP25EJ5R2BZ1BWX4QWT7MC94QGYGCMTBA6S7WQHCJMAOQ6QLPNVSXC9K6MX";

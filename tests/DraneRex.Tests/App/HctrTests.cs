@@ -14,40 +14,9 @@ namespace DraneRex.Tests.App
     /// sending ends in the demo message.
     /// </summary>
     [Collection("AppData")]
-    public class HctrTests : IDisposable
+    public class HctrTests : TerminalTest
     {
-        readonly string _dir = Directory.CreateTempSubdirectory("drx-hctr").FullName;
-        readonly string _srv;
-        readonly AppServer.Server _server = new AppServer.Server();
-        Terminal _t;
-
-        public HctrTests()
-        {
-            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
-            _server.Start(0, _srv);
-        }
-
-        public void Dispose()
-        {
-            _server.Stop();
-            Directory.Delete(_dir, true);
-        }
-
-        string StartHctr()
-        {
-            string term = Path.Combine(_dir, "term");
-            Directory.CreateDirectory(term);
-            Environment.SetEnvironmentVariable("HOME", term);
-            string address = "127.0.0.1:" + _server.Port;
-            UserSettings.SetIpAdresses(new[] { address }, address);
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
-            _t = new Terminal();
-            _t.Start(term, "SEUIC");
-            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
-            return LoginTests.Run(_t, "tap btControl", "tap btHCTR");
-        }
+        string StartHctr() => StartProcess("tap btControl", "tap btHCTR");
 
         [Fact]
         public void RemainsAndShowLevelsAreShownAnOrderEnteredALabelPrintedAndTheServerHoldsTheProcess()

@@ -13,49 +13,32 @@ namespace DraneRex.Tests.App
     /// INVTF (inventory from the exchange folder's files, in file-work mode) on a terminal with a scanner.
     /// </summary>
     [Collection("AppData")]
-    public class InvtfTests : IDisposable
+    public class InvtfTests : TerminalTest
     {
-        readonly string _dir = Directory.CreateTempSubdirectory("drx-invtf").FullName;
-        readonly string _term;
-        readonly AppServer.Server _server = new AppServer.Server();
-        Terminal _t;
+        string _format;
 
-        public InvtfTests()
+        /// <summary>
+        /// The sample files of the format in the exchange folder, file work on
+        /// </summary>
+        protected override void Settings()
         {
-            string srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-                File.Copy(f, Path.Combine(srv, Path.GetFileName(f)));
-            _server.Start(0, srv);
-            _term = Directory.CreateDirectory(Path.Combine(_dir, "term")).FullName;
-        }
-
-        public void Dispose()
-        {
-            _server.Stop();
-            Directory.Delete(_dir, true);
+            string dirIn = Directory.CreateDirectory(Path.Combine(Term, "Download", "DraneRex", "FilesIN")).FullName;
+            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "FilesIN", _format)))
+                File.Copy(f, Path.Combine(dirIn, Path.GetFileName(f)), true);
+            UserSettings.SetIsFileWork(true);
+            UserSettings.SetFileWorkType(_format == "json" ? FileWorkType.JSONFile : 0);
         }
 
         /// <summary>
-        /// The sample files of the format in the exchange folder, file work on, logged in, INVTF chosen from the inventory menu
+        /// Logged in with the sample files of the format, INVTF chosen from the inventory menu
         /// </summary>
         string StartInvtf(string format)
         {
-            Environment.SetEnvironmentVariable("HOME", _term);
-            string dirIn = Directory.CreateDirectory(Path.Combine(_term, "Download", "DraneRex", "FilesIN")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "FilesIN", format)))
-                File.Copy(f, Path.Combine(dirIn, Path.GetFileName(f)), true);
-            string address = "127.0.0.1:" + _server.Port;
-            UserSettings.SetIpAdresses(new[] { address }, address);
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
-            UserSettings.SetIsFileWork(true);
-            UserSettings.SetFileWorkType(format == "json" ? FileWorkType.JSONFile : 0);
-            _t = new Terminal();
-            _t.Start(_term, "SEUIC");
-            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
-            return LoginTests.Run(_t, "tap btInventory", "tap ciINVTF");
+            _format = format;
+            return StartProcess("tap btInventory", "tap ciINVTF");
         }
 
-        string Out(string name) => File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(_term, "Download", "DraneRex", "FilesOut"), name)));
+        string Out(string name) => File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(Term, "Download", "DraneRex", "FilesOut"), name)));
 
         [Fact]
         public void TheCountIsContinuedAfterARestartAndWrittenToTextFiles()

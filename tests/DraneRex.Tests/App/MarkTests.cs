@@ -13,19 +13,12 @@ namespace DraneRex.Tests.App
     /// MARK (counting marking codes against a supplier invoice, each checked with the marking service) on a terminal with a scanner, against the stand-in server.
     /// </summary>
     [Collection("AppData")]
-    public class MarkTests : IDisposable
+    public class MarkTests : TerminalTest
     {
-        readonly string _dir = Directory.CreateTempSubdirectory("drx-mark").FullName;
-        readonly string _srv;
-        readonly AppServer.Server _server = new AppServer.Server();
         readonly AppServer.MiniHttp _marks;
-        Terminal _t;
 
-        public MarkTests()
+        public MarkTests() : base(false)
         {
-            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
             _marks = AppServer.MarkService.Start(0, _srv);
             // MarkURL of the database points at the marking service on the port it was started on
             string dbs = Path.Combine(_srv, "databases.json");
@@ -33,27 +26,15 @@ namespace DraneRex.Tests.App
             _server.Start(0, _srv);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            _server.Stop();
             _marks.Stop();
-            Directory.Delete(_dir, true);
+            base.Dispose();
         }
 
-        string StartMark()
-        {
-            string term = Path.Combine(_dir, "term");
-            Directory.CreateDirectory(term);
-            Environment.SetEnvironmentVariable("HOME", term);
-            string address = "127.0.0.1:" + _server.Port;
-            UserSettings.SetIpAdresses(new[] { address }, address);
-            UserSettings.MARK.SetDocType(1);
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
-            _t = new Terminal();
-            _t.Start(term, "SEUIC");
-            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
-            return LoginTests.Run(_t, "tap btCounting", "tap ciMARK");
-        }
+        protected override void Settings() => UserSettings.MARK.SetDocType(1);
+
+        string StartMark() => StartProcess("tap btCounting", "tap ciMARK");
 
         const string Milk = "0104600000000015215Xk7gT2aB9qLm93dGVz";
         const string MilkWithdrawn = "0104600000000015215Pq3wE8rT1yUo93a1B2";

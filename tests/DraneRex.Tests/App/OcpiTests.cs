@@ -11,44 +11,13 @@ namespace DraneRex.Tests.App
     /// OCPI (picking a client order) on a terminal with a scanner, against the stand-in server.
     /// </summary>
     [Collection("AppData")]
-    public class OcpiTests : IDisposable
+    public class OcpiTests : TerminalTest
     {
         const string AlcoMark = "ABCDEFGHJKLMNPQRSTUVWXYZ23456789ABCDEFGHJKLMNPQRSTUVWXYZ23456789ABCD";
-        readonly string _dir = Directory.CreateTempSubdirectory("drx-ocpi").FullName;
-        readonly string _srv;
-        readonly AppServer.Server _server = new AppServer.Server();
-        Terminal _t;
-
-        public OcpiTests()
-        {
-            _srv = Directory.CreateDirectory(Path.Combine(_dir, "srv")).FullName;
-            foreach (string f in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-                File.Copy(f, Path.Combine(_srv, Path.GetFileName(f)));
-            _server.Start(0, _srv);
-        }
-
-        public void Dispose()
-        {
-            _server.Stop();
-            Directory.Delete(_dir, true);
-        }
-
         /// <summary>
         /// The terminal started on its storage, logged in as admin at store 1, and OCPI chosen from the picking menu
         /// </summary>
-        string StartOcpi()
-        {
-            string term = Path.Combine(_dir, "term");
-            Directory.CreateDirectory(term);
-            Environment.SetEnvironmentVariable("HOME", term);
-            string address = "127.0.0.1:" + _server.Port;
-            UserSettings.SetIpAdresses(new[] { address }, address);
-            UserSettings.SetLastData(new RegisterUserData { Host = "127.0.0.1", Port = (ushort)_server.Port, Database = "SM_CENTRAL", LocationId = 1, LocName = "Магазин №1 (Центральный)" });
-            _t = new Terminal();
-            _t.Start(term, "SEUIC");
-            Assert.Contains("(ModePage)", LoginTests.Run(_t, "type cbUser admin", "type Password 1", "tap btOK"));
-            return LoginTests.Run(_t, "tap btPicking", "tap ciOCPI");
-        }
+        string StartOcpi() => StartProcess("tap btPicking", "tap ciOCPI");
 
         [Fact]
         public void PicksAnOrderAgreesTheChangesAndTheDemoModeRefusesToSend()
