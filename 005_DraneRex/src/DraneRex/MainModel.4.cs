@@ -505,10 +505,7 @@ namespace DraneRex
         /// <summary>
         /// The places of the article, one a line; empty when it has none
         /// </summary>
-        public string GetLayout(string article)
-        {
-            return string.Join(Environment.NewLine, GetLayouts(article).Select(l => l.Description));
-        }
+        public string GetLayout(string article) => GetLayout(article, out _, out _);
 
         /// <summary>
         /// The classifier path (Tree) of the article's group
