@@ -26,7 +26,7 @@ namespace DraneRex.Tests.App
             _t.Execute("tap btSelect");
             Assert.Contains("Выберите причину уценки", _t.Execute("scan 4600000000015"));
             _t.Execute("dialog ОК");
-            _t.Execute("tap Причина");
+            _t.Execute("tap ReasonsCB");
             _t.Execute("pick ListBoxItems 1");
             _t.Execute("scan 4600000000015");
             Assert.Contains("Уценено: 2 (Повреждена упаковка)", _t.Execute("scan 4600000000015"));
@@ -39,7 +39,7 @@ namespace DraneRex.Tests.App
             _t.Execute("tab Журнал");
             _t.Execute("pick LogRowsView 0");
             _t.Execute("tap btChange");
-            _t.Execute("tap Причина");
+            _t.Execute("tap ReasonsCB");
             _t.Execute("pick ListBoxItems 0");
             Assert.Contains("Вода питьевая 1,5 л | 1004-У  x1  Истекает срок годности", _t.Execute("tap btOK"));
             _t.Execute("quit");

@@ -41,7 +41,6 @@ namespace DraneRex.DISC
 			PrintedLB.Text = "Напечатано этикеток: " + current.PrintedQuantity;
 			DateTimeLB.Text = current.DateTimeOutStr;
 
-			ReasonsCB.ButtonText = "Причина";
 			FillDiscReasons();
 			ReasonsCB.SetValueByDescription(current.Reason);
 			// The chosen reason is written to the row at once, so OK only closes the dialog.
