@@ -71,8 +71,13 @@ namespace AppServer
                 case "GetProcessMARKNum":
                     return new object[] { ProcessNum(method.Substring(10, 4), Arg<string>(args, 0)) };
                 case "CreateProcessWIWO":
+                    return new object[] { SaveProcess("WIWO", Arg<JObject>(args, 0)) };
                 case "CreateProcessMARK":
-                    return new object[] { SaveProcess(method.Substring(13, 4), Arg<JObject>(args, 0)) };
+                    JObject mark = Arg<JObject>(args, 0);
+                    mark["DocType"] = args.Count > 1 ? args[1] : null;
+                    mark["DocID"] = args.Count > 2 ? args[2] : null;
+                    mark["Comment"] = args.Count > 3 ? args[3] : null;
+                    return new object[] { SaveProcess("MARK", mark) };
                 case "CreateProcessALCC":
                     JObject alcc = Arg<JObject>(args, 0);
                     alcc["WbRegID"] = args.Count > 1 ? args[1] : null;

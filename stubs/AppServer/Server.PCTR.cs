@@ -55,7 +55,8 @@ namespace AppServer
             switch (name)
             {
                 case "WeightBarCode":
-                    return Enumerable.Empty<JToken>();
+                    return PriceControl.Where(x => (string)x["Kind"] == "WeightPrefix")
+                        .Select(x => new JObject { ["Prefix"] = x["Prefix"], ["CodeLength"] = x["CodeLength"], ["WeightLength"] = x["WeightLength"] });
                 case "PriceCategoryes":
                     return PriceControl.Where(x => (string)x["Kind"] == "PriceCategory")
                         .Select(x => new JObject { ["ID"] = x["ID"], ["Category"] = x["Category"], ["IsMobile"] = x["IsMobile"] });

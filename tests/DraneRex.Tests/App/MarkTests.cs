@@ -46,6 +46,7 @@ namespace DraneRex.Tests.App
         public void CountsMarksAgainstASupplierInvoiceCheckedWithTheMarkingService()
         {
             Assert.DoesNotContain("не выполняется", StartMark());
+            _t.Execute("type Comment Приёмка");
             string list = _t.Execute("tap btOK");
             Assert.Contains("СФ-7781", list);
             Assert.DoesNotContain("СФ-7302", list);
@@ -65,6 +66,7 @@ namespace DraneRex.Tests.App
 
             var sent = JObject.Parse(File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(_srv, "processes", "MARK")))));
             Assert.Equal(new[] { (Milk, "1001"), (Water, "1004") }, sent["Log"].Select(l => ((string)l["Mark"], (string)l["Article"])));
+            Assert.Equal(("WE", "WE-000451", "Приёмка"), ((string)sent["DocType"], (string)sent["DocID"], (string)sent["Comment"]));
         }
     }
 }

@@ -30,7 +30,10 @@ namespace DraneRex.Tests.App
             _t.Execute("scan 4600000000015");
             Assert.Contains("Неизвестный штрихкод", _t.Execute("scan 4699999999998"));
             _t.Execute("tap btInput");
-            Assert.Contains("1001 | Молоко 3,2% 1 л | 2 | 24 | -22", _t.Execute("tab Специф."));
+            string spec = _t.Execute("tab Специф.");
+            Assert.Contains("1001 | Молоко 3,2% 1 л | 2 | 24 | -22", spec);
+            Assert.Contains("2: Неизвестный штрихкод 4699999999998", spec);
+            Assert.Contains("lPosCountVal]: 3", spec);
             LoginTests.Run(_t, "tab Журнал", "pick LogRowsView 1", "tap btChange", "type QtyEB 5");
             Assert.Contains("4600000000015 | 1001 Молоко 3,2% 1 л | 5", _t.Execute("tap btOK"));
             _t.Execute("quit");

@@ -23,6 +23,8 @@ namespace DraneRex.Tests.App
         {
             Assert.Contains("button[btOK]: Начать", StartPord());
             _t.Execute("tap btOK");
+            Assert.Contains("Введите строку поиска", _t.Execute("tap btSearch"));
+            _t.Execute("dialog ОК");
             _t.Execute("type SearchEB молоко");
             _t.Execute("tap btSearch");
             Assert.Contains("Остаток: 24", _t.Execute("pick CardsView 0"));

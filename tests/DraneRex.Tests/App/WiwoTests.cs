@@ -38,5 +38,19 @@ namespace DraneRex.Tests.App
             var qty = sent["Log"].GroupBy(l => (string)l["Barcode"]).Select(g => (g.Key, g.Sum(l => (decimal)l["QuantityBarcode"] * (decimal)l["QuantityScan"])));
             Assert.Equal(new[] { ("4600000000015", 2m), ("4600000000022", 1m), ("4699999999999", 1m) }, qty.OrderBy(x => x.Key));
         }
+
+        [Fact]
+        public void AWeightBarcodeIsCountedByItsWeightOnceThePriceControlBaseBroughtItsPrefix()
+        {
+            StartProcess("tap btControl", "tap btPCTR", "tap btSelect", "tap btYes");
+            string pctr = _t.Execute("scan 2200001012340");
+            Assert.Contains("1003 Яблоки", pctr);
+            Assert.Contains("Цена: 129.00", pctr);
+            _t.Execute("quit");
+
+            StartWiwo();
+            LoginTests.Run(_t, "tap btYes", "scan 2200001012340", "tap btInput");
+            Assert.Contains("1003 Яблоки, кг | 2200001 | 1.234", _t.Execute("tab Журнал"));
+        }
     }
 }

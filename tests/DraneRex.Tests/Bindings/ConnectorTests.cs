@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Runtime;
+using Java.Interop.StandIn;
 using Xunit;
 
 namespace DraneRex.Tests.Bindings {
@@ -25,6 +26,15 @@ namespace DraneRex.Tests.Bindings {
 							missing.Add ($"{t}.{m.Name}: {r.Name}{sig} -> {c}");
 				}
 			Assert.True (missing.Count == 0, string.Join ("\n", missing));
+
+			var contact = new Contact ();
+			JavaVM.CallMethod (JavaVM.Get (contact.Handle)!, "getPeopleName", "()Lcom/galvorio/torrelio/ml/scan/TorrelioScan$PeopleName;");
+			Assert.Equal (1, contact.Asked);
+		}
+
+		sealed class Contact : Galvorio.Torrelio.Ml.Scan.TorrelioScan.ContactDetail {
+			public int Asked;
+			public override Galvorio.Torrelio.Ml.Scan.TorrelioScan.PeopleName PeopleName { get { Asked++; return null!; } }
 		}
 
 		static bool Resolves (Type declaring, string connector, string signature)

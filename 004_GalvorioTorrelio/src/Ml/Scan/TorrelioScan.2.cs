@@ -17,6 +17,16 @@ namespace Galvorio.Torrelio.Ml.Scan
        {
            private static Delegate cb_getPeopleName, cb_getTelPhoneNumbers, cb_getTitle, cb_describeContents, cb_getContactLinks, cb_writeToParcel_Landroid_os_Parcel_I;
            protected ContactDetail(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {}
+
+           [Android.Runtime.Register(".ctor", "()V", "")]
+           public unsafe ContactDetail() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+           {
+               if (Handle != IntPtr.Zero)
+                   return;
+               var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+               SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+               _members.InstanceMethods.FinishCreateInstance("()V", this, null);
+           }
            /// <summary>
            /// The nested Java class is bound by its JNI name, which uses '$'. Every call below
            /// looks its method up in this table by a "name.signature" key, so a key that does not

@@ -47,10 +47,11 @@ namespace DraneRex.DISC
         public void OnScan(string barcode)
         {
             BarCodeEB.Text = barcode;
-            if (_model.MainModel.GetBCDataDB(_model.MainModel.GetBCArticleKey(barcode)) == null)
+            string key = _model.MainModel.GetBCArticleKey(barcode);
+            if (_model.MainModel.GetBCDataDB(key) == null)
             {
-                // Данные неизвестных штрихкодов запрашиваются с сервера
-                _model.GetArticleSRV(barcode, (sndr, isFound) => ShowScan(barcode));
+                // Данные неизвестных штрихкодов запрашиваются с сервера (весового - по его ключу)
+                _model.GetArticleSRV(key, (sndr, isFound) => ShowScan(barcode));
                 return;
             }
             ShowScan(barcode);

@@ -158,7 +158,7 @@ namespace DraneRex.OINV
         public List<OINVSpecRow> GetSpec(int startRowNum, int maxRowNum, int count) =>
             GetAllSpec().Skip(Math.Max(0, startRowNum)).Take(count).ToList();
 
-        public int GetMaxSpecRowNum() => GetAllSpec().Count - 1;
+        public int GetMaxSpecRowNum() => GetAllSpec().Count;
 
         public DateTime CloseProc()
         {

@@ -58,8 +58,8 @@ namespace DraneRex.Objects
         {
             CurData.Barcode = barcode;
             CurData.IsWeight = isWeight;
-            CurData.QuantityBarcode = isWeight || quantity <= decimal.Zero ? decimal.One : quantity;
-            CurData.QuantityReading = isWeight ? quantity : decimal.One;
+            CurData.QuantityBarcode = isWeight || quantity > decimal.Zero ? quantity : decimal.One;
+            CurData.QuantityReading = decimal.One;
             CurData.IsMarked = isMark;
             CurData.Mark = isMark ? bCode : string.Empty;
             CurData.TimeScan = DateTime.Now;

@@ -53,7 +53,7 @@ namespace DraneRex.PORD
 
         private void Search(Action<List<CallemexCardRecordPORD>> onFound)
         {
-            string text = SearchEB.Text.Trim();
+            string text = (SearchEB.Text ?? string.Empty).Trim();
             if (text.Length == 0)
             {
                 MessageBox.Show("Введите строку поиска", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
