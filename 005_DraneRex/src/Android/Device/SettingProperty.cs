@@ -883,7 +883,7 @@ namespace Android.Device {
 		public const string UISecurityLockscreenShortcuts = @"System-security_lockscreen_shortcuts";
 
 		[global::Android.Runtime.Register ("UI_security_manage_device_admin")]
-		public const string UISecurityManageDeviceAdmin = @"System-security_show_password";
+		public const string UISecurityManageDeviceAdmin = @"System-security_manage_device_admin";
 
 		[global::Android.Runtime.Register ("UI_security_manage_trust_agents")]
 		public const string UISecurityManageTrustAgents = @"System-security_manage_trust_agents";
