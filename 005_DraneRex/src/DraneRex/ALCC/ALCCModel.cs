@@ -186,9 +186,9 @@ namespace DraneRex.ALCC
         public event PropertyChangedEventHandler PropertyChanged;
         public void OnPropertyChanged(string prop = "")
         {
-            // PropertyChanged is invoked without a null check, so raising a notice before any
-            // binding has subscribed throws NullReferenceException.
-            PropertyChanged(this, new PropertyChangedEventArgs(prop));
+            // PropertyChanged is invoked only when a binding has subscribed, so raising a notice
+            // before that does nothing.
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(prop));
         }
 
         public Xamarin.Forms.Color BackColor
@@ -403,7 +403,7 @@ namespace DraneRex.ALCC
         public event PropertyChangedEventHandler PropertyChanged;
         public void OnPropertyChanged(string prop = "")
         {
-            PropertyChanged(this, new PropertyChangedEventArgs(prop));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(prop));
         }
 
         public Xamarin.Forms.Color BackColor
