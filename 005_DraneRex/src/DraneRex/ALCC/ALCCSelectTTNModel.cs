@@ -125,7 +125,7 @@ namespace DraneRex.ALCC
 							                      			ev.Sleep(500);
 							                      			// действия
 							                      			doc = this.GetTTNSRV(glid, bornIn);
-						                      				ev.Result = new object[]{ doc };
+						                      				ev.Result = doc == null ? new object[0] : new object[]{ doc };
 							                      			mw.CurValue = 1;
 							                      			ev.ReportProgress(mw);
 							                      			ev.Sleep(500);
