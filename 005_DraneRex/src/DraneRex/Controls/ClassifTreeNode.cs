@@ -208,10 +208,10 @@ namespace DraneRex.Controls
 			{
 				if (_isExpanded)
 				{
-					// Collapsing drops the child views but leaves StopVisiblePos as it is, so a
-					// later expand resumes from the saved position and does not start from the
-					// top.
+					// Collapsing drops the child views and resets StopVisiblePos, so a later
+					// expand starts from the top.
 					ChildrenLayout.Children.Clear();
+					StopVisiblePos = 0;
 				}
 				else
 				{
@@ -228,9 +228,9 @@ namespace DraneRex.Controls
 		// Дополнить вниз
 		public void AddNodesToEnd()
 		{
-			// Paging only runs while StopVisiblePos is below the last index, so a branch with one
-			// child, or a fully shown branch, adds nothing.
-			if (Node.Nodes.Count - 1 > StopVisiblePos)
+			// Paging only runs while StopVisiblePos is within the child list, so a fully shown
+			// branch adds nothing.
+			if (Node.Nodes.Count > StopVisiblePos)
 			{
 				for (int indx = StopVisiblePos; indx < Node.Nodes.Count; indx++)
 				{
