@@ -266,6 +266,14 @@ namespace DraneRex.Controls
 			// twice; SelectionChanged fires even when nothing changed.
 			if (select && !node.IsSelected)
 			{
+				if (IsOneSelect)
+				{
+					foreach (var n in _selectedNodes)
+					{
+						n.IsSelected = false;
+					}
+					_selectedNodes.Clear();
+				}
 				node.IsSelected = true;
 				if (!_selectedNodes.Contains(node))
 				{
