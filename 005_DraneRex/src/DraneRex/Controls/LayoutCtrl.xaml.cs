@@ -37,6 +37,8 @@ namespace DraneRex.Controls
             TextInfo.Text = info;
             RemainInfo.Text = "Остаток: " + remain;
             ShowLevelInfo.Text = "Зал: " + showlevel;
+            RemainInfo.IsVisible = true;
+            ShowLevelInfo.IsVisible = true;
             // Red takes precedence over orange, so a zero or negative remainder is red whatever
             // the shelf level. Remain 3 with showlevel 5 gives orange.
             if (remain <= 0)
