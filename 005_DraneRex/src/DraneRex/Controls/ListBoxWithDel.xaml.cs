@@ -144,7 +144,8 @@ namespace DraneRex.Controls
             }
             if (e.SelectedItem != null)
                 SelectedItem = e.SelectedItem as ListItem;
-            SelectedItem.Selected = true;
+            if (SelectedItem != null)
+                SelectedItem.Selected = true;
             OnItemSelected(e);
         }
 
