@@ -98,14 +98,14 @@
          try
            {
            // A zero token means run without impersonation; otherwise the handler runs inside the
-           // WindowsIdentity scope, which is disposed on return or exception.
+           // identity of that token, which is disposed on return or exception.
            var token = GlobalImpersonationToken;
            if (token != IntPtr.Zero)
-             using (new System.Security.Principal.WindowsIdentity(token))
+             using (var identity = new System.Security.Principal.WindowsIdentity(token))
                {
                var ea = new TaskWorkEventArgs<TArgument, TResult, TProgress>(this, (TArgument)e.Argument);
 
-               _doWorkHandler(this, ea);
+               System.Security.Principal.WindowsIdentity.RunImpersonated(identity.AccessToken, () => _doWorkHandler(this, ea));
 
                e.Result = ea.Result;
                // Returns so the handler is not run a second time by the unimpersonated path below.
