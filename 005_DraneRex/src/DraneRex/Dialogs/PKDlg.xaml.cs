@@ -126,7 +126,7 @@ namespace DraneRex.Dialogs
 
         private async void doMyDelayedWork()
         {
-            _onSelectHandler.Invoke(null, DialogResult.OK);
+            _onSelectHandler?.Invoke(null, DialogResult.OK);
         }
 
         protected override void OnDisappearing()
