@@ -70,7 +70,10 @@ namespace DraneRex.Dialogs
         {
             ushort port = 0;
             string ip = SafeString.AvoidNull(IPAdress.Text).Trim();
-            _userData = new RegisterUserData();
+            if (_userData == null)
+            {
+                _userData = new RegisterUserData();
+            }
             if (String.IsNullOrEmpty(ip))
             {
                 MessageBox.Show("Не задан IP адрес сервера", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
