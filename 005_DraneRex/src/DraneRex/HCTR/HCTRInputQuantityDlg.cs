@@ -203,11 +203,11 @@ namespace DraneRex.HCTR
         {
             if (_onSelectHandler != null)
             {
-                // Leading zeros are trimmed so that "05" compares equal to the stored "5". A blank
-                // or all-zero entry becomes "", so it matches OrderQtyStr only if ToQuantityStr(0)
-                // also yields "".
-                string qtyStr = ScanningEB.Text.Trim().TrimStart('0');
-                if (qtyStr != OrderQtyStr)
+                // The entry is parsed and formatted like the stored quantity, so "05" compares
+                // equal to the stored "5", and a blank entry reads as "0" through ScaningText.
+                string qtyStr = ScaningText;
+                decimal qty;
+                if (!ServiceFunc.TryParseDecimal(qtyStr, out qty) || ServiceFunc.ToQuantityStr(qty) != OrderQtyStr)
                 {
                     MessageBox.Show($"Количество было изменено с \"{OrderQtyStr}\" на \"{qtyStr}\". Выйти без сохранения изменений? ",
                         "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (object sndr1, DialogResult ev1) =>
