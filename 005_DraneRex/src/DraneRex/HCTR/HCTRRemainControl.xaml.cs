@@ -84,10 +84,12 @@ namespace DraneRex.HCTR
 
             SaleYesterDayLB.Text = ServiceFunc.ToQuantityStr(_parentPage.ProcModel.SaleYesterday);
 
-            // DateTime.MinValue means no supply date. The label keeps its previous text in that
-            // case, so a date from an earlier item can stay on screen.
+            // DateTime.MinValue means no supply date. The label is cleared in that
+            // case.
             if (_parentPage.ProcModel.SupplyDate != DateTime.MinValue)
                 SupplDateLB.Text = ServiceFunc.DateToStr(_parentPage.ProcModel.SupplyDate);
+            else
+                SupplDateLB.Text = string.Empty;
         }
 
         void OnOrder(object sender, EventArgs e)
