@@ -199,8 +199,9 @@ namespace DraneRex.INVT
                                  bool isMark, bool isAlco, EventHandler<Tuple<bool, string>> OnGetBcData)
         {
             AddIdentifiedArticleData(bCode, barcode, isWeight, quantity, bdata, isMark, isAlco, OnGetBcData);
-            // Any identified article is logged as unmarked, even if a mark code was scanned.
-            CurData.IsMarked = false;
+            // An identified article is logged as unmarked unless a mark code was scanned.
+            if (!isMark)
+                CurData.IsMarked = false;
         }
     }
 }
