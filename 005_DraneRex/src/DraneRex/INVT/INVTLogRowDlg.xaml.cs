@@ -35,8 +35,8 @@ namespace DraneRex.INVT
                 isScanEnable = false;
 
             // The label says "article" when the stored barcode equals the article, ignoring case.
-            // A null Article here throws.
-            string codeInfo = _current.Barcode.ToUpper() == _current.Article.ToUpper() ?
+            // A null Article is compared as an empty string.
+            string codeInfo = _current.Barcode.ToUpper() == (_current.Article ?? "").ToUpper() ?
                               "Артикул:" : "Штриховой код:";
 
             ScanControl.SetDataLog(code, _current.QuantityBarcode, _current.QuantityReading, isScanEnable, codeInfo);
@@ -72,7 +72,7 @@ namespace DraneRex.INVT
                 var qtity = _current.QuantityReading;
                 var comment = _current.Comment;
 
-                // An invalid quantity keeps the dialog open; every other path ends by closing it.
+                // An invalid quantity or a failed update keeps the dialog open; every other path ends by closing it.
                 if (!ScanControl.GetQtyScanLog(out int qty))
                     return;
                 qtity = qty;
@@ -100,7 +100,11 @@ namespace DraneRex.INVT
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                DisplayAlert("Ошибка", ex.Message, "OK");
+                return;
+            }
 
             _parent.CloseLogRowDlg();
         }
