@@ -99,11 +99,11 @@ namespace DraneRex.INVTF
             if (dataBd == null || dataBd.Count <= 0)
                 return;
             // Jobs that are finished but never sent get a stronger warning; either way the exit
-            // handler is called with true.
+            // handler is called with true once the user answers Yes.
             if (dataBd.Where<Callemex_INVTFJob>((Func<Callemex_INVTFJob, bool>)(x => x.IsEnded && !x.IsSended)) is IEnumerable<Callemex_INVTFJob> source && source.Count<Callemex_INVTFJob>() > 0)
-                MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => this._onExitHandler((object)null, true)));
+                MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler((object)null, true); }));
             else
-                MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => this._onExitHandler((object)null, true)));
+                MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler((object)null, true); }));
         }
     }
 }
