@@ -90,6 +90,19 @@ namespace DraneRex.Controls
             _qtyEB.IsEnabled = isEdit;
         }
 
+        /// <summary>
+        /// Packs typed before a scan: empty, or only dots, commas or spaces, counts as 1; other text must be a whole number.
+        /// </summary>
+        public bool GetQtyScan(out int quantity)
+        {
+            quantity = 1;
+            string text = ScaningQtyTxt;
+            if (string.IsNullOrEmpty(text.Trim('.', ',', ' ')) || int.TryParse(text.TrimEnd('.', ',', ' '), out quantity))
+                return true;
+            MessageBox.Show("Количество упаковок/единиц должно быть целым положительным числом!", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return false;
+        }
+
         public bool GetQtyScanLog(out int quantity)
         {
             if (ServiceFunc.TryParseInt(_qtyEB.Text, out quantity) && quantity > 0)
