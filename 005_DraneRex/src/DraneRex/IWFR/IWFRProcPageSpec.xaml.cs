@@ -247,7 +247,7 @@ namespace DraneRex.IWFR
                     return asRow;
             }
 
-            for (int i = 0; i <= index; i++)
+            for (int i = 0; i <= index && i < SpecRows.Count; i++)
             {
                 IWFRSpecRow asRow = SpecRows[i];
                 if (asRow.FindRow(f))
