@@ -69,7 +69,7 @@ namespace DraneRex.IWTO
                 if (!ScanControl.GetQtyScanLog(out qty))
                     return;
                 reading = (decimal)qty;
-                if (isByPK)
+                if (!isByPK)
                 {
                     _model.UpdateIWTOLogRow(_current.Barcode, _current.TimeScan, reading);
                     // The row is updated in memory only while it is still in the parent's log
