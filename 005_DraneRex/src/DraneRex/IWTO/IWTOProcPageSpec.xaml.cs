@@ -318,9 +318,9 @@ namespace DraneRex.IWTO
             }
 
             // Wrap-around pass from the top up to and including the start row, so the current row
-            // is checked last and matches again only if it is the only one. On an empty list with
-            // no current item this reads SpecRows[0].
-            for (int i = 0; i <= posStartFind; i++)
+            // is checked last and matches again only if it is the only one. The pass also stops at
+            // the end of the list, so an empty list is not read.
+            for (int i = 0; i <= posStartFind && i < SpecRows.Count; i++)
             {
                 IWTOSpecRow item = SpecRows[i];
                 if (item.FindRow(findValue))
