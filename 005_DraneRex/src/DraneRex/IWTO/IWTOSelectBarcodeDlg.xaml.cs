@@ -84,7 +84,7 @@ namespace DraneRex.IWTO
                             newbarcodes.Add(bc);
                         }
                     }
-                    else if (newbarcodes.SingleOrDefault(x => x.Quantity == bc.Quantity) == null)
+                    else if (newbarcodes.SingleOrDefault(x => !x.IsWeight && x.Quantity == bc.Quantity) == null)
                     {
                         newbarcodes.Add(bc);
                     }
