@@ -435,7 +435,7 @@ namespace DraneRex.MARK
                         if (!string.IsNullOrEmpty(uiDate.Item2))
                         {
                             // ищем в списке добавленный документ
-                            Callemex_MARK item = DocRows.SingleOrDefault(x => x.ID == uiDate.Item2);
+                            Callemex_MARK item = DocRows?.SingleOrDefault(x => x.ID == uiDate.Item2);
                             _selectedItem = item;
                             DocRowsView.SelectedItem = _selectedItem;
                             DocRowsView.ScrollTo(item, ScrollToPosition.Start, false);
@@ -466,7 +466,7 @@ namespace DraneRex.MARK
                     if (!string.IsNullOrEmpty(docId))
                     {
                         // ищем в списке добавленный документ
-                        Callemex_MARK item = DocRows.SingleOrDefault(x => x.ID == docId);
+                        Callemex_MARK item = DocRows?.SingleOrDefault(x => x.ID == docId);
                         _selectedItem = item;
                         DocRowsView.SelectedItem = _selectedItem;
                         DocRowsView.ScrollTo(item, ScrollToPosition.Start, false);
