@@ -937,8 +937,8 @@ namespace DraneRex
                             {
                                 resvalues = TerminalNetConnector.ExecuteBO(typeBO, "ReadLocationsNext",
                                     returnTypes, new object[] { });
-                                // A Next call that returns a null flag leaves end unchanged, so
-                                // the same call is repeated.
+                                // A Next call that returns a null flag is treated as a server
+                                // error and ends the read.
                                 if (resvalues[0] != null)
                                 {
                                     end = Convert.ToBoolean(resvalues[0]);
@@ -948,6 +948,10 @@ namespace DraneRex
                                     progress.CurValue = Math.Min(progress.MaxValue,
                                         progress.CurValue + locs.Length);
                                     ev.ReportProgress(progress);
+                                }
+                                else
+                                {
+                                    throw new BaseException(errorMessage);
                                 }
                             }
                             // The control value is saved only after every batch has been stored.
