@@ -185,10 +185,10 @@ namespace DraneRex.OCPI
 
         protected override bool OnBackButtonPressed()
         {
-            // While a delete is running, returning false passes the back press on instead of
-            // closing this screen through the model.
+            // While a delete is running, returning true consumes the back press so the screen
+            // stays open until the delete callback finishes.
             if (IsBusy)
-                return false;
+                return true;
 
             _model.OCPIModel.CloseContinueJobDlg(false);
             return true;
