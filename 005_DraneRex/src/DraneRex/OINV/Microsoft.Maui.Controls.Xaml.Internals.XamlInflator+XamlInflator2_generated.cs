@@ -332,10 +332,13 @@ namespace DraneRex.OINV {
 									this.LogRows.Remove(this.LogRows[(this.LogRows.Count - 1)]);
 								}
 							}
-							// This inserts the same newRows at the head a second time after the
-							// tail trim.
+							// This inserts at the head only those newRows that are not already
+							// in the window after the tail trim.
 							for (int i_2 = (newRows.Count - 1); (i_2 >= 0); i_2 = (i_2 - 1)) {
-								this.LogRows.Insert(0, newRows[i_2]);
+								OINVLogRow newRow = newRows[i_2];
+								if ((this.LogRows.Any(x => ReferenceEquals(x, newRow)) == false)) {
+									this.LogRows.Insert(0, newRow);
+								}
 							}
 							this.ScrollToRowNum(appearRowNum, global::Xamarin.Forms.ScrollToPosition.Start);
 						}
