@@ -360,6 +360,7 @@ namespace DraneRex.ORCV
                                                      (sndr, res) =>
                                                      {
                                                          string strPK = string.Empty;
+                                                         bool handled = false;
                                                          try
                                                          {
                                                              // Element 4 of the server reply holds a package
@@ -401,6 +402,7 @@ namespace DraneRex.ORCV
                                                                  // The server returned no article. The local data is
                                                                  // read again with the second argument true before
                                                                  // the barcode is treated as unknown.
+                                                                 handled = true;
                                                                  CallemexBarCodeDataORCV bdata = _model.GetBCDataWithLayoutDB(barcode, true);
                                                                  if (bdata == null)
                                                                  {
@@ -417,9 +419,9 @@ namespace DraneRex.ORCV
                                                          {
                                                              // This runs even if the handling above throws, so
                                                              // the callback still fires for any non-package
-                                                             // reply. With no local data the quantity defaults to
-                                                             // one.
-                                                             if (string.IsNullOrEmpty(strPK))
+                                                             // reply not already handled above. With no local
+                                                             // data the quantity defaults to one.
+                                                             if (string.IsNullOrEmpty(strPK) && !handled)
                                                              {
                                                                  CallemexBarCodeDataORCV bdata = _model.GetBCDataWithLayoutDB(barcode, true);
                                                                  var qtyCalc = bdata == null ? 1 : bdata.Quantity;
