@@ -251,7 +251,7 @@ namespace DraneRex.Objects
                 // last row flushes a shorter strip.
                 if (h == 49 || heightIndex == bmp.Height - 1)
                 {
-                    header = $"{commandValue} {newWidth / 8} {h + 1} {xPosition} {heightIndex + 1}" + header;
+                    header = $"{commandValue} {newWidth / 8} {h + 1} {xPosition} {yPosition + heightIndex - h} " + header;
                     Full.AddRange(Encoding.ASCII.GetBytes(header));
                     if (isCommpresed)
                     {
