@@ -327,8 +327,10 @@ namespace DraneRex.PCTR
                 if (logRows != default && logRows.Count > 0)
                 {
                     logPriceControl = new CallemexLogPriceControl[logRows.Count];
+                    isPrinted = new bool[logRows.Count];
                     for (int i = 0; i < logRows.Count; i++)
                     {
+                        isPrinted[i] = logRows[i].IsPrinted;
                         logPriceControl[i] = new CallemexLogPriceControl(
                             logRows[i].Barcode, Convert.ToInt32(logRows[i].PriceCategory), logRows[i].TimeScan);
                     }
@@ -412,6 +414,10 @@ namespace DraneRex.PCTR
                                     if (!string.IsNullOrEmpty(processID))
                                     {
                                         MessageBox.Show("На основании данного задания уже создан процесс контроля цен", "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                    }
+                                    else if (ev.Error != default)
+                                    {
+                                        ErrorHandler.Report(new Exception(errorMessage, ev.Error));
                                     }
                                     else
                                     {
