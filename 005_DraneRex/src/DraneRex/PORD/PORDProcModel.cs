@@ -171,6 +171,7 @@ namespace DraneRex.PORD
                                     throw new DraneRex.Core.BaseException("Ошибка получения карточек товара с сервера");
                                 }
                             }
+                            ev.Result = new object[] { cards };
                         }, (object sndr, RunWorkerCompletedEventArgs<object[]> ev) =>
                         {
                             try
@@ -246,6 +247,7 @@ namespace DraneRex.PORD
                                 }
                                 progress.CurValue = 1;
                                 ev.ReportProgress(progress);
+                                ev.Result = results;
                             }
                             else
                             {
