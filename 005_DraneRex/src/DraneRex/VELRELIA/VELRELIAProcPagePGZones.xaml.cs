@@ -177,7 +177,10 @@ namespace DraneRex.VELRELIA
 
       // With no current item the previous zone list is kept, only hidden.
       if (CurrentItem != null)
+      {
+        CurrentZone = null;
         PropRows = new ObservableCollection<Callemex_PGZone>(VELRELIAProcModel.MainModel.GetZones(CurrentItem.Article));
+      }
     }
   }
 }
