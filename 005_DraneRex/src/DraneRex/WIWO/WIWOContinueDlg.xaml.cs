@@ -52,9 +52,9 @@ namespace DraneRex.WIWO
 
         public void Exit()
         {
-            // The argument false means leave without deleting. Exit must run only once, because
+            // The argument false means leave without deleting. Later calls do nothing, because
             // the handler is cleared right after.
-            _onExitHandler.Invoke(null, false);
+            _onExitHandler?.Invoke(null, false);
             _onExitHandler = null;
         }
 
@@ -110,7 +110,7 @@ namespace DraneRex.WIWO
 				{
 					// The argument true asks the handler to delete the task. It runs only after
 					// the user confirms with Yes.
-					_onExitHandler.Invoke(null, true);
+					_onExitHandler?.Invoke(null, true);
 				}
 			});
 
