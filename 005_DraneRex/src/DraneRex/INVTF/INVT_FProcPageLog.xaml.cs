@@ -179,7 +179,7 @@ namespace DraneRex.INVTF
         {
             if (LogRows == null || LogRows.Count == 0)
                 return;
-            int cur = _currentItem == null ? 0 : Math.Min(LogRows.IndexOf(_currentItem) + 1, LogRows.Count - 1);
+            int cur = _currentItem == null ? 0 : (LogRows.IndexOf(_currentItem) + 1) % LogRows.Count;
             var row = LogRows.Skip(cur).Concat(LogRows.Take(cur + 1)).FirstOrDefault(x => x.FindRow(findText));
             if (row != null)
             {

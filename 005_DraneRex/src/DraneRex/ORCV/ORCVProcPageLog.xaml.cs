@@ -324,9 +324,9 @@ namespace DraneRex.ORCV
             var pos = 0;
             if (_currentItem != null)
             {
-                // Clamped so a current last row restarts at that same index rather than past the
-                // end.
-                pos = Math.Min(LogRows.IndexOf(_currentItem) + 1, LogRows.Count - 1);
+                // Wraps so a current last row restarts the search at the first row rather than past
+                // the end.
+                pos = (LogRows.IndexOf(_currentItem) + 1) % LogRows.Count;
             }
             for (var i = pos; i < LogRows.Count; i++)
             {

@@ -287,7 +287,7 @@ namespace DraneRex.SWPI
 
             int cur = 0;
             if (_currentItem != null)
-                cur = Math.Min(LogRows.IndexOf(_currentItem) + 1, LogRows.Count - 1);
+                cur = (LogRows.IndexOf(_currentItem) + 1) % LogRows.Count;
             for (int i = cur; i < LogRows.Count; i++)
             {
                 if (IsFindInRow(findText, LogRows[i]))
