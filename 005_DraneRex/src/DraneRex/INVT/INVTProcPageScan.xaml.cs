@@ -38,7 +38,8 @@ namespace DraneRex.INVT
         public void OnScan(string bCode, EventHandler<Tuple<bool, string>> onGetBcData)
         {
             ParentDlg.CurrentPage = this;
-            int qty = string.IsNullOrEmpty(ScanControl.ScaningQtyTxt.Trim(new char[] { '.', ',', ' ' })) ? 1 : Convert.ToInt32(ScanControl.ScaningQtyTxt);
+            if (!ScanControl.GetQtyScan(out int qty))
+                return;
             _model.OnScan(bCode, Comment, qty, onGetBcData);
         }
 

@@ -491,12 +491,10 @@ namespace DraneRex.OINV {
 		public void OnScan(string bCode, EventHandler<Tuple<bool, string>> onGetBcData) {
 			this.ParentDlg.CurrentPage = this;
 			// An empty quantity, or one made only of dots, commas and spaces, counts as 1. Any
-			// other text goes to Convert.ToInt32, which throws on text that is not a whole number.
-			int qty = (string.IsNullOrEmpty(this.ScanControl.ScaningQtyTxt.Trim(new char[] {
-							'.',
-							',',
-							' '})) 
-						? 1 : global::System.Convert.ToInt32(this.ScanControl.ScaningQtyTxt));
+			// other text must be a whole number, else a message is shown and the scan is not handled.
+			if (!this.ScanControl.GetQtyScan(out int qty)) {
+				return;
+			}
 			this._model.OnScan(bCode, qty, onGetBcData);
 		}
 		

@@ -65,10 +65,10 @@ namespace DraneRex.ORCV
             // Makes this page current before the model handles the scan.
             ParentDlg.CurrentPage = this;
 
-            // Blank, or only dots, commas and spaces, means quantity 1. Anything else goes to
-            // Convert.ToInt32 untrimmed, so "2.5" or " 3" throws instead of falling back.
-            int qty = string.IsNullOrEmpty(ScanControl.ScaningQtyTxt.Trim(new char[] { '.', ',', ' ' })) ?
-                 1 : Convert.ToInt32(ScanControl.ScaningQtyTxt);
+            // An empty field, or one holding only dots, commas or spaces, counts as 1. Any other
+            // text must be a whole number, else a message is shown and the scan is not handled.
+            if (!ScanControl.GetQtyScan(out int qty))
+                return;
 
             _model.OnScan(bCode, qty, onGetBcData);
         }

@@ -44,8 +44,9 @@ namespace DraneRex.WIWO
             ParentDlg.CurrentPage = this;
 
             // An empty field, or one holding only dots, commas or spaces, counts as 1. Any other
-            // text goes to Convert.ToInt32 as is and throws if not an integer.
-            int qty = string.IsNullOrEmpty(ScanControl.ScaningQtyTxt.Trim(new char[] { '.', ',', ' ' })) ? 1 : Convert.ToInt32(ScanControl.ScaningQtyTxt);
+            // text must be a whole number, else a message is shown and the scan is not handled.
+            if (!ScanControl.GetQtyScan(out int qty))
+                return;
             _model.OnScan(bCode, qty, onGetBcData);
         }
         void OnInput(object sender, EventArgs e)
