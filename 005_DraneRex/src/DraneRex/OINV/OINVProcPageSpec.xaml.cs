@@ -271,7 +271,7 @@ namespace DraneRex.OINV
         if (letter.FindRow(findStr))
           return letter;
       }
-      for (int i = 0; i <= currentRowNum; i++) //Перебор с начала списка до текущего элемента
+      for (int i = 0; i <= currentRowNum && i < SpecRows.Count; i++) //Перебор с начала списка до текущего элемента
       {
         OINVSpecRow letter = SpecRows[i];
         if (letter.FindRow(findStr))

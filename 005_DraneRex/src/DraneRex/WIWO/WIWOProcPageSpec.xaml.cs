@@ -138,7 +138,7 @@ namespace DraneRex.WIWO
                 WIWOSpecRow row = SpecRows[i];
                 if (row.FindRow(foundStr)) { return row; } 
             }
-            for (int i = 0; i <= index; i++) 
+            for (int i = 0; i <= index && i < SpecRows.Count; i++) 
             {
                 WIWOSpecRow row = SpecRows[i];
                 if (row.FindRow(foundStr)) { return row; } 
