@@ -135,10 +135,9 @@ namespace DraneRex.ORCV
                     }
                     else
                     {
-                        // Also matches a weight row whose Quantity equals this one; a piece
-                        // barcode with the same Quantity as an already added weight barcode is
-                        // then skipped.
-                        if (!result.Any(x => x.Quantity == bc.Quantity))
+                        // Matches only piece rows, so a weight row with the same Quantity does
+                        // not hide this piece barcode.
+                        if (!result.Any(x => !x.IsWeight && x.Quantity == bc.Quantity))
                         {
                             result.Add(bc);
                         }
