@@ -49,9 +49,9 @@ namespace DraneRex.IWFR
         public void OnScan(string bCode, int qtyScan, EventHandler<Tuple<bool, string>> onGetBcData)
         {
             bool isWeight = IsWeight(bCode);
-            // This quantity is written to the old PrevData object, which the next line replaces
-            // with a copy of Current, so it never reaches the stored previous row.
-            PrevData.QuantityReading = (decimal)qtyScan;
+            // Saves the reading quantity on the outgoing row before it is copied into PrevData, so
+            // the copy keeps the count.
+            CurData.QuantityReading = (decimal)qtyScan;
             PrevData = Current.Copy();
             bool isMark = false;
             bool isAlco = false;

@@ -30,7 +30,7 @@ namespace DraneRex.ORSH
             var isWeight = IsWeight(bCode);
             // Saves the reading quantity on the outgoing row before it is copied into PrevData, so
             // the copy keeps the count.
-            PrevData.QuantityReading = qtyScan;
+            CurData.QuantityReading = qtyScan;
             PrevData = Current.Copy();
 
             //проверка марки
