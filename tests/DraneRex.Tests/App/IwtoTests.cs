@@ -43,6 +43,31 @@ namespace DraneRex.Tests.App
         }
 
         [Fact]
+        public void WholePacksTypedBeforeTheNextScanAndAQuantityChangedInTheJournalAreSaved()
+        {
+            StartIwto();
+            _t.Execute("pick DocsView 0");
+            _t.Execute("tap btYes");
+            _t.Execute("scan 4600000000015");
+            _t.Execute("type QtyEB 2.5");
+            Assert.Contains("должно быть целым положительным числом", _t.Execute("scan 4600000000022"));
+            _t.Execute("dialog ОК");
+            _t.Execute("type QtyEB 3");
+            _t.Execute("scan 4600000000022");
+            _t.Execute("tap btInput");
+            using var conn = new SQLiteConn(new DataBase.DBase().DBPath);
+            Func<decimal> milk = () => conn.ExecuteScalar<decimal>("SELECT QuantityReading FROM STLogIWTO WHERE Barcode = ?", "4600000000015");
+            Assert.Equal(3m, milk());
+
+            _t.Execute("tab Журнал");
+            _t.Execute("pick LogRowsView 1");
+            Assert.Contains("(IWTOLogRowDlg)", _t.Execute("tap btChange"));
+            _t.Execute("type QtyEB 5");
+            _t.Execute("tap btOK");
+            Assert.Equal(5m, milk());
+        }
+
+        [Fact]
         public void ARowIsDeletedFromTheJournalTab()
         {
             StartIwto();
