@@ -61,6 +61,17 @@ namespace DraneRex.Tests.App
         }
 
         [Fact]
+        public void AnsweringNoToChangingTheCountKeepsTheSavedCount()
+        {
+            StartInvtf("txt");
+            LoginTests.Run(_t, "tap btSelect", "scan 4600000000015", "tap btInput", "quit");
+            StartInvtf("txt");
+            Assert.Contains("Предыдущие данные инвентаризации будут удалены", _t.Execute("tap btChange"));
+            _t.Execute("dialog Нет");
+            Assert.Contains("4600000000015", LoginTests.Run(_t, "tap btSelect", "tab Журнал"));
+        }
+
+        [Fact]
         public void JsonFilesAreReadAndWrittenInTheJsonFormat()
         {
             StartInvtf("json");
