@@ -78,6 +78,14 @@ namespace DraneRex.Tests.App
         }
 
         [Fact]
+        public void TestingTheServerAgainKeepsItsPort()
+        {
+            Assert.Contains("(SelectServerDlg)", _t.Start(Path.Combine(_data, "home")));
+            Run(_t, "type IPAdress 127.0.0.1:" + _server.Port, "tap btTest");
+            Assert.Contains("(порт: " + _server.Port + ")", _t.Execute("tap btTest"));
+        }
+
+        [Fact]
         public void AWrongPasswordIsShownAndLoggedAndGivesNoRights()
         {
             StartAndChooseServer();
