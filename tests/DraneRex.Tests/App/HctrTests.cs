@@ -37,6 +37,8 @@ namespace DraneRex.Tests.App
             _t.Execute("tap btOffer");
             Assert.Contains("ForOrderLB]: 13", _t.Execute("tap btOK"));
             Assert.Contains("OrderOfferLB]: 0", _t.Execute("scan 4600000000015"));
+            _t.Execute("tap btOrder");
+            Assert.Contains("(HCTRProcPageScan)", _t.Execute("back"));
             _t.Execute("tap btPrint");
             _t.Execute("tap btPrinter");
             _t.Execute("tap btPrinter");
