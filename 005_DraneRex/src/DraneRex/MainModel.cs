@@ -90,12 +90,12 @@ namespace DraneRex
         {
             int countImage = 0;
             Type[] returnTypes = { typeof(int) };
-            var væue = TerminalNetConnector.ExecuteBO(
+            var resvalues = TerminalNetConnector.ExecuteBO(
             typeBO, "GetCardImageCount", returnTypes, inputValues);
             // A null count from the server is treated as a failure rather than as zero.
-            if(væue[0] != null)
+            if(resvalues[0] != null)
             {
-                countImage = Convert.ToInt32(væue[0]);
+                countImage = Convert.ToInt32(resvalues[0]);
             }
             else
             {
@@ -129,13 +129,13 @@ namespace DraneRex
                 progress.CurValue = 0;
                 ev.ReportProgress(progress);
                 Type[] returnTypes = { typeof(bool), typeof(ImageArticleData1[]) };
-                var væue = TerminalNetConnector.ExecuteBO(typeBO, "ReadCardsImageFirst",
+                var resvalues = TerminalNetConnector.ExecuteBO(typeBO, "ReadCardsImageFirst",
                     returnTypes, arguments);
                 bool end;
-                if (væue[0] != null)
+                if (resvalues[0] != null)
                 {
                     ev.Interrogate();
-                    ImageArticleData1[] imgarr = væue[1] as ImageArticleData1[];
+                    ImageArticleData1[] imgarr = resvalues[1] as ImageArticleData1[];
                     foreach (ImageArticleData1 img in imgarr)
                     {
                         anotherArticles.Add(img.Article);
@@ -152,17 +152,17 @@ namespace DraneRex
 
                 // A true flag means the first batch was also the last one. Otherwise
                 // ReadCardsImageNext is called with no arguments until it reports the end.
-                end = Convert.ToBoolean(væue[0]);
+                end = Convert.ToBoolean(resvalues[0]);
 
                 while (!end)
                 {
-                    væue = TerminalNetConnector.ExecuteBO(typeBO, "ReadCardsImageNext",
+                    resvalues = TerminalNetConnector.ExecuteBO(typeBO, "ReadCardsImageNext",
                         returnTypes, new object[] { });
                     ev.Interrogate();
-                    if (væue[0] != null)
+                    if (resvalues[0] != null)
                     {
-                        end = Convert.ToBoolean(væue[0]);
-                        ImageArticleData1[] imgarr = væue[1] as ImageArticleData1[];
+                        end = Convert.ToBoolean(resvalues[0]);
+                        ImageArticleData1[] imgarr = resvalues[1] as ImageArticleData1[];
                         foreach (ImageArticleData1 img in imgarr)
                         {
                             anotherArticles.Add(img.Article);
@@ -192,13 +192,13 @@ namespace DraneRex
                     progress.Operation = string.Format("Загрузка изображения артикула \"{0}\"", article);
                     ev.ReportProgress(progress);
                     Type[] typeImage = { typeof(ImageArticleData) };
-                    væue = TerminalNetConnector.ExecuteBO(typeBO, "GetArticleImage",
+                    resvalues = TerminalNetConnector.ExecuteBO(typeBO, "GetArticleImage",
                         typeImage, new object[] { article });
                     // An article with no image data is skipped, but it still advances the progress
                     // counter.
-                    if (væue != null && væue[0] != null)
+                    if (resvalues != null && resvalues[0] != null)
                     {
-                        ImageArticleData imageArticleData = væue[0] as ImageArticleData;
+                        ImageArticleData imageArticleData = resvalues[0] as ImageArticleData;
                         SaveImageFile(imageArticleData, article);
                     }
                     progress.CurValue = progress.CurValue + 1;
@@ -653,11 +653,11 @@ namespace DraneRex
         {
             int countLayouts = 0;
             Type[] returnTypes = { typeof(int) };
-            var væue = TerminalNetConnector.ExecuteBO(typeBO, "GetLayoutCount",
+            var resvalues = TerminalNetConnector.ExecuteBO(typeBO, "GetLayoutCount",
                 returnTypes, inputValues);
-            if (væue[0] != null)
+            if (resvalues[0] != null)
             {
-                countLayouts = Convert.ToInt32(væue[0]);
+                countLayouts = Convert.ToInt32(resvalues[0]);
             }
             else
             {

@@ -31,7 +31,7 @@ namespace DraneRex.Controls
 		public int StopVisiblePos { get; set; }
 
 		// Кольцо прогресса
-		private ProgressRing СurProgress { get; set; }
+		private ProgressRing CurProgress { get; set; }
 
 		public ClassifTreeNode ParentNode { get; set; }
 
@@ -255,11 +255,11 @@ namespace DraneRex.Controls
 					}
 
 					// Проставляем прогресс
-					if (СurProgress != null)
+					if (CurProgress != null)
 					{
 						// Progress runs from 0 to 1 over one page of MAX_SHOWROWS rows.
 						double rowPercent = Convert.ToDouble(indx - StopVisiblePos) / MAX_SHOWROWS;
-						СurProgress.Progress = rowPercent;
+						CurProgress.Progress = rowPercent;
 					}
 
 					int nodesCount = Node.Nodes.Count;
@@ -293,12 +293,12 @@ namespace DraneRex.Controls
 
 						// Запоминаем с какой строки будем показывать
 						StopVisiblePos += MAX_SHOWROWS + 1;
-						СurProgress = null;
+						CurProgress = null;
 
 						break;
 					}
 				}                                
-				СurProgress = null;
+				CurProgress = null;
 			}
 		}
 
@@ -331,10 +331,10 @@ namespace DraneRex.Controls
 					}
 
 					// Проставляем прогресс
-					if (СurProgress != null)
+					if (CurProgress != null)
 					{
 						double rowPercent = Convert.ToDouble(StartVisiblePos - indx) / MAX_SHOWROWS;
-						СurProgress.Progress = rowPercent;
+						CurProgress.Progress = rowPercent;
 					}
 				}
 
@@ -363,7 +363,7 @@ namespace DraneRex.Controls
 					newNode.ParentNode = this;
 					ChildrenLayout.Children.Insert(0, newNode);
 					
-					СurProgress = null;
+					CurProgress = null;
 				}
 			}
 		}
