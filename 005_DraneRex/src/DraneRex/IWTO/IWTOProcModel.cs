@@ -1,234 +1,181 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using DraneRex.Core;
-using DraneRex.Dialogs;
 using DraneRex.Objects;
 using Xamarin.Forms;
-using MainModel = DraneRex.MainModel;
 
 namespace DraneRex.IWTO
 {
-    public class IWTOBCData : Objects.PROCBCData
+    /// <summary>
+    /// Журнал и спецификация отгрузки в локальной БД, сканирование
+    /// </summary>
+    public class IWTOProcModel : PROCProcModel
     {
-        IWTOProcModel _model = null;
+        private const string LogSql = "SELECT L.*, IFNULL(C.ShortName, '') AS ShortName, 1 AS IsPersist FROM STLogIWTO L " +
+            "LEFT OUTER JOIN STCard C ON C.Article = L.Article WHERE L.JobID = ? ";
 
-        IWTOModel IWTOModel => _model.IWTOModel;
+        public IWTOModel IWTOModel { get; }
+        public Callemex_IWTOJob ProcData => IWTOModel.ProcData;
+        public IWTOProcPageLog LogPage => (IWTOProcPageLog)LogPageDlg;
+        private IWTOBCData BCData => (IWTOBCData)_bcData;
 
-        public IWTOLogRow Current => CurData as IWTOLogRow;
-
-        public IWTOLogRow Previose => PrevData as IWTOLogRow;
-
-        public IWTOBCData(IWTOProcModel model) : base(model)
+        public IWTOProcModel(IWTOModel model, ContentPage logPage) : base(model, logPage)
         {
-            _model = model;
-
-            PrevData = new IWTOLogRow();
-            CurData = new IWTOLogRow();
+            IWTOModel = model;
+            _bcData = new IWTOBCData(this);
         }
+
+        /// <summary>
+        /// По требованию: количество текущего товара в складском требовании
+        /// </summary>
+        public string QtyDoc => "По требованию: " + (GetBCDataDB(Article)?.Quantity ?? decimal.Zero).ToQuantityStr();
 
         public void OnScan(string bCode, int qtyScan, EventHandler<Tuple<bool, string>> onGetBcData)
         {
-            var isWeight = IsWeight(bCode);
-            // Saves the reading quantity on the outgoing row before it is copied into PrevData, so
-            // the copy keeps the count.
-            CurData.QuantityReading = qtyScan;
-            PrevData = Current.Copy();
-
-            //проверка марки
-            var isMark = false;
-            var isAlco = false;
-            
-            // Mark validation runs before CurData is cleared; if it fails, the scan is rejected
-            // and the current row stays as it was.
-            if (!OnScanMarked(bCode, out isMark, out isAlco, onGetBcData)) return;
-            
-            CurData.Empty();
-            decimal barCodeQty;
-            var barCodeArt = MainModel.GetArticleByBarcodeDB(bCode,out barCodeQty);
-
-            // A repeat of the previous article is merged into the same row, but not for weight
-            // items, and not for marked items while mark moving is on.
-            if (PrevData.Barcode == barCodeArt && (!PrevData.IsMarked || !MainActivity.Instance.IsMarkMoving) &&
-                !IWTOModel.MainModel.IsWeight(PrevData.Barcode, true))
-            {
-                AddEqualPrevBC(bCode, barCodeArt, isWeight, barCodeQty, isMark, isAlco, onGetBcData);
-                return;
-            }
-
-            // The previous row is written to the log only once the next scan moves on to a
-            // different article.
-            if (!string.IsNullOrEmpty(PrevData.Barcode) && PrevData.IsPersist)
-            {
-                _model.AddLogRow(Previose);
-            }
-
-            // PK barcodes go to the server check and skip the local article lookup.
-            if (MainModel.IsBarcodePK(bCode))
-            {
-                GetAndCheckPKSRV1(_model.ParentDlg, IWTOModel.BO, bCode, IWTOModel.ProcData.GUID, "IWTO", onGetBcData);
-                return;
-            }
-
-            InitMainData(bCode, barCodeArt, isWeight, barCodeQty, isMark);
-
-            var bcData = _model.GetBCDataDB(barCodeArt);
-
-            if (bcData == null)
-            {
-                // Articles already recorded as unknown are re-added locally with no further server
-                // call.
-                var unk = IWTOModel.Unknowns.Find(barCodeArt);
-                if (unk != null)
-                {
-                    AddUnknownArticleData(unk, bCode, isWeight, isMark, isAlco, onGetBcData);
-                    return;
-                }
-                GetAndCheckPKSRV2(_model.ParentDlg, IWTOModel.BO, bCode, IWTOModel.ProcData.GUID, "IWTO", true, 
-                    (sndr, ev) =>
-                    {
-                        // A non-empty message from the server check is passed on; otherwise the
-                        // barcode is recorded as an unknown article.
-                        if (ev.Item2 != null && !string.IsNullOrEmpty(ev.Item2))
-                        {
-                            onGetBcData(this, new Tuple<bool, string>(ev.Item1, ev.Item2));
-                        }
-                        else
-                        {
-                            AddUnknownArticle(bCode, onGetBcData);
-                        }
-                    });
-                return;
-            } 
-
-            AddIdentifiedArticle(bCode, bcData, isMark, isAlco, onGetBcData);
+            BCData.OnScan(bCode, qtyScan, onGetBcData);
         }
 
-        //Добавление к деже добавленному штрихкоду
-        void AddEqualPrevBC(string bCode, string barcode, bool isWeight, decimal quantity, bool isMark, bool isAlco, EventHandler<Tuple<bool, string>> OnGetBcData)
+        public void AnalyzeArticleData()
         {
-            CurData = Previose.Copy();
-            CurData.IsWeight = isWeight;
-            // A weight barcode carries its own quantity, so the earlier row is logged and this
-            // scan's quantity replaces the reading instead of being added.
-            if (isWeight)
-            {
-                if (!string.IsNullOrEmpty(PrevData.Barcode))
-                {
-                    _model.AddLogRow(Previose);
-                }
-                SetCurWeightQtyBC(quantity);
-            }
-            else
-            {
-                Current.QuantityReading++;
-            }
-            var bcData = _model.GetBCDataDB(barcode);
-            // With no spec data for the article the upper limit is 0.
-            var topQty = bcData == null ? 0 : bcData.Quantity;
-            TryAddQty(bCode, topQty, isMark, isAlco, (sndr1, result) =>
-            {
-                OnGetBcData(this, new Tuple<bool, string>(result, string.Empty));
-            });
-        }
-    }
-
-    public class IWTOLogRow : PROCLogRow, System.ComponentModel.INotifyPropertyChanged
-    {
-        public IWTOLogRow() : base()
-        {
-            Empty();
-        }
-
-        public IWTOLogRow(int numRow, string barcode, string article, string subarticle, string shortName,
-            decimal quantityBarcode, decimal quantityReading,
-            DateTime datetime, bool isPersist, bool isShowCheck, int measurementId, string docPK, int idPK,
-            bool isMarked, string markCode, bool isOSU, bool isAlcohol, bool isNonMarkRemain) :
-            base(numRow, barcode, article, subarticle, shortName, quantityBarcode, quantityReading, string.Empty, datetime,
-                isPersist, isShowCheck, measurementId, 0, DateTime.MinValue, docPK, idPK, isMarked, markCode, isOSU, isAlcohol, isNonMarkRemain)
-        {
+            IsFillScanPage = true;
+            QtyScaned = GetQtyScanned(BarCodeEBText, Article, SubArticle);
+            CreateArticleInfoText();
         }
 
         /// <summary>
-        /// Field-by-field copy, so PrevData and CurData never share one row instance.
+        /// Данные товара по штрихкоду; количество - ещё не переданное по складскому требованию
         /// </summary>
-        public IWTOLogRow Copy()
+        public CallemexBarCodeData GetBCDataDB(string barcode)
         {
-            return new IWTOLogRow(NumRow, Barcode, Article, SubArticle, ShortName, QuantityBarcode, QuantityReading,
-                TimeScan,
-                IsPersist, IsShowCheck, MasurementId, DocPK, IdPK, IsMarked, Mark, IsOSU, IsAlcohol, IsNonMarkRemain);
+            CallemexBarCodeData data = MainModel.GetBCDataDB(barcode);
+            if (data != null)
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                    data.Quantity = conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(Quantity - IFNULL(QtyTransmited, 0)), 0) FROM STSpecIWTO WHERE JobID = ? AND Article = ?",
+                        ProcData.JobID, data.Article);
+            return data;
         }
-    }
 
-    public class IWTOSpecRow : PROCSpecRow
-    {
-        public decimal QuantityShiped { get; set; }
+        public bool AddLogRow(int qty)
+        {
+            BCData.Current.QuantityReading = qty;
+            return AddLogRow(BCData.Current);
+        }
 
+        public bool AddLogRow(IWTOLogRow row)
+        {
+            if (string.IsNullOrEmpty(row.Barcode) || row.QuantityReading <= decimal.Zero)
+                return false;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("INSERT INTO STLogIWTO (JobID, Barcode, Article, SubArticle, QuantityBarcode, QuantityReading, TimeScan, DocPK, IdPK, IsMarked, Mark) " +
+                    "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", ProcData.JobID, row.Barcode, row.Article, row.SubArticle, row.QuantityBarcode, row.QuantityReading,
+                    row.TimeScan == DateTime.MinValue ? DateTime.Now : row.TimeScan, row.DocPK, row.IdPK, row.IsMarked, row.Mark);
+            IsReloadLog = true;
+            return true;
+        }
+
+        public List<IWTOLogRow> GetLogRows()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                List<IWTOLogRow> rows = conn.Query<IWTOLogRow>(LogSql + "ORDER BY L.TimeScan DESC", ProcData.JobID);
+                for (int i = 0; i < rows.Count; i++)
+                    rows[i].NumRow = rows.Count - i;
+                return rows;
+            }
+        }
+
+        public int GeCountLogRow()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STLogIWTO WHERE JobID = ?", ProcData.JobID);
+        }
+
+        public void DeleteIWTOLog()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                foreach (Callemex_DocPK pk in MainModel.GetProcPK(ProcData.GUID, IWTOModel.SHORT_PROCNAME))
+                    MainModel.DeletePKDB(conn, pk.ID);
+                conn.Execute("DELETE FROM STLogIWTO WHERE JobID = ?", ProcData.JobID);
+            }
+        }
+
+        public void DeleteIWTOLogRow(string barcode, DateTime timeScan)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("DELETE FROM STLogIWTO WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", ProcData.JobID, barcode, timeScan);
+        }
+
+        public void UpdateIWTOLogRow(string barcode, DateTime timeScan, decimal reading)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("UPDATE STLogIWTO SET QuantityReading = ? WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", reading, ProcData.JobID, barcode, timeScan);
+        }
+
+        public override decimal GetQtyScanned(string barcode, string article, string subArticle)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return string.IsNullOrEmpty(article)
+                    ? conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(QuantityBarcode * QuantityReading), 0) FROM STLogIWTO WHERE JobID = ? AND Barcode = ?", ProcData.JobID, barcode)
+                    : conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(QuantityBarcode * QuantityReading), 0) FROM STLogIWTO WHERE JobID = ? AND Article = ?", ProcData.JobID, article);
+        }
 
         /// <summary>
-        /// Deviation is scanned plus already shipped minus required, e.g. 3 scanned + 2 shipped - 6
-        /// required = -1.
+        /// Позиции требования с отгруженным количеством, затем считанное сверх требования (и неизвестные штрихкоды)
         /// </summary>
-        public string QuantityDeviatonStr =>
-            ServiceFunc.ToQuantityStr(QuantityScan - Quantity + QuantityShiped);
-
-        public override string Title => string.IsNullOrEmpty(Article)
-            ? "Неизвестный штрихкод"
-            : ShortName;
-
-        public string QuantityShipedStr =>
-            ServiceFunc.ToQuantityStr(QuantityShiped);
-
-
-        public Color RowColor
+        public List<IWTOSpecRow> GetSpec()
         {
-            get
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
             {
-
-                // Checks run in order: an exact match is green, an excess is gold, a partial scan
-                // is turquoise, and nothing scanned gets the edit color.
-                if (Quantity == QuantityScan + QuantityShiped)
-                    return Color.PaleGreen;
-
-                if (QuantityScan + QuantityShiped - Quantity > 0)
-                    return Color.Gold;
-
-                if (QuantityScan > 0)
-                    return Color.PaleTurquoise;
-
-                return Controls.BaseControl.EditColor;
-            }
-            // The setter ignores its value and only raises change notification, so assigning
-            // anything makes the bindings re-read the computed color.
-            set { OnPropertyChanged(nameof(RowColor)); }
-        }
-
-        public override Color BackColor
-        {
-            // A selected row always shows the selection background, whatever its quantity state.
-            get  { return IsSelected ? Controls.BaseControl.BackGroundColor : RowColor; }
-            set
-            {
-                // Notifies all three properties because RowColor and ArticleFA depend on the same
-                // row state as BackColor.
-                OnPropertyChanged(nameof(BackColor));
-                OnPropertyChanged(nameof(RowColor));
-                OnPropertyChanged(nameof(ArticleFA));
+                List<IWTOSpecRow> spec = conn.Query<IWTOSpecRow>("SELECT S.DisplayItem AS NumRow, S.DisplayItem, S.Article, IFNULL(C.ShortName, '') AS ShortName, " +
+                    "S.Quantity, IFNULL(S.QtyTransmited, 0) AS QuantityShiped, C.Price, C.IsMarked, " +
+                    "(SELECT IFNULL(SUM(L.QuantityBarcode * L.QuantityReading), 0) FROM STLogIWTO L WHERE L.JobID = S.JobID AND L.Article = S.Article) AS QuantityScan " +
+                    "FROM STSpecIWTO S LEFT OUTER JOIN STCard C ON C.Article = S.Article WHERE S.JobID = ? ORDER BY S.DisplayItem", ProcData.JobID);
+                int num = spec.Count;
+                spec.AddRange(conn.Query<IWTOSpecRow>("SELECT IFNULL(L.Article, '') AS Article, IFNULL(C.ShortName, L.Barcode) AS ShortName, " +
+                    "SUM(L.QuantityBarcode * L.QuantityReading) AS QuantityScan FROM STLogIWTO L LEFT OUTER JOIN STCard C ON C.Article = L.Article " +
+                    "WHERE L.JobID = ? AND IFNULL(L.Article, '') NOT IN (SELECT Article FROM STSpecIWTO WHERE JobID = L.JobID) " +
+                    "GROUP BY IFNULL(L.Article, ''), CASE WHEN IFNULL(L.Article, '') = '' THEN L.Barcode END", ProcData.JobID));
+                for (int i = num; i < spec.Count; i++)
+                    spec[i].NumRow = spec[i].DisplayItem = i + 1;
+                return spec;
             }
         }
-    }
 
-    public class IWTOContinueModel : PROCModelContinue
-    {
-        MainModel MainModel => IWTOModel.MainModel;
-
-        public string NameStoreTo => IWTOModel.ProcData.LocNameTo;
-
-        public string HeaderText => "Отгрузка перемещения по складскому требованию\r\n" + IWTOModel.ProcData.DocID;
-
-        public IWTOModel IWTOModel { get; }
-
-        public IWTOContinueModel(IWTOModel model) : base(model, model.ProcData)
+        public DateTime CloseProc()
         {
-            IWTOModel = model;
+            if (IsFillScanPage)
+                AddLogRow(BCData.Current);
+            IsFillScanPage = false;
+            DateTime endTime = DateTime.Now;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("UPDATE STJobIWTO SET EndTime = ?, IsEnded = 1 WHERE JobID = ?", endTime, ProcData.JobID);
+            ProcData.IsEnded = true;
+            return endTime;
+        }
+
+        public override bool IsMarkAlredyPersist(string mark)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STLogIWTO WHERE JobID = ? AND Mark = ?", ProcData.JobID, mark) > 0
+                    || BCData.Current.Mark == mark;
+        }
+
+        public override void AddPKLogDB(CallemexDocPK doc)
+        {
+            foreach (Callemex_SpecPK s in doc.Specification ?? new Callemex_SpecPK[0])
+                AddLogRow(new IWTOLogRow { Barcode = s.Barcode, Article = s.Article, QuantityBarcode = decimal.One, QuantityReading = s.Quantity,
+                    TimeScan = DateTime.Now.AddTicks(s.SpecItem), DocPK = doc.ID, IdPK = s.SpecItem, IsMarked = s.IsMarked });
+        }
+
+        public override void DeletePKDB(string docPK)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.Execute("DELETE FROM STLogIWTO WHERE JobID = ? AND DocPK = ?", ProcData.JobID, docPK);
+                MainModel.DeletePKDB(conn, docPK);
+            }
         }
     }
 }

@@ -1,181 +1,182 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using DraneRex.Core;
-using DraneRex.Dialogs;
 using DraneRex.Objects;
 using Xamarin.Forms;
-using MainModel = DraneRex.MainModel;
 
 namespace DraneRex.SWPI
 {
-    public class SWPIBCData : Objects.PROCBCData
+    /// <summary>
+    /// Журнал и спецификация комплектации в локальной БД, сканирование
+    /// </summary>
+    public class SWPIProcModel : PROCProcModel
     {
-        SWPIProcModel _model = null;
+        private const string LogSql = "SELECT L.*, IFNULL(C.ShortName, '') AS ShortName, 1 AS IsPersist, " +
+            "(SELECT IFNULL(SUM(S.RequestedQuantity), 0) FROM STSpecSWPI S WHERE S.JobID = L.JobID AND S.Article = L.Article) AS RequestedQuantity FROM STLogSWPI L " +
+            "LEFT OUTER JOIN STCard C ON C.Article = L.Article WHERE L.JobID = ? ";
 
-        SWPIModel SWPIModel => _model.SWPIModel;
+        public SWPIModel SWPIModel { get; }
+        public Callemex_SWPIJob ProcData => SWPIModel.ProcData;
+        public SWPIProcPageLog LogPage => (SWPIProcPageLog)LogPageDlg;
+        private SWPIBCData BCData => (SWPIBCData)_bcData;
 
-        public SWPILogRow Current => CurData as SWPILogRow;
-
-        public SWPILogRow Previose => PrevData as SWPILogRow;
-
-        public SWPIBCData(SWPIProcModel model) : base(model)
+        public SWPIProcModel(SWPIModel model, ContentPage logPage) : base(model, logPage)
         {
-            _model = model;
-
-            PrevData = new SWPILogRow();
-            CurData = new SWPILogRow();
+            SWPIModel = model;
+            _bcData = new SWPIBCData(this);
         }
+
+        /// <summary>
+        /// По требованию: количество текущего товара в складском требовании
+        /// </summary>
+        public string QtyDoc => "По требованию: " + (GetBCDataDB(Article)?.Quantity ?? decimal.Zero).ToQuantityStr();
 
         public void OnScan(string bCode, int qtyScan, EventHandler<Tuple<bool, string>> onGetBcData)
         {
-            var isWeight = IsWeight(bCode);
-            // Saves the reading quantity on the outgoing row before it is copied into PrevData, so
-            // the copy keeps the count.
-            CurData.QuantityReading = qtyScan;
-            PrevData = Current.Copy();
-
-            //проверка марки
-            var isMark = false;
-            var isAlco = false;
-            
-            // Mark validation runs before CurData is cleared; if it fails, the scan is rejected
-            // and the current row stays as it was.
-            if (!OnScanMarked(bCode, out isMark, out isAlco, onGetBcData)) return;
-            
-            CurData.Empty();
-            decimal barCodeQty;
-            var barCodeArt = MainModel.GetArticleByBarcodeDB(bCode,out barCodeQty);
-
-            // A repeat of the previous article is merged into the same row, but not for weight
-            // items, and not for marked items while mark moving is on.
-            if (PrevData.Barcode == barCodeArt && (!PrevData.IsMarked || !MainActivity.Instance.IsMarkMoving) &&
-                !SWPIModel.MainModel.IsWeight(PrevData.Barcode, true))
-            {
-                AddEqualPrevBC(bCode, barCodeArt, isWeight, barCodeQty, isMark, isAlco, onGetBcData);
-                return;
-            }
-
-            // The previous row is written to the log only once the next scan moves on to a
-            // different article.
-            if (!string.IsNullOrEmpty(PrevData.Barcode) && PrevData.IsPersist)
-            {
-                _model.AddLogRow(Previose);
-            }
-
-            // PK barcodes go to the server check and skip the local article lookup.
-            if (MainModel.IsBarcodePK(bCode))
-            {
-                GetAndCheckPKSRV1(_model.ParentDlg, SWPIModel.BO, bCode, SWPIModel.ProcData.GUID, "SWPI", onGetBcData);
-                return;
-            }
-
-            InitMainData(bCode, barCodeArt, isWeight, barCodeQty, isMark);
-
-            var bcData = _model.GetBCDataDB(barCodeArt);
-
-            if (bcData == null)
-            {
-                // Articles already recorded as unknown are re-added locally with no further server
-                // call.
-                var unk = SWPIModel.Unknowns.Find(barCodeArt);
-                if (unk != null)
-                {
-                    AddUnknownArticleData(unk, bCode, isWeight, isMark, isAlco, onGetBcData);
-                    return;
-                }
-                GetAndCheckPKSRV2(_model.ParentDlg, SWPIModel.BO, bCode, SWPIModel.ProcData.GUID, "SWPI", true, 
-                    (sndr, ev) =>
-                    {
-                        // A non-empty message from the server check is passed on; otherwise the
-                        // barcode is recorded as an unknown article.
-                        if (ev.Item2 != null && !string.IsNullOrEmpty(ev.Item2))
-                        {
-                            onGetBcData(this, new Tuple<bool, string>(ev.Item1, ev.Item2));
-                        }
-                        else
-                        {
-                            AddUnknownArticle(bCode, onGetBcData);
-                        }
-                    });
-                return;
-            } 
-
-            AddIdentifiedArticle(bCode, bcData, isMark, isAlco, onGetBcData);
+            BCData.OnScan(bCode, qtyScan, onGetBcData);
         }
 
-        //Добавление к деже добавленному штрихкоду
-        void AddEqualPrevBC(string bCode, string barcode, bool isWeight, decimal quantity, bool isMark, bool isAlco, EventHandler<Tuple<bool, string>> OnGetBcData)
+        public void AnalyzeArticleData()
         {
-            CurData = Previose.Copy();
-            CurData.IsWeight = isWeight;
-            // A weight barcode carries its own quantity, so the earlier row is logged and this
-            // scan's quantity replaces the reading instead of being added.
-            if (isWeight)
-            {
-                if (!string.IsNullOrEmpty(PrevData.Barcode))
-                {
-                    _model.AddLogRow(Previose);
-                }
-                SetCurWeightQtyBC(quantity);
-            }
-            else
-            {
-                Current.QuantityReading++;
-            }
-            var bcData = _model.GetBCDataDB(barcode);
-            // With no spec data for the article the upper limit is 0.
-            var topQty = bcData == null ? 0 : bcData.Quantity;
-            TryAddQty(bCode, topQty, isMark, isAlco, (sndr1, result) =>
-            {
-                OnGetBcData(this, new Tuple<bool, string>(result, string.Empty));
-            });
-        }
-    }
-
-    public class SWPILogRow : PROCLogRow, System.ComponentModel.INotifyPropertyChanged
-    {
-        /// <summary>
-        /// Затребовано товара по документу
-        /// </summary>
-        public decimal RequestedQuantity { get; set; }
-
-        public SWPILogRow() : base()
-        {
-            Empty();
-        }
-
-        public SWPILogRow(int numRow, string barcode, string article, string subarticle, string shortName,
-            decimal quantityBarcode, decimal quantityReading,
-            DateTime datetime, bool isPersist, bool isShowCheck, int measurementId, string docPK, int idPK,
-            bool isMarked, string markCode, bool isOSU, bool isAlcohol, bool isNonMarkRemain) :
-            base(numRow, barcode, article, subarticle, shortName, quantityBarcode, quantityReading, string.Empty, datetime,
-                isPersist, isShowCheck, measurementId, 0, DateTime.MinValue, docPK, idPK, isMarked, markCode, isOSU, isAlcohol, isNonMarkRemain)
-        {
+            IsFillScanPage = true;
+            QtyScaned = GetQtyScanned(BarCodeEBText, Article, SubArticle);
+            CreateArticleInfoText();
         }
 
         /// <summary>
-        /// Field-by-field copy, so PrevData and CurData never share one row instance.
+        /// Данные товара по штрихкоду; количество - затребованное документом
         /// </summary>
-        public SWPILogRow Copy()
+        public CallemexBarCodeData GetBCDataDB(string barcode)
         {
-            return new SWPILogRow(NumRow, Barcode, Article, SubArticle, ShortName, QuantityBarcode, QuantityReading,
-                TimeScan,
-                IsPersist, IsShowCheck, MasurementId, DocPK, IdPK, IsMarked, Mark, IsOSU, IsAlcohol, IsNonMarkRemain);
+            CallemexBarCodeData data = MainModel.GetBCDataDB(barcode);
+            if (data != null)
+                using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                    data.Quantity = conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(RequestedQuantity), 0) FROM STSpecSWPI WHERE JobID = ? AND Article = ?",
+                        ProcData.JobID, data.Article);
+            return data;
         }
-    }
 
-    public class SWPIContinueModel : PROCModelContinue
-    {
-        MainModel MainModel => SWPIModel.MainModel;
-
-        public string NameStoreTo => SWPIModel.ProcData.LocNameTo;
-
-        public string HeaderText => "Комплектация требования\r\n" + SWPIModel.ProcData.DocID;
-
-        public SWPIModel SWPIModel { get; }
-
-        public SWPIContinueModel(SWPIModel model) : base(model, model.ProcData)
+        public bool AddLogRow(int qty)
         {
-            SWPIModel = model;
+            BCData.Current.QuantityReading = qty;
+            return AddLogRow(BCData.Current);
+        }
+
+        public bool AddLogRow(SWPILogRow row)
+        {
+            if (string.IsNullOrEmpty(row.Barcode) || row.QuantityReading <= decimal.Zero)
+                return false;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("INSERT INTO STLogSWPI (JobID, Barcode, Article, SubArticle, QuantityBarcode, QuantityReading, TimeScan, DocPK, IdPK, IsMarked, Mark) " +
+                    "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", ProcData.JobID, row.Barcode, row.Article, row.SubArticle, row.QuantityBarcode, row.QuantityReading,
+                    row.TimeScan == DateTime.MinValue ? DateTime.Now : row.TimeScan, row.DocPK, row.IdPK, row.IsMarked, row.Mark);
+            IsReloadLog = true;
+            return true;
+        }
+
+        public List<SWPILogRow> GetLogRows()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                List<SWPILogRow> rows = conn.Query<SWPILogRow>(LogSql + "ORDER BY L.TimeScan DESC", ProcData.JobID);
+                for (int i = 0; i < rows.Count; i++)
+                    rows[i].NumRow = rows.Count - i;
+                return rows;
+            }
+        }
+
+        public int GeCountLogRow()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STLogSWPI WHERE JobID = ?", ProcData.JobID);
+        }
+
+        public void DeleteSWPILog()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                foreach (Callemex_DocPK pk in MainModel.GetProcPK(ProcData.GUID, SWPIModel.SHORT_PROCNAME))
+                    MainModel.DeletePKDB(conn, pk.ID);
+                conn.Execute("DELETE FROM STLogSWPI WHERE JobID = ?", ProcData.JobID);
+            }
+        }
+
+        public void DeleteSWPILogRow(string barcode, DateTime timeScan)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("DELETE FROM STLogSWPI WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", ProcData.JobID, barcode, timeScan);
+        }
+
+        public void UpdateSWPILogRow(string barcode, DateTime timeScan, decimal reading)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("UPDATE STLogSWPI SET QuantityReading = ? WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", reading, ProcData.JobID, barcode, timeScan);
+        }
+
+        public override decimal GetQtyScanned(string barcode, string article, string subArticle)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return string.IsNullOrEmpty(article)
+                    ? conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(QuantityBarcode * QuantityReading), 0) FROM STLogSWPI WHERE JobID = ? AND Barcode = ?", ProcData.JobID, barcode)
+                    : conn.ExecuteScalar<decimal>("SELECT IFNULL(SUM(QuantityBarcode * QuantityReading), 0) FROM STLogSWPI WHERE JobID = ? AND Article = ?", ProcData.JobID, article);
+        }
+
+        /// <summary>
+        /// Позиции документа с собранным количеством, затем считанное сверх документа (и неизвестные штрихкоды)
+        /// </summary>
+        public List<SWPISpecRow> GetSpec()
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                List<SWPISpecRow> spec = conn.Query<SWPISpecRow>("SELECT S.DisplayItem AS NumRow, S.DisplayItem, S.Article, IFNULL(C.ShortName, '') AS ShortName, " +
+                    "S.Quantity, S.RequestedQuantity, C.Price, C.IsMarked, (SELECT MIN(Description) FROM STLayouts WHERE Article = S.Article) AS Layout, " +
+                    "(SELECT IFNULL(SUM(L.QuantityBarcode * L.QuantityReading), 0) FROM STLogSWPI L WHERE L.JobID = S.JobID AND L.Article = S.Article) AS QuantityScan " +
+                    "FROM STSpecSWPI S LEFT OUTER JOIN STCard C ON C.Article = S.Article WHERE S.JobID = ? ORDER BY S.DisplayItem", ProcData.JobID);
+                int num = spec.Count;
+                spec.AddRange(conn.Query<SWPISpecRow>("SELECT IFNULL(L.Article, '') AS Article, IFNULL(C.ShortName, L.Barcode) AS ShortName, " +
+                    "SUM(L.QuantityBarcode * L.QuantityReading) AS QuantityScan FROM STLogSWPI L LEFT OUTER JOIN STCard C ON C.Article = L.Article " +
+                    "WHERE L.JobID = ? AND IFNULL(L.Article, '') NOT IN (SELECT Article FROM STSpecSWPI WHERE JobID = L.JobID) " +
+                    "GROUP BY IFNULL(L.Article, ''), CASE WHEN IFNULL(L.Article, '') = '' THEN L.Barcode END", ProcData.JobID));
+                for (int i = num; i < spec.Count; i++)
+                    spec[i].NumRow = spec[i].DisplayItem = i + 1;
+                return spec;
+            }
+        }
+
+        public DateTime CloseProc()
+        {
+            if (IsFillScanPage)
+                AddLogRow(BCData.Current);
+            IsFillScanPage = false;
+            DateTime endTime = DateTime.Now;
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("UPDATE STJobSWPI SET EndTime = ?, IsEnded = 1 WHERE JobID = ?", endTime, ProcData.JobID);
+            ProcData.IsEnded = true;
+            return endTime;
+        }
+
+        public override bool IsMarkAlredyPersist(string mark)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                return conn.ExecuteScalar<int>("SELECT COUNT(*) FROM STLogSWPI WHERE JobID = ? AND Mark = ?", ProcData.JobID, mark) > 0
+                    || BCData.Current.Mark == mark;
+        }
+
+        public override void AddPKLogDB(CallemexDocPK doc)
+        {
+            foreach (Callemex_SpecPK s in doc.Specification ?? new Callemex_SpecPK[0])
+                AddLogRow(new SWPILogRow { Barcode = s.Barcode, Article = s.Article, QuantityBarcode = decimal.One, QuantityReading = s.Quantity,
+                    TimeScan = DateTime.Now.AddTicks(s.SpecItem), DocPK = doc.ID, IdPK = s.SpecItem, IsMarked = s.IsMarked });
+        }
+
+        public override void DeletePKDB(string docPK)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+            {
+                conn.Execute("DELETE FROM STLogSWPI WHERE JobID = ? AND DocPK = ?", ProcData.JobID, docPK);
+                MainModel.DeletePKDB(conn, docPK);
+            }
         }
     }
 }
