@@ -95,14 +95,14 @@ namespace DraneRex.Dialogs
                     }
                     catch (Exception)
                     {
-                        port = 63405;
+                        port = ServerDescription.AppServerTerminalTcpPort;
                     }
                     server = server.Substring(0, idx);
                 }
                 else
                 {
-                    // With no colon, the default port 63405 is used.
-                    port = 63405;
+                    // With no colon, the default port is used.
+                    port = ServerDescription.AppServerTerminalTcpPort;
                 }
             }
             else
