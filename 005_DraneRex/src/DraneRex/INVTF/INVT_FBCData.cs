@@ -40,7 +40,7 @@ namespace DraneRex.INVTF
         {
             bool isWeight = this.IsWeight(bCode);
             this.PrevData = this.Current.Copy();
-            this.PrevData.QuantityReading = (Decimal)qtyScan;
+            this.PrevData.QuantityReading = qtyScan;
             bool isMark = false;
             bool isAlco = false;
             // A false return ends the scan with the current row untouched; the callback is passed

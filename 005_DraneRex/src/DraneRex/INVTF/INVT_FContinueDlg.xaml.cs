@@ -53,7 +53,7 @@ namespace DraneRex.INVTF
             this._procDlg = (INVT_FProcDlg)null;
         }
 
-        public void Exit() => this._onExitHandler((object)null, false);
+        public void Exit() => this._onExitHandler(null, false);
 
         public void Refresh() => this._model.Refresh();
 
@@ -62,7 +62,7 @@ namespace DraneRex.INVTF
         /// </summary>
         protected override bool OnBackButtonPressed()
         {
-            this._onExitHandler((object)null, false);
+            this._onExitHandler(null, false);
             return true;
         }
 
@@ -73,13 +73,13 @@ namespace DraneRex.INVTF
                 this.btSelect.Focus();
             // Subscribed on appear and removed on disappear, so Enter only acts while this page is
             // on screen.
-            MainActivity.Instance._KeyDownHandler += new EventHandler<Keycode>(this.OnKeyDown);
+            MainActivity.Instance._KeyDownHandler += this.OnKeyDown;
         }
 
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-            MainActivity.Instance._KeyDownHandler -= new EventHandler<Keycode>(this.OnKeyDown);
+            MainActivity.Instance._KeyDownHandler -= this.OnKeyDown;
         }
 
         public void OnKeyDown(object sender, Keycode keyCode)
@@ -100,10 +100,10 @@ namespace DraneRex.INVTF
                 return;
             // Jobs that are finished but never sent get a stronger warning; either way the exit
             // handler is called with true once the user answers Yes.
-            if (dataBd.Where<Callemex_INVTFJob>((Func<Callemex_INVTFJob, bool>)(x => x.IsEnded && !x.IsSended)) is IEnumerable<Callemex_INVTFJob> source && source.Count<Callemex_INVTFJob>() > 0)
-                MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler((object)null, true); }));
+            if (dataBd.Any(x => x.IsEnded && !x.IsSended))
+                MessageBox.Show("В процессе присутствуют законченные но не отосланные задания. Удалить задания?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler(null, true); });
             else
-                MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (EventHandler<DialogResult>)((sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler((object)null, true); }));
+                MessageBox.Show("Предыдущие данные инвентаризации будут удалены. Продолжать?", "Внимание!", MessageBoxButtons.YesNo, MessageBoxIcon.Question, (sndr1, ev1) => { if (ev1 == DialogResult.Yes) this._onExitHandler(null, true); });
         }
     }
 }

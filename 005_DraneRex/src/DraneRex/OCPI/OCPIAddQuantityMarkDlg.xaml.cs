@@ -119,7 +119,7 @@ namespace DraneRex.OCPI
                     MessageBox.Show(" Введите количество собранного товара > 0!", "Внимание!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                _onSelectHandler((object)null, result);
+                _onSelectHandler(null, result);
                 // Clearing the handler makes the result fire at most once, so double taps or Enter
                 // repeats do nothing.
                 _onSelectHandler = (EventHandler<decimal>)null;
@@ -133,7 +133,7 @@ namespace DraneRex.OCPI
             if (_onSelectHandler == null)
                 return;
             // Cancel reports 0, the same value a caller sees for a cancelled pick.
-            _onSelectHandler((object)null, 0.0m);
+            _onSelectHandler(null, 0.0m);
             _onSelectHandler = (EventHandler<decimal>)null;
         }
 

@@ -126,7 +126,7 @@ namespace DraneRex.OCPI
         /// <summary>
         /// OK does not clear the handler, so repeated taps can report true more than once.
         /// </summary>
-        private void OnOK(object sender, EventArgs e) => _onResultHandle((object)null, true);
+        private void OnOK(object sender, EventArgs e) => _onResultHandle(null, true);
 
         protected override bool OnBackButtonPressed()
         {
@@ -134,7 +134,7 @@ namespace DraneRex.OCPI
             // never pops itself.
             if (_onResultHandle != null)
             {
-                _onResultHandle((object)null, false);
+                _onResultHandle(null, false);
                 _onResultHandle = (EventHandler<bool>)null;
             }
             return true;

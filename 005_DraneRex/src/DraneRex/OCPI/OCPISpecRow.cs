@@ -110,7 +110,7 @@ namespace DraneRex.OCPI
                     return false;
                 foreach (OCPISpecMarkRow mark in baseRow.Marks)
                 {
-                    if (Enumerable.SingleOrDefault<OCPISpecMarkRow>((IEnumerable<OCPISpecMarkRow>)Marks, (Func<OCPISpecMarkRow, bool>)(x => x.Mark == mark.Mark)) == null)
+                    if (Marks.SingleOrDefault(x => x.Mark == mark.Mark) == null)
                         return false;
                 }
             }
