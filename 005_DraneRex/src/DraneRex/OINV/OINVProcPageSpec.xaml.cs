@@ -267,15 +267,15 @@ namespace DraneRex.OINV
       string findStr = this.ctrlFind.Text.Trim();
       for (int i = (currentRowNum + 1); i < SpecRows.Count; i++) //Перебор от текущей позиции в списке до последней
       {
-        OINVSpecRow letter = SpecRows[i];
-        if (letter.FindRow(findStr))
-          return letter;
+        OINVSpecRow row = SpecRows[i];
+        if (row.FindRow(findStr))
+          return row;
       }
       for (int i = 0; i <= currentRowNum && i < SpecRows.Count; i++) //Перебор с начала списка до текущего элемента
       {
-        OINVSpecRow letter = SpecRows[i];
-        if (letter.FindRow(findStr))
-          return letter;
+        OINVSpecRow row = SpecRows[i];
+        if (row.FindRow(findStr))
+          return row;
       }
       // When no text match is found, the text is retried as a barcode or article key without a
       // message; that call sets CurrentItem on success.
