@@ -49,5 +49,23 @@ namespace DraneRex.Tests.App
             using var conn = new SQLiteConn(new DataBase.DBase().DBPath);
             Assert.Equal(1, conn.ExecuteScalar<int>("SELECT IsClosed FROM STJobIWFR"));
         }
+
+        [Fact]
+        public void AQuantityChangedInTheJournalIsSaved()
+        {
+            StartIwfr();
+            _t.Execute("pick DocsView 0");
+            _t.Execute("tap btYes");
+            _t.Execute("scan 4600000000015");
+            _t.Execute("scan 4600000000022");
+            _t.Execute("tap btInput");
+            _t.Execute("tab Журнал");
+            _t.Execute("pick LogRowsView 1");
+            Assert.Contains("(IWFRLogRowDlg)", _t.Execute("tap btChange"));
+            _t.Execute("type QtyEB 4");
+            _t.Execute("tap btOK");
+            using var conn = new SQLiteConn(new DataBase.DBase().DBPath);
+            Assert.Equal(4m, conn.ExecuteScalar<decimal>("SELECT QuantityReading FROM STLogIWFR WHERE Barcode = ?", "4600000000015"));
+        }
     }
 }

@@ -82,9 +82,13 @@ namespace DraneRex.IWFR
       {
         int quantityScanned = -1;
 
-        // A failed read keeps the dialog open; an exception is only logged and the dialog still
-        // closes.
+        // A failed read keeps the dialog open; a read quantity is saved to the row. An exception
+        // is only logged and the dialog still closes.
         if (!ScanControl.GetQtyScanLog(out quantityScanned)) { return; }
+        _model.UpdateIWFRLogRow(_current.Barcode, _current.TimeScan, quantityScanned);
+        _current.QuantityReading = quantityScanned;
+        _current.QuantityReadingStr = "";
+        _parent.ParentDlg.IsNeedReloadSpec = true;
       }
       catch (Exception e)
       {

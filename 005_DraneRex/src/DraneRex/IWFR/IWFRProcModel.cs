@@ -120,6 +120,12 @@ namespace DraneRex.IWFR
                 conn.Execute("DELETE FROM STLogIWFR WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", ProcData.JobID, barcode, timeScan);
         }
 
+        public void UpdateIWFRLogRow(string barcode, DateTime timeScan, decimal reading)
+        {
+            using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
+                conn.Execute("UPDATE STLogIWFR SET QuantityReading = ? WHERE JobID = ? AND Barcode = ? AND TimeScan = ?", reading, ProcData.JobID, barcode, timeScan);
+        }
+
         public override decimal GetQtyScanned(string barcode, string article, string subArticle)
         {
             using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
