@@ -19,12 +19,13 @@ namespace DraneRex.Tests.App
         class Create : PROCModelCreate
         {
             public int[] Ids;
+            public Callemex_Job Job = new Callemex_Job();
             public Create(PROCModel model, SmJobBase jobBase) : base(model) { _jobBase = jobBase; }
             public void Start() => LoadData();
             protected override void CreateNewJob(int[] ids)
             {
                 Ids = ids;
-                SaveBaseData(new Callemex_Job());
+                SaveBaseData(Job);
             }
         }
 
@@ -43,6 +44,7 @@ namespace DraneRex.Tests.App
             Assert.DoesNotContain("Молочные продукты", _t.Execute("tap btOK"));
             Assert.Equal(new[] { 2, 4 }, create.Ids);
             Assert.Equal(new[] { "Молочные продукты", "Напитки" }, model.GetProcClassifOrMatrixs(true).Select(n => n.Text));
+            Assert.Equal(new[] { "Молочные продукты", "Напитки" }, create.Job.GetBasesList());
         }
     }
 }

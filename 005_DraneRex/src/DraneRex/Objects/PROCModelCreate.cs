@@ -529,16 +529,6 @@ namespace DraneRex.Objects
 
             // Параметры отбора
             procData.JobBase = (int)_jobBase; // Выбранная база 
-            // These reads from MainModel run before the matching Insert calls below, so they see
-            // what is already stored, not the current selection.
-            if ((procData.JobBase == (int)SmJobBase.ByClassifs) || (procData.JobBase == (int)SmJobBase.ByMatrixClassifs))
-                // Выбранные классификаторы или матрицы классификаторов
-                procData.Classifs = MainModel.GetProcClassifOrMatrixs(procData.JobBase == (int)SmJobBase.ByClassifs);
-            else if (procData.JobBase == (int)SmJobBase.ByInventoryZones)    // Выбранные зоны инвентаризации
-                procData.InvZones = MainModel.GetPGInvZones();
-            else if (procData.JobBase == (int)SmJobBase.ByPGUnits)	        // Выбранные элементы план-ы
-                procData.PgUnits = MainModel.GetPGUnits();
-
             switch (_jobBase)
             {
                 case SmJobBase.ByClassifs:
@@ -554,6 +544,15 @@ namespace DraneRex.Objects
                     GetModel().InsertPGInvZones(_selPGInvZones);
                     break;
             }
+
+            // The job reads back the selection the switch above has just stored.
+            if ((procData.JobBase == (int)SmJobBase.ByClassifs) || (procData.JobBase == (int)SmJobBase.ByMatrixClassifs))
+                // Выбранные классификаторы или матрицы классификаторов
+                procData.Classifs = MainModel.GetProcClassifOrMatrixs(procData.JobBase == (int)SmJobBase.ByClassifs);
+            else if (procData.JobBase == (int)SmJobBase.ByInventoryZones)    // Выбранные зоны инвентаризации
+                procData.InvZones = MainModel.GetPGInvZones();
+            else if (procData.JobBase == (int)SmJobBase.ByPGUnits)	        // Выбранные элементы план-ы
+                procData.PgUnits = MainModel.GetPGUnits();
         }
 
         /// <summary>
