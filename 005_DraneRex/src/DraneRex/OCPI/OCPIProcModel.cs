@@ -335,7 +335,7 @@ namespace DraneRex.OCPI
 				{
 						using (SQLiteConn conn = new SQLiteConn(DB.DBPath))
 						{
-								return conn.ExecuteScalar<int>(SqlText.Format("SELECT COUNT(*) FROM STSpecOCPI S WHERE S.Quantity <> S.RealQuantity AND S.ID = {0:S}", ProcData.DocID)) > 0;
+								return conn.ExecuteScalar<int>(SqlText.Format("SELECT COUNT(*) FROM STSpecOCPI S WHERE S.Quantity <> IFNULL(S.RealQuantity, 0) AND S.ID = {0:S}", ProcData.DocID)) > 0;
 						}
 				}
 				public bool IsCanAgree()
