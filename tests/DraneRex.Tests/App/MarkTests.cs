@@ -51,6 +51,10 @@ namespace DraneRex.Tests.App
             Assert.Contains("СФ-7781", list);
             Assert.DoesNotContain("СФ-7302", list);
             _t.Execute("pick DocRowsView 0");
+            _t.Execute("tap btLoadWE");
+            Assert.Contains("Выберите документ", _t.Execute("tap btSelect"));
+            _t.Execute("dialog ОК");
+            _t.Execute("pick DocRowsView 0");
             Assert.Contains("WE-000451", _t.Execute("tap btSelect"));
             _t.Execute("tap btOK");
             Assert.Contains("Код маркировки в обороте: Молоко", _t.Execute("scan " + Milk));

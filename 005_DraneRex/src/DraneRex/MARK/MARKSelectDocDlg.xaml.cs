@@ -21,7 +21,7 @@ namespace DraneRex.MARK
         private ViewCell _oldCell;
         /// <summary>
         /// Last row reported by the list's ItemSelected event, and the row OnSelect sends to the
-        /// server. It is kept when the list is reloaded, so it can point to a row that is no longer
+        /// server. Reloading the list clears it, so it never points to a row that is no longer
         /// shown.
         /// </summary>
         private Callemex_MARK _selectedItem;
@@ -62,7 +62,7 @@ namespace DraneRex.MARK
         public ObservableCollection<Callemex_MARK> DocRows
         {
             get { return DocRowsView.ItemsSource as ObservableCollection<Callemex_MARK>; }
-            set { DocRowsView.ItemsSource = value; }
+            set { DocRowsView.ItemsSource = value; _selectedItem = null; }
         }
 
         /// <summary>
