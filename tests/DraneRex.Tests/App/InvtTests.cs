@@ -44,6 +44,8 @@ namespace DraneRex.Tests.App
             _t.Execute("quit");
 
             Assert.Contains("Приступить к инвентаризации ?", StartInvt());
+            Assert.Contains("Предыдущие данные инвентаризации будут удалены", _t.Execute("tap btChange"));
+            _t.Execute("dialog Нет");
             _t.Execute("tap btSelect");
             Assert.Contains("SumQtyLB]: 2", _t.Execute("scan 4600000000015"));
             LoginTests.Run(_t, "tap btInput", "tap btFinish", "tap btSend");
